@@ -1,0 +1,562 @@
+using System;
+using System.Windows;
+using System.Windows.Forms;
+using System.Runtime.InteropServices;
+
+namespace VidGrabNoForm
+{
+    public partial class VideoGrabberBase : DependencyObject, IDisposable
+    {
+        /// <summary>
+        /// These private events are backing declarations. The public events below store their
+        /// handlers in the m_ fields and forward native notifications through the matching Cb
+        /// methods.
+        /// </summary>
+        private event OnPlayerBufferingDataEventHandler OnPlayerBufferingData_;
+        private event EventHandler OnPlayerEndOfPlaylist_;
+        private event EventHandler OnPlayerEndOfStream_;
+        private event EventHandler OnPlayerOpened_;
+        private event OnPlayerStateChangedEventHandler OnPlayerStateChanged_;
+        private event OnPlayerUpdateTrackbarPositionEventHandler OnPlayerUpdateTrackbarPosition_;
+        private event EventHandler OnPreviewStarted_;
+        private event OnRawAudioSampleEventHandler OnRawAudioSample_;
+        private event OnRawVideoSampleEventHandler OnRawVideoSample_;
+        private event OnRecordingCompletedEventHandler OnRecordingCompleted_;
+        private event EventHandler OnRecordingPaused_;
+        private event EventHandler OnRecordingReadyToStart_;
+        private event OnRecordingStartedEventHandler OnRecordingStarted_;
+        private event OnReencodingCompletedEventHandler OnReencodingCompleted_;
+        private event OnReencodingProgressEventHandler OnReencodingProgress_;
+        private event OnReencodingStartedEventHandler OnReencodingStarted_;
+        private event EventHandler OnReinitializing_;
+        private event OnResizeVideoEventHandler OnResizeVideo_;
+        private event EventHandler OnStoppingGraph_;
+        private event EventHandler OnStoppingGraphCompleted_;
+        private event OnTextOverlayScrollingCompletedEventHandler OnTextOverlayScrollingCompleted_;
+        private event OnThirdPartyFilterConnectedEventHandler OnThirdPartyFilterConnected_;
+        private event OnThirdPartyFilterConnected2EventHandler OnThirdPartyFilterConnected2_;
+        private event OnThreadSyncEventHandler OnThreadSync_;
+        private event EventHandler OnTVChannelScanCompleted_;
+        private event OnTVChannelScanStartedEventHandler OnTVChannelScanStarted_;
+        private event OnTVChannelSelectedEventHandler OnTVChannelSelected_;
+        private event OnVideoCompressionSettingsEventHandler OnVideoCompressionSettings_;
+        private event EventHandler OnVideoDeviceSelected_;
+        private event OnVideoFromBitmapsNextFrameNeededEventHandler OnVideoFromBitmapsNextFrameNeeded_;
+
+        /// <summary>
+        /// Each public event below uses the same pattern. Adding a handler registers a pinned
+        /// native callback with the engine. Removing it unregisters the callback and forgets the
+        /// delegate.
+        /// </summary>
+        public event System.EventHandler OnAudioDeviceSelected
+        {
+            add
+            {
+                // Only the first subscriber is recorded and the native callback is registered
+                // once. While a handler is already attached, further add calls leave the event
+                // unchanged, so at most one managed handler is raised per event.
+                if (m_OnAudioDeviceSelected == null)
+                {
+                    m_OnAudioDeviceSelected += value;
+                    // The managed-to-native delegate is created lazily and reused. Clearing it in
+                    // remove makes the next subscription build and pin a new delegate before
+                    // handing it to the engine.
+                    if (m_OnAudioDeviceSelectedCb == null)
+                    {
+                        m_OnAudioDeviceSelectedCb = OnAudioDeviceSelectedCb;
+                        // The GCHandle keeps the delegate reachable while the native engine holds
+                        // a pointer to it. Without the handle, the collector could reclaim the
+                        // delegate between calls, and the engine would then call into freed
+                        // memory.
+                        m_OnAudioDeviceSelectedCbGC = GCHandle.Alloc(m_OnAudioDeviceSelectedCb);
+                        GC.KeepAlive(m_OnAudioDeviceSelectedCbGC);
+                    }
+                    // The engine is given the callback only after the managed handler is stored.
+                    // If a native event arrives right away, the callback then finds a handler to
+                    // invoke.
+                    _SetOnAudioDeviceSelected(m_VideoGrabber, m_OnAudioDeviceSelectedCb);
+                }
+            }
+            // Unsubscribing detaches the engine first, so no native event can reach a delegate
+            // that is about to be dropped. This happens for any value removed, even one that was
+            // never added, and it disconnects the event for every handler.
+            remove
+            {
+                // A null callback tells the engine to stop raising this event for the
+                // m_VideoGrabber instance.
+                _SetOnAudioDeviceSelected(m_VideoGrabber, null);
+                m_OnAudioDeviceSelected -= value;
+                // The field is cleared, but the GCHandle allocated in add is not freed here.
+                m_OnAudioDeviceSelectedCb = null;
+            }
+        }
+
+        /// <summary>
+        /// Audio peak notifications can arrive often while capturing. Keep the handler short,
+        /// because the engine waits on it during the native call.
+        /// </summary>
+        public event OnAudioPeakEventHandler OnAudioPeak
+        {
+            add
+            {
+                if (m_OnAudioPeak == null)
+                {
+                    m_OnAudioPeak += value;
+                    if (m_OnAudioPeakCb == null)
+                    {
+                        m_OnAudioPeakCb = OnAudioPeakCb;
+                        m_OnAudioPeakCbGC = GCHandle.Alloc(m_OnAudioPeakCb);
+                        GC.KeepAlive(m_OnAudioPeakCbGC);
+                    }
+                    _SetOnAudioPeak(m_VideoGrabber, m_OnAudioPeakCb);
+                }
+            }
+            remove
+            {
+                // Same order as the other events: the engine is detached before the handler and
+                // the delegate are released.
+                _SetOnAudioPeak(m_VideoGrabber, null);
+                m_OnAudioPeak -= value;
+                m_OnAudioPeakCb = null;
+            }
+        }
+
+        /// <summary>
+        /// The authentication callback is registered only while a handler exists. With no
+        /// subscriber, the engine receives a null callback and has no managed code to ask.
+        /// </summary>
+        public event OnAuthenticationNeededEventHandler OnAuthenticationNeeded
+        {
+            add
+            {
+                if (m_OnAuthenticationNeeded == null)
+                {
+                    m_OnAuthenticationNeeded += value;
+                    if (m_OnAuthenticationNeededCb == null)
+                    {
+                        m_OnAuthenticationNeededCb = OnAuthenticationNeededCb;
+                        m_OnAuthenticationNeededCbGC = GCHandle.Alloc(m_OnAuthenticationNeededCb);
+                        GC.KeepAlive(m_OnAuthenticationNeededCbGC);
+                    }
+                    _SetOnAuthenticationNeeded(m_VideoGrabber, m_OnAuthenticationNeededCb);
+                }
+            }
+            remove
+            {
+                _SetOnAuthenticationNeeded(m_VideoGrabber, null);
+                m_OnAuthenticationNeeded -= value;
+                m_OnAuthenticationNeededCb = null;
+            }
+        }
+
+        public event OnAVIDurationUpdatedEventHandler OnAVIDurationUpdated
+        {
+            add
+            {
+                if (m_OnAVIDurationUpdated == null)
+                {
+                    m_OnAVIDurationUpdated += value;
+                    if (m_OnAVIDurationUpdatedCb == null)
+                    {
+                        m_OnAVIDurationUpdatedCb = OnAVIDurationUpdatedCb;
+                        m_OnAVIDurationUpdatedCbGC = GCHandle.Alloc(m_OnAVIDurationUpdatedCb);
+                        GC.KeepAlive(m_OnAVIDurationUpdatedCbGC);
+                    }
+                    _SetOnAVIDurationUpdated(m_VideoGrabber, m_OnAVIDurationUpdatedCb);
+                }
+            }
+            remove
+            {
+                _SetOnAVIDurationUpdated(m_VideoGrabber, null);
+                m_OnAVIDurationUpdated -= value;
+                m_OnAVIDurationUpdatedCb = null;
+            }
+        }
+
+        /// <summary>
+        /// Follows the shared subscribe-once pattern. A second handler added while one is attached
+        /// is not raised.
+        /// </summary>
+        public event System.EventHandler OnBacktimedFramesCountReached
+        {
+            add
+            {
+                if (m_OnBacktimedFramesCountReached == null)
+                {
+                    m_OnBacktimedFramesCountReached += value;
+                    if (m_OnBacktimedFramesCountReachedCb == null)
+                    {
+                        m_OnBacktimedFramesCountReachedCb = OnBacktimedFramesCountReachedCb;
+                        m_OnBacktimedFramesCountReachedCbGC = GCHandle.Alloc(m_OnBacktimedFramesCountReachedCb);
+                        GC.KeepAlive(m_OnBacktimedFramesCountReachedCbGC);
+                    }
+                    _SetOnBacktimedFramesCountReached(m_VideoGrabber, m_OnBacktimedFramesCountReachedCb);
+                }
+            }
+            remove
+            {
+                _SetOnBacktimedFramesCountReached(m_VideoGrabber, null);
+                m_OnBacktimedFramesCountReached -= value;
+                m_OnBacktimedFramesCountReachedCb = null;
+            }
+        }
+
+        public event OnBitmapsLoadingProgressEventHandler OnBitmapsLoadingProgress
+        {
+            add
+            {
+                if (m_OnBitmapsLoadingProgress == null)
+                {
+                    m_OnBitmapsLoadingProgress += value;
+                    if (m_OnBitmapsLoadingProgressCb == null)
+                    {
+                        m_OnBitmapsLoadingProgressCb = OnBitmapsLoadingProgressCb;
+                        m_OnBitmapsLoadingProgressCbGC = GCHandle.Alloc(m_OnBitmapsLoadingProgressCb);
+                        GC.KeepAlive(m_OnBitmapsLoadingProgressCbGC);
+                    }
+                    _SetOnBitmapsLoadingProgress(m_VideoGrabber, m_OnBitmapsLoadingProgressCb);
+                }
+            }
+            remove
+            {
+                _SetOnBitmapsLoadingProgress(m_VideoGrabber, null);
+                m_OnBitmapsLoadingProgress -= value;
+                m_OnBitmapsLoadingProgressCb = null;
+            }
+        }
+
+        public event OnClientConnectionEventHandler OnClientConnection
+        {
+            add
+            {
+                if (m_OnClientConnection == null)
+                {
+                    m_OnClientConnection += value;
+                    if (m_OnClientConnectionCb == null)
+                    {
+                        m_OnClientConnectionCb = OnClientConnectionCb;
+                        m_OnClientConnectionCbGC = GCHandle.Alloc(m_OnClientConnectionCb);
+                        GC.KeepAlive(m_OnClientConnectionCbGC);
+                    }
+                    _SetOnClientConnection(m_VideoGrabber, m_OnClientConnectionCb);
+                }
+            }
+            remove
+            {
+                _SetOnClientConnection(m_VideoGrabber, null);
+                m_OnClientConnection -= value;
+                m_OnClientConnectionCb = null;
+            }
+        }
+
+        public event OnColorKeyChangeEventHandler OnColorKeyChange
+        {
+            add
+            {
+                if (m_OnColorKeyChange == null)
+                {
+                    m_OnColorKeyChange += value;
+                    if (m_OnColorKeyChangeCb == null)
+                    {
+                        m_OnColorKeyChangeCb = OnColorKeyChangeCb;
+                        m_OnColorKeyChangeCbGC = GCHandle.Alloc(m_OnColorKeyChangeCb);
+                        GC.KeepAlive(m_OnColorKeyChangeCbGC);
+                    }
+                    _SetOnColorKeyChange(m_VideoGrabber, m_OnColorKeyChangeCb);
+                }
+            }
+            remove
+            {
+                _SetOnColorKeyChange(m_VideoGrabber, null);
+                m_OnColorKeyChange -= value;
+                m_OnColorKeyChangeCb = null;
+            }
+        }
+
+        /// <summary>
+        /// The three preallocation copy events (started, progress, completed) are registered
+        /// independently. Subscribing to one does not enable the others.
+        /// </summary>
+        public event OnCopyPreallocDataCompletedEventHandler OnCopyPreallocDataCompleted
+        {
+            add
+            {
+                if (m_OnCopyPreallocDataCompleted == null)
+                {
+                    m_OnCopyPreallocDataCompleted += value;
+                    if (m_OnCopyPreallocDataCompletedCb == null)
+                    {
+                        m_OnCopyPreallocDataCompletedCb = OnCopyPreallocDataCompletedCb;
+                        m_OnCopyPreallocDataCompletedCbGC = GCHandle.Alloc(m_OnCopyPreallocDataCompletedCb);
+                        GC.KeepAlive(m_OnCopyPreallocDataCompletedCbGC);
+                    }
+                    _SetOnCopyPreallocDataCompleted(m_VideoGrabber, m_OnCopyPreallocDataCompletedCb);
+                }
+            }
+            remove
+            {
+                _SetOnCopyPreallocDataCompleted(m_VideoGrabber, null);
+                m_OnCopyPreallocDataCompleted -= value;
+                m_OnCopyPreallocDataCompletedCb = null;
+            }
+        }
+
+        public event OnCopyPreallocDataProgressEventHandler OnCopyPreallocDataProgress
+        {
+            add
+            {
+                if (m_OnCopyPreallocDataProgress == null)
+                {
+                    m_OnCopyPreallocDataProgress += value;
+                    if (m_OnCopyPreallocDataProgressCb == null)
+                    {
+                        m_OnCopyPreallocDataProgressCb = OnCopyPreallocDataProgressCb;
+                        m_OnCopyPreallocDataProgressCbGC = GCHandle.Alloc(m_OnCopyPreallocDataProgressCb);
+                        GC.KeepAlive(m_OnCopyPreallocDataProgressCbGC);
+                    }
+                    _SetOnCopyPreallocDataProgress(m_VideoGrabber, m_OnCopyPreallocDataProgressCb);
+                }
+            }
+            remove
+            {
+                _SetOnCopyPreallocDataProgress(m_VideoGrabber, null);
+                m_OnCopyPreallocDataProgress -= value;
+                m_OnCopyPreallocDataProgressCb = null;
+            }
+        }
+
+        public event OnCopyPreallocDataStartedEventHandler OnCopyPreallocDataStarted
+        {
+            add
+            {
+                if (m_OnCopyPreallocDataStarted == null)
+                {
+                    m_OnCopyPreallocDataStarted += value;
+                    if (m_OnCopyPreallocDataStartedCb == null)
+                    {
+                        m_OnCopyPreallocDataStartedCb = OnCopyPreallocDataStartedCb;
+                        m_OnCopyPreallocDataStartedCbGC = GCHandle.Alloc(m_OnCopyPreallocDataStartedCb);
+                        GC.KeepAlive(m_OnCopyPreallocDataStartedCbGC);
+                    }
+                    _SetOnCopyPreallocDataStarted(m_VideoGrabber, m_OnCopyPreallocDataStartedCb);
+                }
+            }
+            remove
+            {
+                _SetOnCopyPreallocDataStarted(m_VideoGrabber, null);
+                m_OnCopyPreallocDataStarted -= value;
+                m_OnCopyPreallocDataStartedCb = null;
+            }
+        }
+
+        /// <summary>
+        /// The preallocated-file creation events are also registered independently of each other
+        /// and of the copy events.
+        /// </summary>
+        public event OnCreatePreallocFileCompletedEventHandler OnCreatePreallocFileCompleted
+        {
+            add
+            {
+                if (m_OnCreatePreallocFileCompleted == null)
+                {
+                    m_OnCreatePreallocFileCompleted += value;
+                    if (m_OnCreatePreallocFileCompletedCb == null)
+                    {
+                        m_OnCreatePreallocFileCompletedCb = OnCreatePreallocFileCompletedCb;
+                        m_OnCreatePreallocFileCompletedCbGC = GCHandle.Alloc(m_OnCreatePreallocFileCompletedCb);
+                        GC.KeepAlive(m_OnCreatePreallocFileCompletedCbGC);
+                    }
+                    _SetOnCreatePreallocFileCompleted(m_VideoGrabber, m_OnCreatePreallocFileCompletedCb);
+                }
+            }
+            remove
+            {
+                _SetOnCreatePreallocFileCompleted(m_VideoGrabber, null);
+                m_OnCreatePreallocFileCompleted -= value;
+                m_OnCreatePreallocFileCompletedCb = null;
+            }
+        }
+
+        public event OnCreatePreallocFileProgressEventHandler OnCreatePreallocFileProgress
+        {
+            add
+            {
+                if (m_OnCreatePreallocFileProgress == null)
+                {
+                    m_OnCreatePreallocFileProgress += value;
+                    if (m_OnCreatePreallocFileProgressCb == null)
+                    {
+                        m_OnCreatePreallocFileProgressCb = OnCreatePreallocFileProgressCb;
+                        m_OnCreatePreallocFileProgressCbGC = GCHandle.Alloc(m_OnCreatePreallocFileProgressCb);
+                        GC.KeepAlive(m_OnCreatePreallocFileProgressCbGC);
+                    }
+                    _SetOnCreatePreallocFileProgress(m_VideoGrabber, m_OnCreatePreallocFileProgressCb);
+                }
+            }
+            remove
+            {
+                _SetOnCreatePreallocFileProgress(m_VideoGrabber, null);
+                m_OnCreatePreallocFileProgress -= value;
+                m_OnCreatePreallocFileProgressCb = null;
+            }
+        }
+
+        public event OnCreatePreallocFileStartedEventHandler OnCreatePreallocFileStarted
+        {
+            add
+            {
+                if (m_OnCreatePreallocFileStarted == null)
+                {
+                    m_OnCreatePreallocFileStarted += value;
+                    if (m_OnCreatePreallocFileStartedCb == null)
+                    {
+                        m_OnCreatePreallocFileStartedCb = OnCreatePreallocFileStartedCb;
+                        m_OnCreatePreallocFileStartedCbGC = GCHandle.Alloc(m_OnCreatePreallocFileStartedCb);
+                        GC.KeepAlive(m_OnCreatePreallocFileStartedCbGC);
+                    }
+                    _SetOnCreatePreallocFileStarted(m_VideoGrabber, m_OnCreatePreallocFileStartedCb);
+                }
+            }
+            remove
+            {
+                _SetOnCreatePreallocFileStarted(m_VideoGrabber, null);
+                m_OnCreatePreallocFileStarted -= value;
+                m_OnCreatePreallocFileStartedCb = null;
+            }
+        }
+
+        /// <summary>
+        /// The double-click notification comes from the engine rather than from a Windows Forms
+        /// control event, so it only fires while the native callback is registered.
+        /// </summary>
+        public event System.EventHandler OnDblClick
+        {
+            add
+            {
+                if (m_OnDblClick == null)
+                {
+                    m_OnDblClick += value;
+                    if (m_OnDblClickCb == null)
+                    {
+                        m_OnDblClickCb = OnDblClickCb;
+                        m_OnDblClickCbGC = GCHandle.Alloc(m_OnDblClickCb);
+                        GC.KeepAlive(m_OnDblClickCbGC);
+                    }
+                    _SetOnDblClick(m_VideoGrabber, m_OnDblClickCb);
+                }
+            }
+            remove
+            {
+                _SetOnDblClick(m_VideoGrabber, null);
+                m_OnDblClick -= value;
+                m_OnDblClickCb = null;
+            }
+        }
+
+        /// <summary>
+        /// Arrival and removal share one callback. The handler's arguments tell the two cases
+        /// apart.
+        /// </summary>
+        public event OnDeviceArrivalOrRemovalEventHandler OnDeviceArrivalOrRemoval
+        {
+            add
+            {
+                if (m_OnDeviceArrivalOrRemoval == null)
+                {
+                    m_OnDeviceArrivalOrRemoval += value;
+                    if (m_OnDeviceArrivalOrRemovalCb == null)
+                    {
+                        m_OnDeviceArrivalOrRemovalCb = OnDeviceArrivalOrRemovalCb;
+                        m_OnDeviceArrivalOrRemovalCbGC = GCHandle.Alloc(m_OnDeviceArrivalOrRemovalCb);
+                        GC.KeepAlive(m_OnDeviceArrivalOrRemovalCbGC);
+                    }
+                    _SetOnDeviceArrivalOrRemoval(m_VideoGrabber, m_OnDeviceArrivalOrRemovalCb);
+                }
+            }
+            remove
+            {
+                _SetOnDeviceArrivalOrRemoval(m_VideoGrabber, null);
+                m_OnDeviceArrivalOrRemoval -= value;
+                m_OnDeviceArrivalOrRemovalCb = null;
+            }
+        }
+
+        /// <summary>
+        /// The lost, reconnecting and reconnected events are separate registrations. A handler on
+        /// one does not cause the others to be reported.
+        /// </summary>
+        public event System.EventHandler OnDeviceLost
+        {
+            add
+            {
+                if (m_OnDeviceLost == null)
+                {
+                    m_OnDeviceLost += value;
+                    if (m_OnDeviceLostCb == null)
+                    {
+                        m_OnDeviceLostCb = OnDeviceLostCb;
+                        m_OnDeviceLostCbGC = GCHandle.Alloc(m_OnDeviceLostCb);
+                        GC.KeepAlive(m_OnDeviceLostCbGC);
+                    }
+                    _SetOnDeviceLost(m_VideoGrabber, m_OnDeviceLostCb);
+                }
+            }
+            remove
+            {
+                // Removing the device-lost handler stops the engine from reporting the loss to
+                // managed code, even if other parts of the application still rely on it.
+                _SetOnDeviceLost(m_VideoGrabber, null);
+                m_OnDeviceLost -= value;
+                m_OnDeviceLostCb = null;
+            }
+        }
+
+        public event System.EventHandler OnDeviceReconnected
+        {
+            add
+            {
+                if (m_OnDeviceReconnected == null)
+                {
+                    m_OnDeviceReconnected += value;
+                    if (m_OnDeviceReconnectedCb == null)
+                    {
+                        m_OnDeviceReconnectedCb = OnDeviceReconnectedCb;
+                        m_OnDeviceReconnectedCbGC = GCHandle.Alloc(m_OnDeviceReconnectedCb);
+                        GC.KeepAlive(m_OnDeviceReconnectedCbGC);
+                    }
+                    _SetOnDeviceReconnected(m_VideoGrabber, m_OnDeviceReconnectedCb);
+                }
+            }
+            remove
+            {
+                _SetOnDeviceReconnected(m_VideoGrabber, null);
+                m_OnDeviceReconnected -= value;
+                m_OnDeviceReconnectedCb = null;
+            }
+        }
+
+        public event System.EventHandler OnDeviceReconnecting
+        {
+            add
+            {
+                if (m_OnDeviceReconnecting == null)
+                {
+                    m_OnDeviceReconnecting += value;
+                    if (m_OnDeviceReconnectingCb == null)
+                    {
+                        m_OnDeviceReconnectingCb = OnDeviceReconnectingCb;
+                        m_OnDeviceReconnectingCbGC = GCHandle.Alloc(m_OnDeviceReconnectingCb);
+                        GC.KeepAlive(m_OnDeviceReconnectingCbGC);
+                    }
+                    _SetOnDeviceReconnecting(m_VideoGrabber, m_OnDeviceReconnectingCb);
+                }
+            }
+            remove
+            {
+                _SetOnDeviceReconnecting(m_VideoGrabber, null);
+                m_OnDeviceReconnecting -= value;
+                m_OnDeviceReconnectingCb = null;
+            }
+        }
+    }
+}
