@@ -2,7 +2,6 @@ namespace VidGrab {
     using System;
     using System.Runtime.InteropServices;
     using System.Windows.Forms;
-    using VideoGrabberNamespace;
 
     public partial class VideoGrabber : System.Windows.Forms.UserControl, System.IDisposable {
         /// <summary>

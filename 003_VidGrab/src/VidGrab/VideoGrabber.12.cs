@@ -11,21 +11,21 @@ namespace VidGrab
 		//--------------------------------------------------------------------
 		void OnTVChannelScanStartedCb(IntPtr Object, IntPtr Sender, Int32 MinChannel, Int32 MaxChannel)
 		{
-			// Args are built only when fi is non-null; otherwise the callback does nothing.
-			if (fi != null)
+			// Args are built only when OnTVChannelScanStarted_ is non-null; otherwise the callback does nothing.
+			if (OnTVChannelScanStarted_ != null)
 			{
 				var args = new TOnTVChannelScanStartedEventArgs();
 				// Sender stays a raw native pointer, and the Object argument is never forwarded.
 				args.sender = Sender;
 				args.minChannel = MinChannel;
 				args.maxChannel = MaxChannel;
-				fi(this, args);
+				OnTVChannelScanStarted_(this, args);
 			}
 		}
 		//--------------------------------------------------------------------
 		void OnTVChannelSelectedCb(IntPtr Object, IntPtr Sender, Int32 Channel, bool Locked, Int32 DefaultVideoFrequency, Int32 OverriddenVideoFrequency, Int32 TunerVideoFrequency, Int32 TunerAudioFrequency)
 		{
-			if (fj != null)
+			if (OnTVChannelSelected_ != null)
 			{
 				var args = new TOnTVChannelSelectedEventArgs();
 				args.sender = Sender;
@@ -35,13 +35,13 @@ namespace VidGrab
 				args.overriddenVideoFrequency = OverriddenVideoFrequency;
 				args.tunerVideoFrequency = TunerVideoFrequency;
 				args.tunerAudioFrequency = TunerAudioFrequency;
-				fj(this, args);
+				OnTVChannelSelected_(this, args);
 			}
 		}
 		//--------------------------------------------------------------------
 		void OnVideoCompressionSettingsCb(IntPtr Object, IntPtr Sender, bool CanKeyFrameRate, bool CanPFramesPerKeyFrame, bool CanQuality, bool CanWindowSize, bool CanSpecifyDataRate, Int32 DefaultFrameRate, Int32 DefaultPFramesPerKey, double DefaultQuality, Int32 DefaultWindowSize, Int32 DefaultDataRate)
 		{
-			if (fk != null)
+			if (OnVideoCompressionSettings_ != null)
 			{
 				var args = new TOnVideoCompressionSettingsEventArgs();
 				args.sender = Sender;
@@ -55,31 +55,31 @@ namespace VidGrab
 				args.defaultQuality = DefaultQuality;
 				args.defaultWindowSize = DefaultWindowSize;
 				args.defaultDataRate = DefaultDataRate;
-				fk(this, args);
+				OnVideoCompressionSettings_(this, args);
 			}
 		}
 		//--------------------------------------------------------------------
 		void OnVideoDeviceSelectedCb(IntPtr Object, IntPtr Sender)
 		{
-			if (fl != null)
+			if (OnVideoDeviceSelected_ != null)
 			{
 				// Sender is dropped here, unlike the other callbacks, so handlers get a plain
 				// EventArgs with no detail.
 				var args = new EventArgs();
-				fl(this, args);
+				OnVideoDeviceSelected_(this, args);
 			}
 		}
 		//--------------------------------------------------------------------
 		void OnVideoFromBitmapsNextFrameNeededCb(IntPtr Object, IntPtr Sender, bool FirstSample)
 		{
-			if (fm != null)
+			if (OnVideoFromBitmapsNextFrameNeeded_ != null)
 			{
 				// FirstSample is passed through unchanged, so handlers can tell the first request
 				// from later ones.
 				var args = new TOnVideoFromBitmapsNextFrameNeededEventArgs();
 				args.sender = Sender;
 				args.firstSample = FirstSample;
-				fm(this, args);
+				OnVideoFromBitmapsNextFrameNeeded_(this, args);
 			}
 		}
  		//--------------------------------------------------------------------

@@ -18,11 +18,11 @@ namespace VidGrab
         {
             get
             {
-                return this._GetDVRecordingInNativeFormatSeparatesStreams(m_VideoGrabber);
+                return _GetDVRecordingInNativeFormatSeparatesStreams(m_VideoGrabber);
             }
             set
             {
-                this._SetDVRecordingInNativeFormatSeparatesStreams(m_VideoGrabber, value);
+                _SetDVRecordingInNativeFormatSeparatesStreams(m_VideoGrabber, value);
             }
         }
         [System.ComponentModel.Browsable(true)]
@@ -30,11 +30,11 @@ namespace VidGrab
         {
             get
             {
-                return this._GetDVTimeCodeEnabled(m_VideoGrabber);
+                return _GetDVTimeCodeEnabled(m_VideoGrabber);
             }
             set
             {
-                this._SetDVTimeCodeEnabled(m_VideoGrabber, value);
+                _SetDVTimeCodeEnabled(m_VideoGrabber, value);
             }
         }
         [System.ComponentModel.Browsable(true)]
@@ -42,11 +42,11 @@ namespace VidGrab
         {
             get
             {
-                return this._GetEventNotificationSynchrone(m_VideoGrabber);
+                return _GetEventNotificationSynchrone(m_VideoGrabber);
             }
             set
             {
-                this._SetEventNotificationSynchrone(m_VideoGrabber, value);
+                _SetEventNotificationSynchrone(m_VideoGrabber, value);
             }
         }
 
@@ -60,11 +60,11 @@ namespace VidGrab
         {
             get
             {
-                return this._GetCropping_Enabled(m_VideoGrabber);
+                return _GetCropping_Enabled(m_VideoGrabber);
             }
             set
             {
-                this._SetCropping_Enabled(m_VideoGrabber, value);
+                _SetCropping_Enabled(m_VideoGrabber, value);
             }
         }
         [System.ComponentModel.Browsable(true)]
@@ -72,11 +72,11 @@ namespace VidGrab
         {
             get
             {
-                return this._GetCropping_Height(m_VideoGrabber);
+                return _GetCropping_Height(m_VideoGrabber);
             }
             set
             {
-                this._SetCropping_Height(m_VideoGrabber, value);
+                _SetCropping_Height(m_VideoGrabber, value);
             }
         }
         [System.ComponentModel.Browsable(true)]
@@ -84,11 +84,11 @@ namespace VidGrab
         {
             get
             {
-                return this._GetCropping_Outbounds(m_VideoGrabber);
+                return _GetCropping_Outbounds(m_VideoGrabber);
             }
             set
             {
-                this._SetCropping_Outbounds(m_VideoGrabber, value);
+                _SetCropping_Outbounds(m_VideoGrabber, value);
             }
         }
         [System.ComponentModel.Browsable(true)]
@@ -96,11 +96,11 @@ namespace VidGrab
         {
             get
             {
-                return this._GetCropping_Width(m_VideoGrabber);
+                return _GetCropping_Width(m_VideoGrabber);
             }
             set
             {
-                this._SetCropping_Width(m_VideoGrabber, value);
+                _SetCropping_Width(m_VideoGrabber, value);
             }
         }
         [System.ComponentModel.Browsable(true)]
@@ -108,11 +108,11 @@ namespace VidGrab
         {
             get
             {
-                return this._GetCropping_X(m_VideoGrabber);
+                return _GetCropping_X(m_VideoGrabber);
             }
             set
             {
-                this._SetCropping_X(m_VideoGrabber, value);
+                _SetCropping_X(m_VideoGrabber, value);
             }
         }
         [System.ComponentModel.Browsable(true)]
@@ -120,11 +120,11 @@ namespace VidGrab
         {
             get
             {
-                return this._GetCropping_Y(m_VideoGrabber);
+                return _GetCropping_Y(m_VideoGrabber);
             }
             set
             {
-                this._SetCropping_Y(m_VideoGrabber, value);
+                _SetCropping_Y(m_VideoGrabber, value);
             }
         }
         [System.ComponentModel.Browsable(true)]
@@ -132,11 +132,11 @@ namespace VidGrab
         {
             get
             {
-                return this._GetCropping_Zoom(m_VideoGrabber);
+                return _GetCropping_Zoom(m_VideoGrabber);
             }
             set
             {
-                this._SetCropping_Zoom(m_VideoGrabber, value);
+                _SetCropping_Zoom(m_VideoGrabber, value);
             }
         }
         [System.ComponentModel.Browsable(true)]
@@ -144,11 +144,11 @@ namespace VidGrab
         {
             get
             {
-                return this._GetFixFlickerOrBlackCapture(m_VideoGrabber);
+                return _GetFixFlickerOrBlackCapture(m_VideoGrabber);
             }
             set
             {
-                this._SetFixFlickerOrBlackCapture(m_VideoGrabber, value);
+                _SetFixFlickerOrBlackCapture(m_VideoGrabber, value);
             }
         }
         [System.ComponentModel.Browsable(true)]
@@ -156,11 +156,11 @@ namespace VidGrab
         {
             get
             {
-                return this._GetFrameCaptureWithoutOverlay(m_VideoGrabber);
+                return _GetFrameCaptureWithoutOverlay(m_VideoGrabber);
             }
             set
             {
-                this._SetFrameCaptureWithoutOverlay(m_VideoGrabber, value);
+                _SetFrameCaptureWithoutOverlay(m_VideoGrabber, value);
             }
         }
         /// <summary>
@@ -171,11 +171,11 @@ namespace VidGrab
         {
             get
             {
-                return this._GetFrameCaptureHeight(m_VideoGrabber);
+                return _GetFrameCaptureHeight(m_VideoGrabber);
             }
             set
             {
-                this._SetFrameCaptureHeight(m_VideoGrabber, value);
+                _SetFrameCaptureHeight(m_VideoGrabber, value);
             }
         }
         [System.ComponentModel.Browsable(true)]
@@ -183,11 +183,11 @@ namespace VidGrab
         {
             get
             {
-                return this._GetFrameCaptureWidth(m_VideoGrabber);
+                return _GetFrameCaptureWidth(m_VideoGrabber);
             }
             set
             {
-                this._SetFrameCaptureWidth(m_VideoGrabber, value);
+                _SetFrameCaptureWidth(m_VideoGrabber, value);
             }
         }
         [System.ComponentModel.Browsable(true)]
@@ -195,11 +195,11 @@ namespace VidGrab
         {
             get
             {
-                return this._GetFrameCaptureZoomSize(m_VideoGrabber);
+                return _GetFrameCaptureZoomSize(m_VideoGrabber);
             }
             set
             {
-                this._SetFrameCaptureZoomSize(m_VideoGrabber, value);
+                _SetFrameCaptureZoomSize(m_VideoGrabber, value);
             }
         }
         [System.ComponentModel.Browsable(true)]
@@ -207,11 +207,11 @@ namespace VidGrab
         {
             get
             {
-                return this._GetFrameGrabber(m_VideoGrabber);
+                return _GetFrameGrabber(m_VideoGrabber);
             }
             set
             {
-                this._SetFrameGrabber(m_VideoGrabber, value);
+                _SetFrameGrabber(m_VideoGrabber, value);
             }
         }
         /// <summary>
@@ -222,11 +222,11 @@ namespace VidGrab
         {
             get
             {
-                return this._GetFrameGrabberRGBFormat(m_VideoGrabber);
+                return _GetFrameGrabberRGBFormat(m_VideoGrabber);
             }
             set
             {
-                this._SetFrameGrabberRGBFormat(m_VideoGrabber, value);
+                _SetFrameGrabberRGBFormat(m_VideoGrabber, value);
             }
         }
         [System.ComponentModel.Browsable(true)]
@@ -234,11 +234,11 @@ namespace VidGrab
         {
             get
             {
-                return this._GetFrameNumberStartsFromZero(m_VideoGrabber);
+                return _GetFrameNumberStartsFromZero(m_VideoGrabber);
             }
             set
             {
-                this._SetFrameNumberStartsFromZero(m_VideoGrabber, value);
+                _SetFrameNumberStartsFromZero(m_VideoGrabber, value);
             }
         }
         /// <summary>
@@ -250,11 +250,11 @@ namespace VidGrab
         {
             get
             {
-                return this._GetFrameRate(m_VideoGrabber);
+                return _GetFrameRate(m_VideoGrabber);
             }
             set
             {
-                this._SetFrameRate(m_VideoGrabber, value);
+                _SetFrameRate(m_VideoGrabber, value);
             }
         }
         [System.ComponentModel.Browsable(true)]
@@ -262,11 +262,11 @@ namespace VidGrab
         {
             get
             {
-                return this._GetFrameRateDivider(m_VideoGrabber);
+                return _GetFrameRateDivider(m_VideoGrabber);
             }
             set
             {
-                this._SetFrameRateDivider(m_VideoGrabber, value);
+                _SetFrameRateDivider(m_VideoGrabber, value);
             }
         }
 
@@ -278,11 +278,11 @@ namespace VidGrab
         {
             get
             {
-                return this._GetImageOverlayEnabled(m_VideoGrabber);
+                return _GetImageOverlayEnabled(m_VideoGrabber);
             }
             set
             {
-                this._SetImageOverlayEnabled(m_VideoGrabber, value);
+                _SetImageOverlayEnabled(m_VideoGrabber, value);
             }
         }
         /// <summary>
@@ -294,11 +294,11 @@ namespace VidGrab
         {
             get
             {
-                return this._GetImageOverlayAlphaBlend(m_VideoGrabber);
+                return _GetImageOverlayAlphaBlend(m_VideoGrabber);
             }
             set
             {
-                this._SetImageOverlayAlphaBlend(m_VideoGrabber, value);
+                _SetImageOverlayAlphaBlend(m_VideoGrabber, value);
             }
         }
         [System.ComponentModel.Browsable(true)]
@@ -306,11 +306,11 @@ namespace VidGrab
         {
             get
             {
-                return this._GetImageOverlayAlphaBlendValue(m_VideoGrabber);
+                return _GetImageOverlayAlphaBlendValue(m_VideoGrabber);
             }
             set
             {
-                this._SetImageOverlayAlphaBlendValue(m_VideoGrabber, value);
+                _SetImageOverlayAlphaBlendValue(m_VideoGrabber, value);
             }
         }
         [System.ComponentModel.Browsable(true)]
@@ -318,11 +318,11 @@ namespace VidGrab
         {
             get
             {
-                return this._GetImageOverlayChromaKey(m_VideoGrabber);
+                return _GetImageOverlayChromaKey(m_VideoGrabber);
             }
             set
             {
-                this._SetImageOverlayChromaKey(m_VideoGrabber, value);
+                _SetImageOverlayChromaKey(m_VideoGrabber, value);
             }
         }
         [System.ComponentModel.Browsable(true)]
@@ -330,11 +330,11 @@ namespace VidGrab
         {
             get
             {
-                return this._GetImageOverlayChromaKeyLeewayPercent(m_VideoGrabber);
+                return _GetImageOverlayChromaKeyLeewayPercent(m_VideoGrabber);
             }
             set
             {
-                this._SetImageOverlayChromaKeyLeewayPercent(m_VideoGrabber, value);
+                _SetImageOverlayChromaKeyLeewayPercent(m_VideoGrabber, value);
             }
         }
         [System.ComponentModel.Browsable(true)]
@@ -342,11 +342,11 @@ namespace VidGrab
         {
             get
             {
-                return this._GetImageOverlayChromaKeyRGBColor(m_VideoGrabber);
+                return _GetImageOverlayChromaKeyRGBColor(m_VideoGrabber);
             }
             set
             {
-                this._SetImageOverlayChromaKeyRGBColor(m_VideoGrabber, value);
+                _SetImageOverlayChromaKeyRGBColor(m_VideoGrabber, value);
             }
         }
         [System.ComponentModel.Browsable(true)]
@@ -354,11 +354,11 @@ namespace VidGrab
         {
             get
             {
-                return this._GetImageOverlayHeight(m_VideoGrabber);
+                return _GetImageOverlayHeight(m_VideoGrabber);
             }
             set
             {
-                this._SetImageOverlayHeight(m_VideoGrabber, value);
+                _SetImageOverlayHeight(m_VideoGrabber, value);
             }
         }
         [System.ComponentModel.Browsable(true)]
@@ -366,11 +366,11 @@ namespace VidGrab
         {
             get
             {
-                return this._GetImageOverlayLeftLocation(m_VideoGrabber);
+                return _GetImageOverlayLeftLocation(m_VideoGrabber);
             }
             set
             {
-                this._SetImageOverlayLeftLocation(m_VideoGrabber, value);
+                _SetImageOverlayLeftLocation(m_VideoGrabber, value);
             }
         }
         [System.ComponentModel.Browsable(true)]
@@ -378,11 +378,11 @@ namespace VidGrab
         {
             get
             {
-                return this._GetImageOverlayVideoAlignment(m_VideoGrabber);
+                return _GetImageOverlayVideoAlignment(m_VideoGrabber);
             }
             set
             {
-                this._SetImageOverlayVideoAlignment(m_VideoGrabber, value);
+                _SetImageOverlayVideoAlignment(m_VideoGrabber, value);
             }
         }
         [System.ComponentModel.Browsable(true)]
@@ -390,11 +390,11 @@ namespace VidGrab
         {
             get
             {
-                return this._GetImageOverlayRotationAngle(m_VideoGrabber);
+                return _GetImageOverlayRotationAngle(m_VideoGrabber);
             }
             set
             {
-                this._SetImageOverlayRotationAngle(m_VideoGrabber, value);
+                _SetImageOverlayRotationAngle(m_VideoGrabber, value);
             }
         }
         [System.ComponentModel.Browsable(true)]
@@ -402,11 +402,11 @@ namespace VidGrab
         {
             get
             {
-                return this._GetImageOverlayStretchToVideoSize(m_VideoGrabber);
+                return _GetImageOverlayStretchToVideoSize(m_VideoGrabber);
             }
             set
             {
-                this._SetImageOverlayStretchToVideoSize(m_VideoGrabber, value);
+                _SetImageOverlayStretchToVideoSize(m_VideoGrabber, value);
             }
         }
         [System.ComponentModel.Browsable(true)]
@@ -414,11 +414,11 @@ namespace VidGrab
         {
             get
             {
-                return this._GetImageOverlayTopLocation(m_VideoGrabber);
+                return _GetImageOverlayTopLocation(m_VideoGrabber);
             }
             set
             {
-                this._SetImageOverlayTopLocation(m_VideoGrabber, value);
+                _SetImageOverlayTopLocation(m_VideoGrabber, value);
             }
         }
         [System.ComponentModel.Browsable(true)]
@@ -426,11 +426,11 @@ namespace VidGrab
         {
             get
             {
-                return this._GetImageOverlayTransparent(m_VideoGrabber);
+                return _GetImageOverlayTransparent(m_VideoGrabber);
             }
             set
             {
-                this._SetImageOverlayTransparent(m_VideoGrabber, value);
+                _SetImageOverlayTransparent(m_VideoGrabber, value);
             }
         }
         [System.ComponentModel.Browsable(true)]
@@ -438,11 +438,11 @@ namespace VidGrab
         {
             get
             {
-                return this._GetImageOverlayTransparentColorValue(m_VideoGrabber);
+                return _GetImageOverlayTransparentColorValue(m_VideoGrabber);
             }
             set
             {
-                this._SetImageOverlayTransparentColorValue(m_VideoGrabber, value);
+                _SetImageOverlayTransparentColorValue(m_VideoGrabber, value);
             }
         }
         [System.ComponentModel.Browsable(true)]
@@ -450,11 +450,11 @@ namespace VidGrab
         {
             get
             {
-                return this._GetImageOverlayUseTransparentColor(m_VideoGrabber);
+                return _GetImageOverlayUseTransparentColor(m_VideoGrabber);
             }
             set
             {
-                this._SetImageOverlayUseTransparentColor(m_VideoGrabber, value);
+                _SetImageOverlayUseTransparentColor(m_VideoGrabber, value);
             }
         }
         [System.ComponentModel.Browsable(true)]
@@ -462,11 +462,11 @@ namespace VidGrab
         {
             get
             {
-                return this._GetImageOverlayWidth(m_VideoGrabber);
+                return _GetImageOverlayWidth(m_VideoGrabber);
             }
             set
             {
-                this._SetImageOverlayWidth(m_VideoGrabber, value);
+                _SetImageOverlayWidth(m_VideoGrabber, value);
             }
         }
         /// <summary>
@@ -477,11 +477,11 @@ namespace VidGrab
         {
             get
             {
-                return this._GetImageOverlayTargetDisplay(m_VideoGrabber);
+                return _GetImageOverlayTargetDisplay(m_VideoGrabber);
             }
             set
             {
-                this._SetImageOverlayTargetDisplay(m_VideoGrabber, value);
+                _SetImageOverlayTargetDisplay(m_VideoGrabber, value);
             }
         }
         /// <summary>
@@ -494,11 +494,11 @@ namespace VidGrab
         {
             get
             {
-                return IntPtToStr(this._GetIPCameraURL(m_VideoGrabber));
+                return IntPtToStr(_GetIPCameraURL(m_VideoGrabber));
             }
             set
             {
-                this._SetIPCameraURL(m_VideoGrabber, value);
+                _SetIPCameraURL(m_VideoGrabber, value);
             }
         }
         [System.ComponentModel.Browsable(true)]
@@ -506,11 +506,11 @@ namespace VidGrab
         {
             get
             {
-                return this._GetJPEGPerformance(m_VideoGrabber);
+                return _GetJPEGPerformance(m_VideoGrabber);
             }
             set
             {
-                this._SetJPEGPerformance(m_VideoGrabber, value);
+                _SetJPEGPerformance(m_VideoGrabber, value);
             }
         }
         [System.ComponentModel.Browsable(true)]
@@ -518,11 +518,11 @@ namespace VidGrab
         {
             get
             {
-                return this._GetJPEGProgressiveDisplay(m_VideoGrabber);
+                return _GetJPEGProgressiveDisplay(m_VideoGrabber);
             }
             set
             {
-                this._SetJPEGProgressiveDisplay(m_VideoGrabber, value);
+                _SetJPEGProgressiveDisplay(m_VideoGrabber, value);
             }
         }
         /// <summary>
@@ -533,11 +533,11 @@ namespace VidGrab
         {
             get
             {
-                return this._GetJPEGQuality(m_VideoGrabber);
+                return _GetJPEGQuality(m_VideoGrabber);
             }
             set
             {
-                this._SetJPEGQuality(m_VideoGrabber, value);
+                _SetJPEGQuality(m_VideoGrabber, value);
             }
         }
         /// <summary>
@@ -549,11 +549,11 @@ namespace VidGrab
         {
             get
             {
-                return IntPtToStr(this._GetLicenseString(m_VideoGrabber));
+                return IntPtToStr(_GetLicenseString(m_VideoGrabber));
             }
             set
             {
-                this._SetLicenseString(m_VideoGrabber, value);
+                _SetLicenseString(m_VideoGrabber, value);
             }
         }
         [System.ComponentModel.Browsable(true)]
@@ -561,11 +561,11 @@ namespace VidGrab
         {
             get
             {
-                return this._GetLogoDisplayed(m_VideoGrabber);
+                return _GetLogoDisplayed(m_VideoGrabber);
             }
             set
             {
-                this._SetLogoDisplayed(m_VideoGrabber, value);
+                _SetLogoDisplayed(m_VideoGrabber, value);
             }
         }
         /// <summary>
@@ -576,11 +576,11 @@ namespace VidGrab
         {
             get
             {
-                return this._GetLogoLayout(m_VideoGrabber);
+                return _GetLogoLayout(m_VideoGrabber);
             }
             set
             {
-                this._SetLogoLayout(m_VideoGrabber, value);
+                _SetLogoLayout(m_VideoGrabber, value);
             }
         }
 
@@ -596,11 +596,11 @@ namespace VidGrab
             {
                 // Index 0 must match the index used by the setter below, or a read would report
                 // the other source's level.
-                return this._GetMixAudioSamplesLevel(m_VideoGrabber, 0);
+                return _GetMixAudioSamplesLevel(m_VideoGrabber, 0);
             }
             set
             {
-                this._SetMixAudioSamplesLevel(m_VideoGrabber, 0, value);
+                _SetMixAudioSamplesLevel(m_VideoGrabber, 0, value);
             }
         }
         /// <summary>
@@ -613,11 +613,11 @@ namespace VidGrab
             get
             {
                 // Index 1 here and in the setter below must stay in step with each other.
-                return this._GetMixAudioSamplesLevel(m_VideoGrabber, 1);
+                return _GetMixAudioSamplesLevel(m_VideoGrabber, 1);
             }
             set
             {
-                this._SetMixAudioSamplesLevel(m_VideoGrabber, 1, value);
+                _SetMixAudioSamplesLevel(m_VideoGrabber, 1, value);
             }
         }
 
@@ -629,11 +629,11 @@ namespace VidGrab
         {
             get
             {
-                return this._GetMixer_MosaicColumns(m_VideoGrabber);
+                return _GetMixer_MosaicColumns(m_VideoGrabber);
             }
             set
             {
-                this._SetMixer_MosaicColumns(m_VideoGrabber, value);
+                _SetMixer_MosaicColumns(m_VideoGrabber, value);
             }
         }
         [System.ComponentModel.Browsable(true)]
@@ -641,11 +641,11 @@ namespace VidGrab
         {
             get
             {
-                return this._GetMixer_MosaicLines(m_VideoGrabber);
+                return _GetMixer_MosaicLines(m_VideoGrabber);
             }
             set
             {
-                this._SetMixer_MosaicLines(m_VideoGrabber, value);
+                _SetMixer_MosaicLines(m_VideoGrabber, value);
             }
         }
 
@@ -660,11 +660,11 @@ namespace VidGrab
         {
             get
             {
-                return this._GetMotionDetector_CompareBlue(m_VideoGrabber);
+                return _GetMotionDetector_CompareBlue(m_VideoGrabber);
             }
             set
             {
-                this._SetMotionDetector_CompareBlue(m_VideoGrabber, value);
+                _SetMotionDetector_CompareBlue(m_VideoGrabber, value);
             }
         }
         [System.ComponentModel.Browsable(true)]
@@ -672,11 +672,11 @@ namespace VidGrab
         {
             get
             {
-                return this._GetMotionDetector_CompareGreen(m_VideoGrabber);
+                return _GetMotionDetector_CompareGreen(m_VideoGrabber);
             }
             set
             {
-                this._SetMotionDetector_CompareGreen(m_VideoGrabber, value);
+                _SetMotionDetector_CompareGreen(m_VideoGrabber, value);
             }
         }
         [System.ComponentModel.Browsable(true)]
@@ -684,11 +684,11 @@ namespace VidGrab
         {
             get
             {
-                return this._GetMotionDetector_GreyScale(m_VideoGrabber);
+                return _GetMotionDetector_GreyScale(m_VideoGrabber);
             }
             set
             {
-                this._SetMotionDetector_GreyScale(m_VideoGrabber, value);
+                _SetMotionDetector_GreyScale(m_VideoGrabber, value);
             }
         }
         [System.ComponentModel.Browsable(true)]
@@ -696,11 +696,11 @@ namespace VidGrab
         {
             get
             {
-                return this._GetMotionDetector_CompareRed(m_VideoGrabber);
+                return _GetMotionDetector_CompareRed(m_VideoGrabber);
             }
             set
             {
-                this._SetMotionDetector_CompareRed(m_VideoGrabber, value);
+                _SetMotionDetector_CompareRed(m_VideoGrabber, value);
             }
         }
         [System.ComponentModel.Browsable(true)]
@@ -708,11 +708,11 @@ namespace VidGrab
         {
             get
             {
-                return this._GetMotionDetector_Enabled(m_VideoGrabber);
+                return _GetMotionDetector_Enabled(m_VideoGrabber);
             }
             set
             {
-                this._SetMotionDetector_Enabled(m_VideoGrabber, value);
+                _SetMotionDetector_Enabled(m_VideoGrabber, value);
             }
         }
         /// <summary>
@@ -724,11 +724,11 @@ namespace VidGrab
         {
             get
             {
-                return IntPtToStr(this._GetMotionDetector_Grid(m_VideoGrabber));
+                return IntPtToStr(_GetMotionDetector_Grid(m_VideoGrabber));
             }
             set
             {
-                this._SetMotionDetector_Grid(m_VideoGrabber, value);
+                _SetMotionDetector_Grid(m_VideoGrabber, value);
             }
         }
         [System.ComponentModel.Browsable(true)]
@@ -736,11 +736,11 @@ namespace VidGrab
         {
             get
             {
-                return this._GetMotionDetector_MaxDetectionsPerSecond(m_VideoGrabber);
+                return _GetMotionDetector_MaxDetectionsPerSecond(m_VideoGrabber);
             }
             set
             {
-                this._SetMotionDetector_MaxDetectionsPerSecond(m_VideoGrabber, value);
+                _SetMotionDetector_MaxDetectionsPerSecond(m_VideoGrabber, value);
             }
         }
         [System.ComponentModel.Browsable(true)]
@@ -748,11 +748,11 @@ namespace VidGrab
         {
             get
             {
-                return this._GetMotionDetector_ReduceCPULoad(m_VideoGrabber);
+                return _GetMotionDetector_ReduceCPULoad(m_VideoGrabber);
             }
             set
             {
-                this._SetMotionDetector_ReduceCPULoad(m_VideoGrabber, value);
+                _SetMotionDetector_ReduceCPULoad(m_VideoGrabber, value);
             }
         }
         [System.ComponentModel.Browsable(true)]
@@ -760,11 +760,11 @@ namespace VidGrab
         {
             get
             {
-                return this._GetMotionDetector_ReduceVideoNoise(m_VideoGrabber);
+                return _GetMotionDetector_ReduceVideoNoise(m_VideoGrabber);
             }
             set
             {
-                this._SetMotionDetector_ReduceVideoNoise(m_VideoGrabber, value);
+                _SetMotionDetector_ReduceVideoNoise(m_VideoGrabber, value);
             }
         }
         /// <summary>
@@ -776,11 +776,11 @@ namespace VidGrab
         {
             get
             {
-                return this._GetMotionDetector_Triggered(m_VideoGrabber);
+                return _GetMotionDetector_Triggered(m_VideoGrabber);
             }
             set
             {
-                this._SetMotionDetector_Triggered(m_VideoGrabber, value);
+                _SetMotionDetector_Triggered(m_VideoGrabber, value);
             }
         }
 
@@ -791,11 +791,11 @@ namespace VidGrab
         {
             get
             {
-                return this._GetMouseWheelEventEnabled(m_VideoGrabber);
+                return _GetMouseWheelEventEnabled(m_VideoGrabber);
             }
             set
             {
-                this._SetMouseWheelEventEnabled(m_VideoGrabber, value);
+                _SetMouseWheelEventEnabled(m_VideoGrabber, value);
             }
         }
         [System.ComponentModel.Browsable(true)]
@@ -803,11 +803,11 @@ namespace VidGrab
         {
             get
             {
-                return this._GetMultiplexedInputEmulation(m_VideoGrabber);
+                return _GetMultiplexedInputEmulation(m_VideoGrabber);
             }
             set
             {
-                this._SetMultiplexedInputEmulation(m_VideoGrabber, value);
+                _SetMultiplexedInputEmulation(m_VideoGrabber, value);
             }
         }
 
@@ -820,11 +820,11 @@ namespace VidGrab
         {
             get
             {
-                return this._GetMultiplexedRole(m_VideoGrabber);
+                return _GetMultiplexedRole(m_VideoGrabber);
             }
             set
             {
-                this._SetMultiplexedRole(m_VideoGrabber, value);
+                _SetMultiplexedRole(m_VideoGrabber, value);
             }
         }
         [System.ComponentModel.Browsable(true)]
@@ -832,11 +832,11 @@ namespace VidGrab
         {
             get
             {
-                return this._GetMultiplexedSwitchDelay(m_VideoGrabber);
+                return _GetMultiplexedSwitchDelay(m_VideoGrabber);
             }
             set
             {
-                this._SetMultiplexedSwitchDelay(m_VideoGrabber, value);
+                _SetMultiplexedSwitchDelay(m_VideoGrabber, value);
             }
         }
         [System.ComponentModel.Browsable(true)]
@@ -844,11 +844,11 @@ namespace VidGrab
         {
             get
             {
-                return this._GetMultiplexedStabilizationDelay(m_VideoGrabber);
+                return _GetMultiplexedStabilizationDelay(m_VideoGrabber);
             }
             set
             {
-                this._SetMultiplexedStabilizationDelay(m_VideoGrabber, value);
+                _SetMultiplexedStabilizationDelay(m_VideoGrabber, value);
             }
         }
         /// <summary>
@@ -859,11 +859,11 @@ namespace VidGrab
         {
             get
             {
-                return this._GetMultiplexer(m_VideoGrabber);
+                return _GetMultiplexer(m_VideoGrabber);
             }
             set
             {
-                this._SetMultiplexer(m_VideoGrabber, value);
+                _SetMultiplexer(m_VideoGrabber, value);
             }
         }
         [System.ComponentModel.Browsable(true)]
@@ -871,11 +871,11 @@ namespace VidGrab
         {
             get
             {
-                return this._GetMuteAudioRendering(m_VideoGrabber);
+                return _GetMuteAudioRendering(m_VideoGrabber);
             }
             set
             {
-                this._SetMuteAudioRendering(m_VideoGrabber, value);
+                _SetMuteAudioRendering(m_VideoGrabber, value);
             }
         }
         /// <summary>
@@ -890,11 +890,11 @@ namespace VidGrab
             {
                 // The engine returns a native string pointer that IntPtToStr turns into a new
                 // managed string on every read.
-                return IntPtToStr(this._GetName(m_VideoGrabber));
+                return IntPtToStr(_GetName(m_VideoGrabber));
             }
             set
             {
-                this._SetName(m_VideoGrabber, value);
+                _SetName(m_VideoGrabber, value);
             }
         }
         /// <summary>
@@ -906,11 +906,11 @@ namespace VidGrab
         {
             get
             {
-                return this._GetNetworkStreaming(m_VideoGrabber);
+                return _GetNetworkStreaming(m_VideoGrabber);
             }
             set
             {
-                this._SetNetworkStreaming(m_VideoGrabber, value);
+                _SetNetworkStreaming(m_VideoGrabber, value);
             }
         }
         [System.ComponentModel.Browsable(true)]
@@ -918,11 +918,11 @@ namespace VidGrab
         {
             get
             {
-                return this._GetNetworkStreamingType(m_VideoGrabber);
+                return _GetNetworkStreamingType(m_VideoGrabber);
             }
             set
             {
-                this._SetNetworkStreamingType(m_VideoGrabber, value);
+                _SetNetworkStreamingType(m_VideoGrabber, value);
             }
         }
         /// <summary>
@@ -934,11 +934,11 @@ namespace VidGrab
         {
             get
             {
-                return this._GetNotificationMethod(m_VideoGrabber);
+                return _GetNotificationMethod(m_VideoGrabber);
             }
             set
             {
-                this._SetNotificationMethod(m_VideoGrabber, value);
+                _SetNotificationMethod(m_VideoGrabber, value);
             }
         }
         [System.ComponentModel.Browsable(true)]
@@ -946,11 +946,11 @@ namespace VidGrab
         {
             get
             {
-                return this._GetNotificationSleepTime(m_VideoGrabber);
+                return _GetNotificationSleepTime(m_VideoGrabber);
             }
             set
             {
-                this._SetNotificationSleepTime(m_VideoGrabber, value);
+                _SetNotificationSleepTime(m_VideoGrabber, value);
             }
         }
         [System.ComponentModel.Browsable(true)]
@@ -958,11 +958,11 @@ namespace VidGrab
         {
             get
             {
-                return this._GetNotificationPriority(m_VideoGrabber);
+                return _GetNotificationPriority(m_VideoGrabber);
             }
             set
             {
-                this._SetNotificationPriority(m_VideoGrabber, value);
+                _SetNotificationPriority(m_VideoGrabber, value);
             }
         }
         [System.ComponentModel.Browsable(true)]
@@ -970,11 +970,11 @@ namespace VidGrab
         {
             get
             {
-                return this._GetOnFrameBitmapEventSynchrone(m_VideoGrabber);
+                return _GetOnFrameBitmapEventSynchrone(m_VideoGrabber);
             }
             set
             {
-                this._SetOnFrameBitmapEventSynchrone(m_VideoGrabber, value);
+                _SetOnFrameBitmapEventSynchrone(m_VideoGrabber, value);
             }
         }
         [System.ComponentModel.Browsable(true)]
@@ -982,11 +982,11 @@ namespace VidGrab
         {
             get
             {
-                return this._GetOpenURLAsync(m_VideoGrabber);
+                return _GetOpenURLAsync(m_VideoGrabber);
             }
             set
             {
-                this._SetOpenURLAsync(m_VideoGrabber, value);
+                _SetOpenURLAsync(m_VideoGrabber, value);
             }
         }
         [System.ComponentModel.Browsable(true)]
@@ -994,11 +994,11 @@ namespace VidGrab
         {
             get
             {
-                return this._GetOverlayAfterTransform(m_VideoGrabber);
+                return _GetOverlayAfterTransform(m_VideoGrabber);
             }
             set
             {
-                this._SetOverlayAfterTransform(m_VideoGrabber, value);
+                _SetOverlayAfterTransform(m_VideoGrabber, value);
             }
         }
 
@@ -1011,11 +1011,11 @@ namespace VidGrab
         {
             get
             {
-                return this._GetPlayerAudioRendering(m_VideoGrabber);
+                return _GetPlayerAudioRendering(m_VideoGrabber);
             }
             set
             {
-                this._SetPlayerAudioRendering(m_VideoGrabber, value);
+                _SetPlayerAudioRendering(m_VideoGrabber, value);
             }
         }
         [System.ComponentModel.Browsable(true)]
@@ -1023,11 +1023,11 @@ namespace VidGrab
         {
             get
             {
-                return this._GetPlayerDVSize(m_VideoGrabber);
+                return _GetPlayerDVSize(m_VideoGrabber);
             }
             set
             {
-                this._SetPlayerDVSize(m_VideoGrabber, value);
+                _SetPlayerDVSize(m_VideoGrabber, value);
             }
         }
         [System.ComponentModel.Browsable(true)]
@@ -1035,11 +1035,11 @@ namespace VidGrab
         {
             get
             {
-                return this._GetPlayerFastSeekSpeedRatio(m_VideoGrabber);
+                return _GetPlayerFastSeekSpeedRatio(m_VideoGrabber);
             }
             set
             {
-                this._SetPlayerFastSeekSpeedRatio(m_VideoGrabber, value);
+                _SetPlayerFastSeekSpeedRatio(m_VideoGrabber, value);
             }
         }
         [System.ComponentModel.Browsable(true)]
@@ -1047,11 +1047,11 @@ namespace VidGrab
         {
             get
             {
-                return IntPtToStr(this._GetPlayerFileName(m_VideoGrabber));
+                return IntPtToStr(_GetPlayerFileName(m_VideoGrabber));
             }
             set
             {
-                this._SetPlayerFileName(m_VideoGrabber, value);
+                _SetPlayerFileName(m_VideoGrabber, value);
             }
         }
         [System.ComponentModel.Browsable(true)]
@@ -1059,11 +1059,11 @@ namespace VidGrab
         {
             get
             {
-                return IntPtToStr(this._GetPlayerForcedCodec(m_VideoGrabber));
+                return IntPtToStr(_GetPlayerForcedCodec(m_VideoGrabber));
             }
             set
             {
-                this._SetPlayerForcedCodec(m_VideoGrabber, value);
+                _SetPlayerForcedCodec(m_VideoGrabber, value);
             }
         }
         [System.ComponentModel.Browsable(true)]
@@ -1071,11 +1071,11 @@ namespace VidGrab
         {
             get
             {
-                return this._GetPlayerRefreshPausedDisplay(m_VideoGrabber);
+                return _GetPlayerRefreshPausedDisplay(m_VideoGrabber);
             }
             set
             {
-                this._SetPlayerRefreshPausedDisplay(m_VideoGrabber, value);
+                _SetPlayerRefreshPausedDisplay(m_VideoGrabber, value);
             }
         }
         [System.ComponentModel.Browsable(true)]
@@ -1083,11 +1083,11 @@ namespace VidGrab
         {
             get
             {
-                return this._GetPlayerRefreshPausedDisplayFrameRate(m_VideoGrabber);
+                return _GetPlayerRefreshPausedDisplayFrameRate(m_VideoGrabber);
             }
             set
             {
-                this._SetPlayerRefreshPausedDisplayFrameRate(m_VideoGrabber, value);
+                _SetPlayerRefreshPausedDisplayFrameRate(m_VideoGrabber, value);
             }
         }
         /// <summary>
@@ -1098,11 +1098,11 @@ namespace VidGrab
         {
             get
             {
-                return this._GetPlayerSpeedRatio(m_VideoGrabber);
+                return _GetPlayerSpeedRatio(m_VideoGrabber);
             }
             set
             {
-                this._SetPlayerSpeedRatio(m_VideoGrabber, value);
+                _SetPlayerSpeedRatio(m_VideoGrabber, value);
             }
         }
         [System.ComponentModel.Browsable(true)]
@@ -1110,11 +1110,11 @@ namespace VidGrab
         {
             get
             {
-                return this._GetPlayerTrackBarSynchrone(m_VideoGrabber);
+                return _GetPlayerTrackBarSynchrone(m_VideoGrabber);
             }
             set
             {
-                this._SetPlayerTrackBarSynchrone(m_VideoGrabber, value);
+                _SetPlayerTrackBarSynchrone(m_VideoGrabber, value);
             }
         }
 
@@ -1127,11 +1127,11 @@ namespace VidGrab
         {
             get
             {
-                return this._GetPreallocCapFileCopiedAfterRecording(m_VideoGrabber);
+                return _GetPreallocCapFileCopiedAfterRecording(m_VideoGrabber);
             }
             set
             {
-                this._SetPreallocCapFileCopiedAfterRecording(m_VideoGrabber, value);
+                _SetPreallocCapFileCopiedAfterRecording(m_VideoGrabber, value);
             }
         }
         [System.ComponentModel.Browsable(true)]
@@ -1139,11 +1139,11 @@ namespace VidGrab
         {
             get
             {
-                return this._GetPreallocCapFileEnabled(m_VideoGrabber);
+                return _GetPreallocCapFileEnabled(m_VideoGrabber);
             }
             set
             {
-                this._SetPreallocCapFileEnabled(m_VideoGrabber, value);
+                _SetPreallocCapFileEnabled(m_VideoGrabber, value);
             }
         }
         [System.ComponentModel.Browsable(true)]
@@ -1151,11 +1151,11 @@ namespace VidGrab
         {
             get
             {
-                return IntPtToStr(this._GetPreallocCapFileName(m_VideoGrabber));
+                return IntPtToStr(_GetPreallocCapFileName(m_VideoGrabber));
             }
             set
             {
-                this._SetPreallocCapFileName(m_VideoGrabber, value);
+                _SetPreallocCapFileName(m_VideoGrabber, value);
             }
         }
         /// <summary>
@@ -1166,11 +1166,11 @@ namespace VidGrab
         {
             get
             {
-                return this._GetPreallocCapFileSizeInMB(m_VideoGrabber);
+                return _GetPreallocCapFileSizeInMB(m_VideoGrabber);
             }
             set
             {
-                this._SetPreallocCapFileSizeInMB(m_VideoGrabber, value);
+                _SetPreallocCapFileSizeInMB(m_VideoGrabber, value);
             }
         }
         [System.ComponentModel.Browsable(true)]
@@ -1178,11 +1178,11 @@ namespace VidGrab
         {
             get
             {
-                return this._GetPreviewZoomSize(m_VideoGrabber);
+                return _GetPreviewZoomSize(m_VideoGrabber);
             }
             set
             {
-                this._SetPreviewZoomSize(m_VideoGrabber, value);
+                _SetPreviewZoomSize(m_VideoGrabber, value);
             }
         }
 
@@ -1194,11 +1194,11 @@ namespace VidGrab
         {
             get
             {
-                return this._GetRecordingAudioBitRate(m_VideoGrabber);
+                return _GetRecordingAudioBitRate(m_VideoGrabber);
             }
             set
             {
-                this._SetRecordingAudioBitRate(m_VideoGrabber, value);
+                _SetRecordingAudioBitRate(m_VideoGrabber, value);
             }
         }
         [System.ComponentModel.Browsable(true)]
@@ -1206,11 +1206,11 @@ namespace VidGrab
         {
             get
             {
-                return this._GetRecordingVideoBitRate(m_VideoGrabber);
+                return _GetRecordingVideoBitRate(m_VideoGrabber);
             }
             set
             {
-                this._SetRecordingVideoBitRate(m_VideoGrabber, value);
+                _SetRecordingVideoBitRate(m_VideoGrabber, value);
             }
         }
         [System.ComponentModel.Browsable(true)]
@@ -1218,11 +1218,11 @@ namespace VidGrab
         {
             get
             {
-                return IntPtToStr(this._GetRecordingFileName(m_VideoGrabber));
+                return IntPtToStr(_GetRecordingFileName(m_VideoGrabber));
             }
             set
             {
-                this._SetRecordingFileName(m_VideoGrabber, value);
+                _SetRecordingFileName(m_VideoGrabber, value);
             }
         }
         [System.ComponentModel.Browsable(true)]
@@ -1230,11 +1230,11 @@ namespace VidGrab
         {
             get
             {
-                return this._GetRecordingInNativeFormat(m_VideoGrabber);
+                return _GetRecordingInNativeFormat(m_VideoGrabber);
             }
             set
             {
-                this._SetRecordingInNativeFormat(m_VideoGrabber, value);
+                _SetRecordingInNativeFormat(m_VideoGrabber, value);
             }
         }
         [System.ComponentModel.Browsable(true)]
@@ -1242,11 +1242,11 @@ namespace VidGrab
         {
             get
             {
-                return this._GetRecordingMethod(m_VideoGrabber);
+                return _GetRecordingMethod(m_VideoGrabber);
             }
             set
             {
-                this._SetRecordingMethod(m_VideoGrabber, value);
+                _SetRecordingMethod(m_VideoGrabber, value);
             }
         }
         [System.ComponentModel.Browsable(true)]
@@ -1254,11 +1254,11 @@ namespace VidGrab
         {
             get
             {
-                return this._GetRecordingPauseCreatesNewFile(m_VideoGrabber);
+                return _GetRecordingPauseCreatesNewFile(m_VideoGrabber);
             }
             set
             {
-                this._SetRecordingPauseCreatesNewFile(m_VideoGrabber, value);
+                _SetRecordingPauseCreatesNewFile(m_VideoGrabber, value);
             }
         }
 
@@ -1271,11 +1271,11 @@ namespace VidGrab
         {
             get
             {
-                return this._GetRecordingOnMotion_Enabled(m_VideoGrabber);
+                return _GetRecordingOnMotion_Enabled(m_VideoGrabber);
             }
             set
             {
-                this._SetRecordingOnMotion_Enabled(m_VideoGrabber, value);
+                _SetRecordingOnMotion_Enabled(m_VideoGrabber, value);
             }
         }
 
@@ -1287,11 +1287,11 @@ namespace VidGrab
         {
             get
             {
-                return this._GetRecordingOnMotion_MotionThreshold(m_VideoGrabber);
+                return _GetRecordingOnMotion_MotionThreshold(m_VideoGrabber);
             }
             set
             {
-                this._SetRecordingOnMotion_MotionThreshold(m_VideoGrabber, value);
+                _SetRecordingOnMotion_MotionThreshold(m_VideoGrabber, value);
             }
         }
         /// <summary>
@@ -1303,11 +1303,11 @@ namespace VidGrab
         {
             get
             {
-                return this._GetRecordingTimer(m_VideoGrabber);
+                return _GetRecordingTimer(m_VideoGrabber);
             }
             set
             {
-                this._SetRecordingTimer(m_VideoGrabber, value);
+                _SetRecordingTimer(m_VideoGrabber, value);
             }
         }
         [System.ComponentModel.Browsable(true)]
@@ -1315,11 +1315,11 @@ namespace VidGrab
         {
             get
             {
-                return this._GetRecordingTimerInterval(m_VideoGrabber);
+                return _GetRecordingTimerInterval(m_VideoGrabber);
             }
             set
             {
-                this._SetRecordingTimerInterval(m_VideoGrabber, value);
+                _SetRecordingTimerInterval(m_VideoGrabber, value);
             }
         }
 
@@ -1331,11 +1331,11 @@ namespace VidGrab
         {
             get
             {
-                return this._GetRecordingOnMotion_NoMotionPauseDelayMs(m_VideoGrabber);
+                return _GetRecordingOnMotion_NoMotionPauseDelayMs(m_VideoGrabber);
             }
             set
             {
-                this._SetRecordingOnMotion_NoMotionPauseDelayMs(m_VideoGrabber, value);
+                _SetRecordingOnMotion_NoMotionPauseDelayMs(m_VideoGrabber, value);
             }
         }
         /// <summary>
@@ -1347,11 +1347,11 @@ namespace VidGrab
         {
             get
             {
-                return IntPtToStr(this._GetReencodingNewVideoClip(m_VideoGrabber));
+                return IntPtToStr(_GetReencodingNewVideoClip(m_VideoGrabber));
             }
             set
             {
-                this._SetReencodingNewVideoClip(m_VideoGrabber, value);
+                _SetReencodingNewVideoClip(m_VideoGrabber, value);
             }
         }
         [System.ComponentModel.Browsable(true)]
@@ -1359,11 +1359,11 @@ namespace VidGrab
         {
             get
             {
-                return IntPtToStr(this._GetReencodingSourceVideoClip(m_VideoGrabber));
+                return IntPtToStr(_GetReencodingSourceVideoClip(m_VideoGrabber));
             }
             set
             {
-                this._SetReencodingSourceVideoClip(m_VideoGrabber, value);
+                _SetReencodingSourceVideoClip(m_VideoGrabber, value);
             }
         }
         /// <summary>
@@ -1375,11 +1375,11 @@ namespace VidGrab
         {
             get
             {
-                return this._GetBusyCursor(m_VideoGrabber);
+                return _GetBusyCursor(m_VideoGrabber);
             }
             set
             {
-                this._SetBusyCursor(m_VideoGrabber, value);
+                _SetBusyCursor(m_VideoGrabber, value);
             }
         }
         [System.ComponentModel.Browsable(true)]
@@ -1387,11 +1387,11 @@ namespace VidGrab
         {
             get
             {
-                return this._GetVideoCursor(m_VideoGrabber);
+                return _GetVideoCursor(m_VideoGrabber);
             }
             set
             {
-                this._SetVideoCursor(m_VideoGrabber, value);
+                _SetVideoCursor(m_VideoGrabber, value);
             }
         }
         [System.ComponentModel.Browsable(true)]
@@ -1399,11 +1399,11 @@ namespace VidGrab
         {
             get
             {
-                return this._GetNormalCursor(m_VideoGrabber);
+                return _GetNormalCursor(m_VideoGrabber);
             }
             set
             {
-                this._SetNormalCursor(m_VideoGrabber, value);
+                _SetNormalCursor(m_VideoGrabber, value);
             }
         }
         /// <summary>
@@ -1415,11 +1415,11 @@ namespace VidGrab
         {
             get
             {
-                return this._GetReencodingStartTime(m_VideoGrabber);
+                return _GetReencodingStartTime(m_VideoGrabber);
             }
             set
             {
-                this._SetReencodingStartTime(m_VideoGrabber, value);
+                _SetReencodingStartTime(m_VideoGrabber, value);
             }
         }
         [System.ComponentModel.Browsable(true)]
@@ -1427,11 +1427,11 @@ namespace VidGrab
         {
             get
             {
-                return this._GetReencodingStartFrame(m_VideoGrabber);
+                return _GetReencodingStartFrame(m_VideoGrabber);
             }
             set
             {
-                this._SetReencodingStartFrame(m_VideoGrabber, value);
+                _SetReencodingStartFrame(m_VideoGrabber, value);
             }
         }
         [System.ComponentModel.Browsable(true)]
@@ -1439,11 +1439,11 @@ namespace VidGrab
         {
             get
             {
-                return this._GetReencodingStopTime(m_VideoGrabber);
+                return _GetReencodingStopTime(m_VideoGrabber);
             }
             set
             {
-                this._SetReencodingStopTime(m_VideoGrabber, value);
+                _SetReencodingStopTime(m_VideoGrabber, value);
             }
         }
 

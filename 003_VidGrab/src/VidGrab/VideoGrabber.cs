@@ -4,7 +4,6 @@ using System.Drawing.Design;
 using System.Runtime.InteropServices;
 using System.Security.Permissions;
 using System.Windows.Forms;
-using System.Windows.Threading;
 
 //			 VideoGrabber
 

@@ -3,7 +3,6 @@ namespace VidGrab
     using System;
     using System.Drawing;
 
-    [ToolboxBitmapAttribute(typeof(VideoGrabber), "vidgrab.bmp")]
     public partial class VideoGrabber : System.Windows.Forms.UserControl, System.IDisposable
     {
         /// <summary>

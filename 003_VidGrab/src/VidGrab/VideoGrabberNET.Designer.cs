@@ -9,7 +9,6 @@ using System.Threading;
 
 namespace VidGrab
 {
-    [ToolboxBitmap(typeof(VideoGrabber), "vidgrab.bmp")]
     public partial class VideoGrabber : System.Windows.Forms.UserControl, IDisposable
     {
         private delegate void TOnAVIDurationUpdatedCb(IntPtr Object, IntPtr Sender, [MarshalAs(UnmanagedType.LPWStr)] string FileName, uint FrameCount, ref double FrameRate, ref long Duration);

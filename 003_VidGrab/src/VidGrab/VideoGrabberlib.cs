@@ -1241,6 +1241,24 @@ namespace VidGrab
    [ DllImport("kernel32.dll", EntryPoint = "GetProcAddress", CharSet = CharSet.Ansi, SetLastError = true) ]
    internal static extern IntPtr GetProcAddress( IntPtr hModule, string procName );
 
+   /// <summary>
+   /// Binds every static _Xxx delegate field to the export Xxx of hModule. Returns false as soon
+   /// as one export is missing.
+   /// </summary>
+   private static bool InitLibrary( IntPtr hModule )
+   {
+      foreach (System.Reflection.FieldInfo field in typeof(VideoGrabber).GetFields(System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic))
+      {
+         if (!field.Name.StartsWith("_") || !typeof(Delegate).IsAssignableFrom(field.FieldType))
+            continue;
+         IntPtr proc = GetProcAddress(hModule, field.Name.Substring(1));
+         if (proc == IntPtr.Zero)
+            return false;
+         field.SetValue(null, Marshal.GetDelegateForFunctionPointer(proc, field.FieldType));
+      }
+      return true;
+   }
+
 #endregion
 // Instance state
 

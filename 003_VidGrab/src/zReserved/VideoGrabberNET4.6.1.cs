@@ -312,7 +312,7 @@ namespace VidGrab {
         }
         
         bool IsActive() {
-            return (this.m_vgCurrent.m_LastPlayingState != TPlayerState.ps_Destroyed) 
+            return (this.m_vgCurrent.m_LastPlayingState != TPlayerState.ps_Closed) 
                         && (this.m_vgCurrent.m_LastPlayingState != TPlayerState.ps_Opened)
                          && (this.m_vgCurrent.m_LastPlayingState != TPlayerState.ps_Stopped);
         }
