@@ -239,8 +239,20 @@ static void sync_point(vg *o, int point)
 {
     if (o->thread_mode) FIRE(o, "OnThreadSync", (void *, void *, int), point);
 }
+/* the video's size reaches the host; a display that sizes itself to the video takes it */
+static void resize(vg *o, int w, int h)
+{
+    char key[64];
+    for (int d = 0; d < 2; d++) {
+        snprintf(key, sizeof key, "DisplayAutoSize|%d", d);
+        if (!geti(o, key)) continue;
+        snprintf(key, sizeof key, "DisplayWidth|%d", d); puti(o, key, w);
+        snprintf(key, sizeof key, "DisplayHeight|%d", d); puti(o, key, h);
+    }
+    FIRE(o, "OnResizeVideo", (void *, void *, int, int), w, h);
+}
 /* builds a graph for a device: OnFilterSelected for each filter placed, honouring a reject */
-static int build_graph(vg *o, const char *what)
+static int build_graph(vg *o, const char *what, int state)
 {
     char dev[256];
     if (!item(list("VideoDevices"), (int)geti(o, "VideoDevice"), dev, sizeof dev)) {
@@ -258,8 +270,9 @@ static int build_graph(vg *o, const char *what)
     sync_point(o, tsp_SetParent);
     sync_point(o, tsp_SyncPoint1);
     o->started = now(); o->paused_at = 0; o->paused_total = 0;
+    puti(o, "CurrentState", state);
     FIRE(o, "OnGraphBuilt", (void *, void *));
-    FIRE(o, "OnResizeVideo", (void *, void *, int, int), (int)geti(o, "VideoWidth"), (int)geti(o, "VideoHeight"));
+    resize(o, (int)geti(o, "VideoWidth"), (int)geti(o, "VideoHeight"));
     return 1;
 }
 static double running_time(vg *o) { return (o->paused_at ? o->paused_at : now()) - o->started - o->paused_total; }
@@ -268,8 +281,7 @@ static int64_t f_StartPreview(vg *o, val *a)
 {
     (void)a;
     if (geti(o, "CurrentState") != cs_Down) return 0;
-    if (!build_graph(o, "StartPreview")) return 0;
-    puti(o, "CurrentState", cs_Preview);
+    if (!build_graph(o, "StartPreview", cs_Preview)) return 0;
     FIRE(o, "OnPreviewStarted", (void *, void *));
     return 1;
 }
@@ -329,11 +341,10 @@ static int64_t f_StartRecording(vg *o, val *a)
     if (!f) { logmsg(o, e_failed, "StartRecording: cannot create %s", file); return 0; }
     fclose(f);
     if (geti(o, "CurrentState") == cs_Preview) f_Stop(o, a);
-    if (!build_graph(o, "StartRecording")) return 0;
     snprintf(o->rec_file, sizeof o->rec_file, "%s", file);
+    if (!build_graph(o, "StartRecording", cs_Recording)) return 0;
     val v = { 'S' }; uint16_t w[4096]; widen(file, w, 4096); v.s = w;
     put(o, "Last_Recording_FileName", v);
-    puti(o, "CurrentState", cs_Recording);
     fire_s(o, "OnRecordingStarted", file, 0, 0);
     return 1;
 }
@@ -460,7 +471,7 @@ static int64_t f_OpenPlayer(vg *o, val *a)
     val v = get(o, "PlayerFileName"); put(o, "Last_Clip_Played", v);
     puti(o, "CurrentState", cs_Playback);
     FIRE(o, "OnGraphBuilt", (void *, void *));
-    FIRE(o, "OnResizeVideo", (void *, void *, int, int), h.width, h.height);
+    resize(o, h.width, h.height);
     player_state(o, ps_Opened);
     FIRE(o, "OnPlayerOpened", (void *, void *));
     if (geti(o, "AutoStartPlayer")) f_RunPlayer(o, a);
@@ -627,12 +638,15 @@ static int64_t f_AVIInfo2(vg *o, val *a)
 static int64_t f_AVIHeaderInfo(vg *o, val *a) { header h; return info(o, a[1].s, &h) ? (int64_t)(intptr_t)bstr("") : 0; }
 
 /* the displays: SetLocation and Display_SetLocation place the embedded display (0),
-   DualDisplay_SetLocation the second one (1); their getters read the same values */
+   DualDisplay_SetLocation the second one (1); their getters read the same values. A display
+   that sizes itself to the video keeps the video's size while a graph runs. */
 static void place(vg *o, int display, val *a)
 {
     const char *k[] = { "DisplayLeft", "DisplayTop", "DisplayWidth", "DisplayHeight" };
     char key[64];
-    for (int i = 0; i < 4; i++) { snprintf(key, sizeof key, "%s|%d", k[i], display); puti(o, key, a[i + 1].i); }
+    snprintf(key, sizeof key, "DisplayAutoSize|%d", display);
+    int sized = geti(o, key) && geti(o, "CurrentState") != cs_Down; /* the video's size stays */
+    for (int i = 0; i < (sized ? 2 : 4); i++) { snprintf(key, sizeof key, "%s|%d", k[i], display); puti(o, key, a[i + 1].i); }
 }
 static int64_t f_SetLocation(vg *o, val *a) { place(o, 0, a); return 1; }
 static int64_t f_DualDisplay_SetLocation(vg *o, val *a) { place(o, 1, a); return 1; }
