@@ -216,7 +216,9 @@ static int write_file(const char *file, int w, int h, double fps, int frames, co
 {
     FILE *f = fopen(file, "wb"), *in = src ? fopen(src, "rb") : NULL;
     if (!f) { if (in) fclose(in); return 0; }
-    header hd = { { 'V', 'G', 'S', '1' }, w, h, fps, frames };
+    header hd;
+    memset(&hd, 0, sizeof hd);
+    memcpy(hd.magic, MAGIC, 4); hd.width = w; hd.height = h; hd.fps = fps; hd.frames = frames;
     uint8_t *frame = malloc((size_t)w * h * 3 + 1);
     int ok = fwrite(&hd, sizeof hd, 1, f) == 1;
     if (in) fseek(in, sizeof hd, SEEK_SET);
