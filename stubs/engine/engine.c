@@ -705,6 +705,20 @@ static void keyof(vg *o, char *key, size_t size, const char *name, val *a, int f
         else n += (size_t)snprintf(key + n, size - n, "|%lld", (long long)a[i].i);
     }
 }
+/* the engine objects alive: a call on a destroyed one does nothing */
+static vg *live[256];
+static pthread_mutex_t live_lock = PTHREAD_MUTEX_INITIALIZER;
+static int alive(vg *o, int add, int remove)
+{
+    int found = 0;
+    pthread_mutex_lock(&live_lock);
+    for (int i = 0; i < 256; i++) {
+        if (add && !live[i]) { live[i] = o; found = 1; break; }
+        if (!add && o && live[i] == o) { found = 1; if (remove) live[i] = NULL; break; }
+    }
+    pthread_mutex_unlock(&live_lock);
+    return found;
+}
 static int64_t call(const char *name, val *a, int n, char r)
 {
     vg *o = a[0].p;
@@ -719,14 +733,16 @@ static int64_t call(const char *name, val *a, int n, char r)
         choose_size(o, 0);
         putd(o, "FrameRate", 25);
         puti(o, "AutoFileNameMinDigits", 3);
+        if (!alive(o, 1, 0)) { free(o); return 0; }
         return (int64_t)(intptr_t)o;
     }
-    if (!o) return 0;
+    if (!alive(o, 0, 0)) return 0;
     if (!strcmp(name, "DestroyVideoGrabber")) {
         f_Stop(o, a);
         f_ClosePlayer(o, a);
         o->gen++;
         for (int i = 0; i < 400 && o->threads > 0; i++) usleep(5000);
+        alive(o, 0, 1);
         while (o->store) { entry *e = o->store; o->store = e->next; if (e->v.t == 'S') free(e->v.s); free(e->key); free(e); }
         free(o->frame);
         free(o);

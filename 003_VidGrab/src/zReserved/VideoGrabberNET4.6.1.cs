@@ -434,7 +434,7 @@ namespace VidGrab {
                 m_OnPrepareNextClip(this, EventArgs);
                 if ((EventArgs.NextClipFileName == "")) {
                     // Appears to call us on looping previously played lists, so we need to limit that somehow
-                    return null;
+                    return string.Empty;
                 }
                 
                 if ((EventArgs.EndOfPlaylist == true)) {
@@ -594,6 +594,7 @@ namespace VidGrab {
                 TOnConfigureVideoGrabberEventArgs EventArgs = new TOnConfigureVideoGrabberEventArgs();
                 EventArgs.VideoGrabber = VideoGrabber;
                 EventArgs.NextClipFileName = ClipFileName;
+                VideoGrabber.AutoStartPlayer = AutoStartPlayer;
                 if ((m_PlayList.m_OnConfigureVideoGrabber != null)) {
                     m_PlayList.m_OnConfigureVideoGrabber(m_PlayList, EventArgs);
                 }
@@ -617,6 +618,8 @@ namespace VidGrab {
                     VideoGrabber.OnPlayerEndOfStream += new System.EventHandler(VideoGrabber_OnPlayerEndOfStream);
                     VideoGrabber.OnGraphBuilt -= new System.EventHandler(VideoGrabber_OnGraphBuilt);
                     VideoGrabber.OnGraphBuilt += new System.EventHandler(VideoGrabber_OnGraphBuilt);
+                    VideoGrabber.OnPlayerStateChanged -= new OnPlayerStateChangedEventHandler(VideoGrabber_OnPlayerStateChanged);
+                    VideoGrabber.OnPlayerStateChanged += new OnPlayerStateChangedEventHandler(VideoGrabber_OnPlayerStateChanged);
                     return VideoGrabber.OpenPlayer();
                 }
                 finally {
@@ -631,6 +634,10 @@ namespace VidGrab {
                     EventArgs.NextClipIndex = System.Convert.ToInt32((VideoGrabber.Tag).ToString());
                     m_PlayList.m_OnNextClipPlaying(m_PlayList, EventArgs);
                 }
+            }
+            
+            private void VideoGrabber_OnPlayerStateChanged(object sender, TOnPlayerStateChangedEventArgs e) {
+                m_LastPlayingState = e.newPlayerState;
             }
             
             private void VideoGrabber_OnPlayerEndOfStream(object sender, System.EventArgs e) {
@@ -670,6 +677,7 @@ namespace VidGrab {
         
         public VideoGrabberThread(System.Windows.Forms.Control ParentControl) {
             m_ParentControl = ParentControl;
+            m_ParentControl.Resize += ParentControl_Resize;
             this.VideoGrabber = new VideoGrabber();
             VideoGrabber.OwnerObject = m_ParentControl;
             VideoGrabber.OnThreadSync += new OnThreadSyncEventHandler(this.VideoGrabberSyncHandler);
