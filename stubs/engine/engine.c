@@ -493,7 +493,7 @@ static int64_t f_SetPlayerFramePosition(vg *o, val *a)
     return 1;
 }
 
-/* the current frame: the playing file's frame at the position, else the device's */
+/* the current frame, a bottom-up 24-bit DIB: the playing file's frame at the position, else the device's */
 static uint8_t *current_frame(vg *o, int *w, int *h)
 {
     int64_t state = geti(o, "CurrentState");
@@ -525,7 +525,7 @@ static int write_bmp(const char *file, const uint8_t *p, int w, int h)
     hd[26] = 1; hd[28] = 24;
     fwrite(hd, 54, 1, f);
     uint8_t pad[3] = { 0 };
-    for (int y = h - 1; y >= 0; y--) { fwrite(p + (size_t)y * w * 3, (size_t)w * 3, 1, f); fwrite(pad, (size_t)(line - w * 3), 1, f); }
+    for (int y = 0; y < h; y++) { fwrite(p + (size_t)y * w * 3, (size_t)w * 3, 1, f); fwrite(pad, (size_t)(line - w * 3), 1, f); }
     return fclose(f) == 0;
 }
 static int64_t f_CaptureFrameTo(vg *o, val *a)
@@ -654,6 +654,21 @@ static int64_t f_SetLocation(vg *o, val *a) { place(o, 0, a); return 1; }
 static int64_t f_DualDisplay_SetLocation(vg *o, val *a) { place(o, 1, a); return 1; }
 static int64_t f_SetDisplayLocation(vg *o, val *a) { place(o, (int)a[1].i, a + 1); return 1; }
 
+/* choosing a listed device tells the host */
+static int64_t f_SetVideoDevice(vg *o, val *a)
+{
+    char it[256];
+    puti(o, "VideoDevice", a[1].i);
+    if (item(list("VideoDevices"), (int)a[1].i, it, sizeof it)) FIRE(o, "OnVideoDeviceSelected", (void *, void *));
+    return 1;
+}
+static int64_t f_SetAudioDevice(vg *o, val *a)
+{
+    char it[256];
+    puti(o, "AudioDevice", a[1].i);
+    if (item(list("AudioDevices"), (int)a[1].i, it, sizeof it)) FIRE(o, "OnAudioDeviceSelected", (void *, void *));
+    return 1;
+}
 static int64_t f_SetVideoSize(vg *o, val *a) { puti(o, "VideoSize", a[1].i); choose_size(o, (int)a[1].i); return 1; }
 static int64_t f_FindIndexInListByName(vg *o, val *a)
 {
@@ -682,7 +697,7 @@ static const struct { const char *name; int64_t (*fn)(vg *, val *); } flows[] = 
     F(CaptureFrameTo), { "CaptureFrameSyncTo", f_CaptureFrameTo }, F(StartReencoding),
     F(AVIInfo), F(AVIDuration), F(AVIInfo2), F(AVIHeaderInfo),
     F(SetLocation), { "Display_SetLocation", f_SetLocation }, F(DualDisplay_SetLocation), F(SetDisplayLocation),
-    F(SetVideoSize), F(FindIndexInListByName), F(GetItemNameFromList), F(EnableThreadMode), F(SetCallbackSender), F(InitSyncMgr),
+    F(SetVideoDevice), F(SetAudioDevice), F(SetVideoSize), F(FindIndexInListByName), F(GetItemNameFromList), F(EnableThreadMode), F(SetCallbackSender), F(InitSyncMgr),
 };
 
 /* ---------- the generic entry point ---------- */

@@ -1,14 +1,143 @@
 namespace VidGrabNoForm {
     using System;
-    using System.Windows.Forms;
-    using System.Drawing;
-    using System.Drawing.Imaging;
     using System.IO;
 
     using System.Runtime.InteropServices;
     using System.Reflection;
     using System.Threading;
 
+
+    /// <summary>
+    /// Members without explicit values are numbered from 0 in declaration order, so inserting one
+    /// shifts every later value. New members go at the end.
+    /// </summary>
+    public enum TASFDeinterlaceMode
+    {
+        adm_NotInterlaced, adm_DeinterlaceNormal, adm_DeinterlaceHalfSize
+        , adm_DeinterlaceHalfSizeDoubleRate, adm_DeinterlaceInverseTelecine
+        , adm_DeinterlaceVerticalHalfSizeDoubleRate
+    }
+
+    public enum TASFProfileVersion
+    {
+        apv_ProfileVersion_8, apv_ProfileVersion_9
+    }
+
+    /// <summary>
+    /// av_AudioStreams is the last member (12).
+    /// </summary>
+    public enum TAVIInfoType
+    {
+        av_Duration, av_FrameCount, av_VideoWidth, av_VideoHeight, av_VideoFrameRateFps
+        , av_VideoCodec, av_AudioCodec, av_AvgBitRate, av_AudioChannels, av_AudioSamplesPerSec
+        , av_AudioBitsPerSample, av_FileSizeInKB, av_AudioStreams
+    }
+
+    public enum TAVIMuxConfig
+    {
+        avmx_SetInterleavingMode, avmx_SetInterleave, avmx_SetPreroll
+    }
+
+    /// <summary>
+    /// Every value here is explicit, so each member keeps its number even if the list is reordered.
+    /// </summary>
+    public enum TAero
+    {
+        ae_Default = 0,
+        ae_AutoBestRenderingQuality = 1,
+        ae_ForceOnWhenStartingVideo = 2,
+        ae_ForceOffWhenStartingVideo = 3,
+        ae_ForceOnImmediately = 4,
+        ae_ForceOffImmediately = 5,
+    }
+
+    /// <summary>
+    /// ap_default (0) is a separate value from ap_normal (2).
+    /// </summary>
+    public enum TApplicationPriority
+    {
+        ap_default, ap_idle, ap_normal, ap_high, ap_realtime
+    }
+
+    public enum TAspectRatio
+    {
+        ar_Box, ar_NoResize, ar_Stretch, ar_PanScan
+    }
+
+    public enum TAudioChannelRenderMode
+    {
+        acrm_Normal, acrm_RenderLeft, acrm_RenderRight, acrm_MuteLeft, acrm_MuteRight
+        , acrm_Mute_All, acrm_MixLeftAndRight, acrm_PassThru
+    }
+
+    /// <summary>
+    /// The value is 1 + 4 × rate index, plus 2 for 16-bit and 1 for two channels. Rates are indexed
+    /// in the listed order, from 8000 (0) to 48000 (6). For example, af_44100_16b_2ch = 1 + 20 + 2
+    /// + 1 = 24, and af_default is 0.
+    /// </summary>
+    public enum TAudioFormat
+    {
+        af_default
+        , af_8000_8b_1ch, af_8000_8b_2ch, af_8000_16b_1ch, af_8000_16b_2ch
+        , af_11025_8b_1ch, af_11025_8b_2ch, af_11025_16b_1ch, af_11025_16b_2ch
+        , af_16000_8b_1ch, af_16000_8b_2ch, af_16000_16b_1ch, af_16000_16b_2ch
+        , af_22050_8b_1ch, af_22050_8b_2ch, af_22050_16b_1ch, af_22050_16b_2ch
+        , af_32000_8b_1ch, af_32000_8b_2ch, af_32000_16b_1ch, af_32000_16b_2ch
+        , af_44100_8b_1ch, af_44100_8b_2ch, af_44100_16b_1ch, af_44100_16b_2ch
+        , af_48000_8b_1ch, af_48000_8b_2ch, af_48000_16b_1ch, af_48000_16b_2ch
+    }
+
+    public enum TAudioSource
+    {
+        as_Default, as_UseExternalAudio
+    }
+
+    public enum TAuthenticationType
+    {
+        at_PublishingPoint, at_IPCamera, at_StreamingUrl
+    }
+
+    public enum TAutoFileName
+    {
+        fn_Sequential, fn_DateTime, fn_Counter, fn_Modulo
+    }
+
+    public enum TBorderStyle
+    {
+        bsNone, bsSingle
+    }
+
+    public enum TCameraControl
+    {
+        cc_Pan, cc_Tilt, cc_Roll, cc_Zoom, cc_Exposure, cc_Iris, cc_Focus
+    }
+
+    /// <summary>
+    /// cd_Center is 8. It follows the eight directions, numbered 0 to 7 clockwise from cd_North.
+    /// </summary>
+    public enum TCardinalDirection
+    {
+        cd_North, cd_NorthEast, cd_East, cd_SouthEast, cd_South, cd_SouthWest
+        , cd_West, cd_NorthWest, cd_Center
+    }
+
+    public enum TCompressionMode
+    {
+        cm_NoCompression, cm_CompressOnTheFly, cm_CompressAfterRecording
+    }
+
+    public enum TCompressionType
+    {
+        ct_Video, ct_Audio, ct_AudioVideo
+    }
+
+    /// <summary>
+    /// cs_Down is 0, so a default-initialized TCurrentState reads as cs_Down.
+    /// </summary>
+    public enum TCurrentState
+    {
+        cs_Down, cs_Preview, cs_Recording, cs_Playback, cs_Reencoding
+    }
 
     /// <summary>
     /// Cursors

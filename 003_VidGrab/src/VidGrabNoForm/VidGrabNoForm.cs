@@ -1,7 +1,5 @@
 using System;
 using System.Runtime.InteropServices;
-using VidGrab;
-using VidGrabProject;
 using System.Windows;
 using System.Windows.Media;
 using System.Windows.Media.Imaging;

@@ -1,5 +1,4 @@
 using System.Windows;
-using System.Windows.Forms;
 using System.Runtime.InteropServices;
 using System;
 using System.Diagnostics.CodeAnalysis;

@@ -5,31 +5,9 @@ using System.Windows;
 
 namespace VidGrabNoForm
 {
-    /// <summary>Event handler for the trigger OnTVChannelScanStarted </summary>
-    public delegate void OnTVChannelScanStartedEventHandler(System.Object sender, System.EventArgs e);
-
-    /// <summary>Event handler for the trigger OnTVChannelSelected </summary>
-    public delegate void OnTVChannelSelectedEventHandler(System.Object sender, TOnTVChannelSelectedEventArgs e);
-
-    /// <summary>Event handler for the trigger OnVideoCompressionSettings </summary>
-    public delegate void OnVideoCompressionSettingsEventHandler(System.Object sender, TOnVideoCompressionSettingsEventArgs e);
-
-    /// <summary>Event handler for the trigger OnVideoFromBitmapsNextFrameNeeded </summary>
-    public delegate void OnVideoFromBitmapsNextFrameNeededEventHandler(System.Object sender, TOnVideoFromBitmapsNextFrameNeededEventArgs e);
 
     public partial class VideoGrabberBase : DependencyObject, System.IDisposable
     {
-        /// <summary> This event fires at the beginning of a TV channel scanning. </summary>
-        public event OnTVChannelScanStartedEventHandler OnTVChannelScanStarted_ = null;
-        /// <summary>
-        /// The delegate handed to the engine for this event. It is null until the first
-        /// subscription, and again after any remove.
-        /// </summary>
-        TOnTVChannelScanStartedCb m_OnTVChannelScanStartedCb = null;
-        /// <summary>
-        /// The handle that pins the delegate above for the engine's sake.
-        /// </summary>
-        GCHandle m_OnTVChannelScanStartedCbGC;
 
         /// <summary>
         /// This is the public wrapper over the underscore event. Subscribing here also registers
@@ -76,9 +54,6 @@ namespace VidGrabNoForm
             }
         }
 
-        public event OnTVChannelSelectedEventHandler OnTVChannelSelected_ = null;
-        TOnTVChannelSelectedCb m_OnTVChannelSelectedCb = null;
-        GCHandle m_OnTVChannelSelectedCbGC;
 
         public event OnTVChannelSelectedEventHandler OnTVChannelSelected
         {
@@ -112,10 +87,6 @@ namespace VidGrabNoForm
             }
         }
 
-        /// <summary> This event allows you to get new compression settings </summary>
-        public event OnVideoCompressionSettingsEventHandler OnVideoCompressionSettings_ = null;
-        TOnVideoCompressionSettingsCb m_OnVideoCompressionSettingsCb = null;
-        GCHandle m_OnVideoCompressionSettingsCbGC;
 
         public event OnVideoCompressionSettingsEventHandler OnVideoCompressionSettings
         {
@@ -148,10 +119,6 @@ namespace VidGrabNoForm
             }
         }
 
-        /// <summary> This event fires after the video device has been selected. </summary>
-        public event System.EventHandler OnVideoDeviceSelected_ = null;
-        TOnVideoDeviceSelectedCb m_OnVideoDeviceSelectedCb = null;
-        GCHandle m_OnVideoDeviceSelectedCbGC;
 
         public event System.EventHandler OnVideoDeviceSelected
         {
@@ -184,10 +151,6 @@ namespace VidGrabNoForm
             }
         }
 
-        /// <summary> This event fires when a new video frame is needed while writing video frames from bitmaps to a file. </summary>
-        public event OnVideoFromBitmapsNextFrameNeededEventHandler OnVideoFromBitmapsNextFrameNeeded_ = null;
-        TOnVideoFromBitmapsNextFrameNeededCb m_OnVideoFromBitmapsNextFrameNeededCb = null;
-        GCHandle m_OnVideoFromBitmapsNextFrameNeededCbGC;
 
         public event OnVideoFromBitmapsNextFrameNeededEventHandler OnVideoFromBitmapsNextFrameNeeded
         {

@@ -10,10 +10,10 @@ namespace VidGrabNoForm
     /// and the handler always runs on the thread that owns this object's Dispatcher. That way
     /// subscribers can touch WPF objects without marshalling calls of their own.
     /// </summary>
-    private void OnMultipurposeEncoderCompletedCb(IntPtr Object, IntPtr Sender, VideoGrabberBase.TMultipurposeEncoderInstance MultipurposeEncoderInstance)
+    private void OnMultipurposeEncoderCompletedCb(IntPtr Object, IntPtr Sender, TMultipurposeEncoderInstance MultipurposeEncoderInstance)
     {
       // While this is null, no argument object is built and no thread hop happens.
-      if (hc != null)
+      if (OnMultipurposeEncoderCompleted_ != null)
       {
         // The argument is filled on the calling thread before any hop. The lambda captures this
         // one object, and because Invoke waits, nothing changes it while the handler reads it.
@@ -30,18 +30,18 @@ namespace VidGrabNoForm
           // has finished on the owning thread, so a slow handler holds the engine up for that
           // long. The owning thread must also not be blocked waiting on the engine while this
           // fires.
-          Dispatcher.Invoke((DoAction)(() => { hc(this, lArgument); }));
+          Dispatcher.Invoke((DoAction)(() => { OnMultipurposeEncoderCompleted_(this, lArgument); }));
         }
         else
         {
-          hc(this, lArgument);
+          OnMultipurposeEncoderCompleted_(this, lArgument);
         }
       }
     }
 
-    private void OnMultipurposeEncoderErrorCb(IntPtr Object, IntPtr Sender, VideoGrabberBase.TMultipurposeEncoderInstance MultipurposeEncoderInstance)
+    private void OnMultipurposeEncoderErrorCb(IntPtr Object, IntPtr Sender, TMultipurposeEncoderInstance MultipurposeEncoderInstance)
     {
-      if (hd != null)
+      if (OnMultipurposeEncoderError_ != null)
       {
         TOnMultipurposeEncoderNotificationEventArgs lArgument = new TOnMultipurposeEncoderNotificationEventArgs();
         lArgument.sender = Sender;
@@ -49,11 +49,11 @@ namespace VidGrabNoForm
 
         if (!Dispatcher.CheckAccess())
         {
-          Dispatcher.Invoke((DoAction)(() => { hd(this, lArgument); }));
+          Dispatcher.Invoke((DoAction)(() => { OnMultipurposeEncoderError_(this, lArgument); }));
         }
         else
         {
-          hd(this, lArgument);
+          OnMultipurposeEncoderError_(this, lArgument);
         }
       }
     }
@@ -62,9 +62,9 @@ namespace VidGrabNoForm
     /// Completion, error and progress of the multipurpose encoder share one argument type. Only the
     /// event raised tells them apart.
     /// </summary>
-    private void OnMultipurposeEncoderProgressCb(IntPtr Object, IntPtr Sender, VideoGrabberBase.TMultipurposeEncoderInstance MultipurposeEncoderInstance)
+    private void OnMultipurposeEncoderProgressCb(IntPtr Object, IntPtr Sender, TMultipurposeEncoderInstance MultipurposeEncoderInstance)
     {
-      if (he != null)
+      if (OnMultipurposeEncoderProgress_ != null)
       {
         TOnMultipurposeEncoderNotificationEventArgs lArgument = new TOnMultipurposeEncoderNotificationEventArgs();
         lArgument.sender = Sender;
@@ -72,18 +72,18 @@ namespace VidGrabNoForm
 
         if (!Dispatcher.CheckAccess())
         {
-          Dispatcher.Invoke((DoAction)(() => { he(this, lArgument); }));
+          Dispatcher.Invoke((DoAction)(() => { OnMultipurposeEncoderProgress_(this, lArgument); }));
         }
         else
         {
-          he(this, lArgument);
+          OnMultipurposeEncoderProgress_(this, lArgument);
         }
       }
     }
 
     private void OnNoVideoDevicesCb(IntPtr Object, IntPtr Sender)
     {
-      if (hf != null)
+      if (OnNoVideoDevices_ != null)
       {
         // Notifications raised with plain EventArgs drop the engine's Sender. Handlers only get
         // this object as the sender.
@@ -91,11 +91,11 @@ namespace VidGrabNoForm
 
         if (!Dispatcher.CheckAccess())
         {
-          Dispatcher.Invoke((DoAction)(() => { hf(this, lArgument); }));
+          Dispatcher.Invoke((DoAction)(() => { OnNoVideoDevices_(this, lArgument); }));
         }
         else
         {
-          hf(this, lArgument);
+          OnNoVideoDevices_(this, lArgument);
         }
       }
     }
@@ -106,7 +106,7 @@ namespace VidGrabNoForm
     /// </summary>
     private void OnPlayerBufferingDataCb(IntPtr Object, IntPtr Sender, bool StartingToBuffer)
     {
-      if (hg != null)
+      if (OnPlayerBufferingData_ != null)
       {
         TOnPlayerBufferingDataEventArgs lArgument = new TOnPlayerBufferingDataEventArgs();
         lArgument.sender = Sender;
@@ -114,62 +114,62 @@ namespace VidGrabNoForm
 
         if (!Dispatcher.CheckAccess())
         {
-          Dispatcher.Invoke((DoAction)(() => { hg(this, lArgument); }));
+          Dispatcher.Invoke((DoAction)(() => { OnPlayerBufferingData_(this, lArgument); }));
         }
         else
         {
-          hg(this, lArgument);
+          OnPlayerBufferingData_(this, lArgument);
         }
       }
     }
 
     private void OnPlayerEndOfPlaylistCb(IntPtr Object, IntPtr Sender)
     {
-      if (hh != null)
+      if (OnPlayerEndOfPlaylist_ != null)
       {
         EventArgs lArgument = new EventArgs();
 
         if (!Dispatcher.CheckAccess())
         {
-          Dispatcher.Invoke((DoAction)(() => { hh(this, lArgument); }));
+          Dispatcher.Invoke((DoAction)(() => { OnPlayerEndOfPlaylist_(this, lArgument); }));
         }
         else
         {
-          hh(this, lArgument);
+          OnPlayerEndOfPlaylist_(this, lArgument);
         }
       }
     }
 
     private void OnPlayerEndOfStreamCb(IntPtr Object, IntPtr Sender)
     {
-      if (hi != null)
+      if (OnPlayerEndOfStream_ != null)
       {
         EventArgs lArgument = new EventArgs();
 
         if (!Dispatcher.CheckAccess())
         {
-          Dispatcher.Invoke((DoAction)(() => { hi(this, lArgument); }));
+          Dispatcher.Invoke((DoAction)(() => { OnPlayerEndOfStream_(this, lArgument); }));
         }
         else
         {
-          hi(this, lArgument);
+          OnPlayerEndOfStream_(this, lArgument);
         }
       }
     }
 
     private void OnPlayerOpenedCb(IntPtr Object, IntPtr Sender)
     {
-      if (hj != null)
+      if (OnPlayerOpened_ != null)
       {
         EventArgs lArgument = new EventArgs();
 
         if (!Dispatcher.CheckAccess())
         {
-          Dispatcher.Invoke((DoAction)(() => { hj(this, lArgument); }));
+          Dispatcher.Invoke((DoAction)(() => { OnPlayerOpened_(this, lArgument); }));
         }
         else
         {
-          hj(this, lArgument);
+          OnPlayerOpened_(this, lArgument);
         }
       }
     }
@@ -180,7 +180,7 @@ namespace VidGrabNoForm
     /// </summary>
     private void OnPlayerStateChangedCb(IntPtr Object, IntPtr Sender, TPlayerState OldPlayerState, TPlayerState NewPlayerState)
     {
-      if (hk != null)
+      if (OnPlayerStateChanged_ != null)
       {
         TOnPlayerStateChangedEventArgs lArgument = new TOnPlayerStateChangedEventArgs();
         lArgument.sender = Sender;
@@ -189,11 +189,11 @@ namespace VidGrabNoForm
 
         if (!Dispatcher.CheckAccess())
         {
-          Dispatcher.Invoke((DoAction)(() => { hk(this, lArgument); }));
+          Dispatcher.Invoke((DoAction)(() => { OnPlayerStateChanged_(this, lArgument); }));
         }
         else
         {
-          hk(this, lArgument);
+          OnPlayerStateChanged_(this, lArgument);
         }
       }
     }
@@ -204,7 +204,7 @@ namespace VidGrabNoForm
     /// </summary>
     private void OnPlayerUpdateTrackbarPositionCb(IntPtr Object, IntPtr Sender, uint FrameNumber, long FrameTime, int FrameId)
     {
-      if (hl != null)
+      if (OnPlayerUpdateTrackbarPosition_ != null)
       {
         TOnFrameProgressEventArgs lArgument = new TOnFrameProgressEventArgs();
         lArgument.sender = Sender;
@@ -214,28 +214,28 @@ namespace VidGrabNoForm
 
         if (!Dispatcher.CheckAccess())
         {
-          Dispatcher.Invoke((DoAction)(() => { hl(this, lArgument); }));
+          Dispatcher.Invoke((DoAction)(() => { OnPlayerUpdateTrackbarPosition_(this, lArgument); }));
         }
         else
         {
-          hl(this, lArgument);
+          OnPlayerUpdateTrackbarPosition_(this, lArgument);
         }
       }
     }
 
     private void OnPreviewStartedCb(IntPtr Object, IntPtr Sender)
     {
-      if (hm != null)
+      if (OnPreviewStarted_ != null)
       {
         EventArgs lArgument = new EventArgs();
 
         if (!Dispatcher.CheckAccess())
         {
-          Dispatcher.Invoke((DoAction)(() => { hm(this, lArgument); }));
+          Dispatcher.Invoke((DoAction)(() => { OnPreviewStarted_(this, lArgument); }));
         }
         else
         {
-          hm(this, lArgument);
+          OnPreviewStarted_(this, lArgument);
         }
       }
     }
@@ -244,9 +244,9 @@ namespace VidGrabNoForm
     /// As with raw video, the buffer and format pointers are passed through unchanged and no audio
     /// data is copied. SampleDataLength and SampleBufferSize are passed as two separate values.
     /// </summary>
-    private void OnRawAudioSampleCb(IntPtr Object, IntPtr Sender, IntPtr pSampleBuffer, int SampleBufferSize, int SampleDataLength, VideoGrabberBase.TFormatType FormatType, IntPtr pFormat, IntPtr pWaveFormatEx, long SampleStartTime, long SampleStopTime)
+    private void OnRawAudioSampleCb(IntPtr Object, IntPtr Sender, IntPtr pSampleBuffer, int SampleBufferSize, int SampleDataLength, TFormatType FormatType, IntPtr pFormat, IntPtr pWaveFormatEx, long SampleStartTime, long SampleStopTime)
     {
-      if (hn != null)
+      if (OnRawAudioSample_ != null)
       {
         TOnRawAudioSampleEventArgs lArgument = new TOnRawAudioSampleEventArgs();
         lArgument.sender = Sender;
@@ -261,11 +261,11 @@ namespace VidGrabNoForm
 
         if (!Dispatcher.CheckAccess())
         {
-          Dispatcher.Invoke((DoAction)(() => { hn(this, lArgument); }));
+          Dispatcher.Invoke((DoAction)(() => { OnRawAudioSample_(this, lArgument); }));
         }
         else
         {
-          hn(this, lArgument);
+          OnRawAudioSample_(this, lArgument);
         }
       }
     }
@@ -275,9 +275,9 @@ namespace VidGrabNoForm
     /// copied here, so the handler reads the buffer and format blocks through these pointers. Each
     /// sample costs one blocking round trip to the owning thread.
     /// </summary>
-    private void OnRawVideoSampleCb(IntPtr Object, IntPtr Sender, IntPtr pSampleBuffer, int SampleBufferSize, int SampleDataLength, VideoGrabberBase.TFormatType FormatType, IntPtr pFormat, IntPtr pBitmapInfoHeader, long SampleStartTime, long SampleStopTime)
+    private void OnRawVideoSampleCb(IntPtr Object, IntPtr Sender, IntPtr pSampleBuffer, int SampleBufferSize, int SampleDataLength, TFormatType FormatType, IntPtr pFormat, IntPtr pBitmapInfoHeader, long SampleStartTime, long SampleStopTime)
     {
-      if (ho != null)
+      if (OnRawVideoSample_ != null)
       {
         TOnRawVideoSampleEventArgs lArgument = new TOnRawVideoSampleEventArgs();
         lArgument.sender = Sender;
@@ -292,11 +292,11 @@ namespace VidGrabNoForm
 
         if (!Dispatcher.CheckAccess())
         {
-          Dispatcher.Invoke((DoAction)(() => { ho(this, lArgument); }));
+          Dispatcher.Invoke((DoAction)(() => { OnRawVideoSample_(this, lArgument); }));
         }
         else
         {
-          ho(this, lArgument);
+          OnRawVideoSample_(this, lArgument);
         }
       }
     }
@@ -307,7 +307,7 @@ namespace VidGrabNoForm
     /// </summary>
     private void OnRecordingCompletedCb(IntPtr Object, IntPtr Sender, string FileName, bool Success)
     {
-      if (hp != null)
+      if (OnRecordingCompleted_ != null)
       {
         TOnRecordingCompletedEventArgs lArgument = new TOnRecordingCompletedEventArgs();
         lArgument.sender = Sender;
@@ -316,52 +316,52 @@ namespace VidGrabNoForm
 
         if (!Dispatcher.CheckAccess())
         {
-          Dispatcher.Invoke((DoAction)(() => { hp(this, lArgument); }));
+          Dispatcher.Invoke((DoAction)(() => { OnRecordingCompleted_(this, lArgument); }));
         }
         else
         {
-          hp(this, lArgument);
+          OnRecordingCompleted_(this, lArgument);
         }
       }
     }
 
     private void OnRecordingPausedCb(IntPtr Object, IntPtr Sender)
     {
-      if (hq != null)
+      if (OnRecordingPaused_ != null)
       {
         EventArgs lArgument = new EventArgs();
 
         if (!Dispatcher.CheckAccess())
         {
-          Dispatcher.Invoke((DoAction)(() => { hq(this, lArgument); }));
+          Dispatcher.Invoke((DoAction)(() => { OnRecordingPaused_(this, lArgument); }));
         }
         else
         {
-          hq(this, lArgument);
+          OnRecordingPaused_(this, lArgument);
         }
       }
     }
 
     private void OnRecordingReadyToStartCb(IntPtr Object, IntPtr Sender)
     {
-      if (hr != null)
+      if (OnRecordingReadyToStart_ != null)
       {
         EventArgs lArgument = new EventArgs();
 
         if (!Dispatcher.CheckAccess())
         {
-          Dispatcher.Invoke((DoAction)(() => { hr(this, lArgument); }));
+          Dispatcher.Invoke((DoAction)(() => { OnRecordingReadyToStart_(this, lArgument); }));
         }
         else
         {
-          hr(this, lArgument);
+          OnRecordingReadyToStart_(this, lArgument);
         }
       }
     }
 
     private void OnRecordingStartedCb(IntPtr Object, IntPtr Sender, string FileName)
     {
-      if (hs != null)
+      if (OnRecordingStarted_ != null)
       {
         TOnFileNotificationEventArgs lArgument = new TOnFileNotificationEventArgs();
         lArgument.sender = Sender;
@@ -369,11 +369,11 @@ namespace VidGrabNoForm
 
         if (!Dispatcher.CheckAccess())
         {
-          Dispatcher.Invoke((DoAction)(() => { hs(this, lArgument); }));
+          Dispatcher.Invoke((DoAction)(() => { OnRecordingStarted_(this, lArgument); }));
         }
         else
         {
-          hs(this, lArgument);
+          OnRecordingStarted_(this, lArgument);
         }
       }
     }
@@ -384,7 +384,7 @@ namespace VidGrabNoForm
     /// </summary>
     private void OnReencodingCompletedCb(IntPtr Object, IntPtr Sender, string SourceFile, string DestFile, bool Success)
     {
-      if (ht != null)
+      if (OnReencodingCompleted_ != null)
       {
         TOnSourceFileToDestFileCompletedEventArgs lArgument = new TOnSourceFileToDestFileCompletedEventArgs();
         lArgument.sender = Sender;
@@ -394,11 +394,11 @@ namespace VidGrabNoForm
 
         if (!Dispatcher.CheckAccess())
         {
-          Dispatcher.Invoke((DoAction)(() => { ht(this, lArgument); }));
+          Dispatcher.Invoke((DoAction)(() => { OnReencodingCompleted_(this, lArgument); }));
         }
         else
         {
-          ht(this, lArgument);
+          OnReencodingCompleted_(this, lArgument);
         }
       }
     }
@@ -409,7 +409,7 @@ namespace VidGrabNoForm
     /// </summary>
     private void OnReencodingProgressCb(IntPtr Object, IntPtr Sender, int Percent, long Position, long Duration)
     {
-      if (hu != null)
+      if (OnReencodingProgress_ != null)
       {
         TOnProgressEventArgs lArgument = new TOnProgressEventArgs();
         lArgument.sender = Sender;
@@ -419,18 +419,18 @@ namespace VidGrabNoForm
 
         if (!Dispatcher.CheckAccess())
         {
-          Dispatcher.Invoke((DoAction)(() => { hu(this, lArgument); }));
+          Dispatcher.Invoke((DoAction)(() => { OnReencodingProgress_(this, lArgument); }));
         }
         else
         {
-          hu(this, lArgument);
+          OnReencodingProgress_(this, lArgument);
         }
       }
     }
 
     private void OnReencodingStartedCb(IntPtr Object, IntPtr Sender, string SourceFile, string DestFile)
     {
-      if (hv != null)
+      if (OnReencodingStarted_ != null)
       {
         TOnSourceFileToDestFileStartedEventArgs lArgument = new TOnSourceFileToDestFileStartedEventArgs();
         lArgument.sender = Sender;
@@ -439,28 +439,28 @@ namespace VidGrabNoForm
 
         if (!Dispatcher.CheckAccess())
         {
-          Dispatcher.Invoke((DoAction)(() => { hv(this, lArgument); }));
+          Dispatcher.Invoke((DoAction)(() => { OnReencodingStarted_(this, lArgument); }));
         }
         else
         {
-          hv(this, lArgument);
+          OnReencodingStarted_(this, lArgument);
         }
       }
     }
 
     private void OnReinitializingCb(IntPtr Object, IntPtr Sender)
     {
-      if (hw != null)
+      if (OnReinitializing_ != null)
       {
         EventArgs lArgument = new EventArgs();
 
         if (!Dispatcher.CheckAccess())
         {
-          Dispatcher.Invoke((DoAction)(() => { hw(this, lArgument); }));
+          Dispatcher.Invoke((DoAction)(() => { OnReinitializing_(this, lArgument); }));
         }
         else
         {
-          hw(this, lArgument);
+          OnReinitializing_(this, lArgument);
         }
       }
     }
@@ -471,7 +471,7 @@ namespace VidGrabNoForm
     /// </summary>
     private void OnResizeVideoCb(IntPtr Object, IntPtr Sender, int SourceWidth, int SourceHeight)
     {
-      if (hx != null)
+      if (OnResizeVideo_ != null)
       {
         TOnResizeVideoEventArgs lArgument = new TOnResizeVideoEventArgs();
         lArgument.sender = Sender;
@@ -480,45 +480,45 @@ namespace VidGrabNoForm
 
         if (!Dispatcher.CheckAccess())
         {
-          Dispatcher.Invoke((DoAction)(() => { hx(this, lArgument); }));
+          Dispatcher.Invoke((DoAction)(() => { OnResizeVideo_(this, lArgument); }));
         }
         else
         {
-          hx(this, lArgument);
+          OnResizeVideo_(this, lArgument);
         }
       }
     }
 
     private void OnStoppingGraphCb(IntPtr Object, IntPtr Sender)
     {
-      if (hy != null)
+      if (OnStoppingGraph_ != null)
       {
         EventArgs lArgument = new EventArgs();
 
         if (!Dispatcher.CheckAccess())
         {
-          Dispatcher.Invoke((DoAction)(() => { hy(this, lArgument); }));
+          Dispatcher.Invoke((DoAction)(() => { OnStoppingGraph_(this, lArgument); }));
         }
         else
         {
-          hy(this, lArgument);
+          OnStoppingGraph_(this, lArgument);
         }
       }
     }
 
     private void OnStoppingGraphCompletedCb(IntPtr Object, IntPtr Sender)
     {
-      if (hz != null)
+      if (OnStoppingGraphCompleted_ != null)
       {
         EventArgs lArgument = new EventArgs();
 
         if (!Dispatcher.CheckAccess())
         {
-          Dispatcher.Invoke((DoAction)(() => { hz(this, lArgument); }));
+          Dispatcher.Invoke((DoAction)(() => { OnStoppingGraphCompleted_(this, lArgument); }));
         }
         else
         {
-          hz(this, lArgument);
+          OnStoppingGraphCompleted_(this, lArgument);
         }
       }
     }
@@ -528,7 +528,7 @@ namespace VidGrabNoForm
     /// </summary>
     private void OnTextOverlayScrollingCompletedCb(IntPtr Object, IntPtr Sender, int TextOverlayIndex)
     {
-      if (ia != null)
+      if (OnTextOverlayScrollingCompleted_ != null)
       {
         TOnTextOverlayScrollingCompletedEventArgs lArgument = new TOnTextOverlayScrollingCompletedEventArgs();
         lArgument.sender = Sender;
@@ -536,11 +536,11 @@ namespace VidGrabNoForm
 
         if (!Dispatcher.CheckAccess())
         {
-          Dispatcher.Invoke((DoAction)(() => { ia(this, lArgument); }));
+          Dispatcher.Invoke((DoAction)(() => { OnTextOverlayScrollingCompleted_(this, lArgument); }));
         }
         else
         {
-          ia(this, lArgument);
+          OnTextOverlayScrollingCompleted_(this, lArgument);
         }
       }
     }
@@ -549,9 +549,9 @@ namespace VidGrabNoForm
     /// Intf is a raw interface pointer passed on unwrapped. No reference count or managed wrapper
     /// is added here.
     /// </summary>
-    private void OnThirdPartyFilterConnectedCb(IntPtr Object, IntPtr Sender, VideoGrabberBase.TThirdPartyFilterList Location, IntPtr Intf)
+    private void OnThirdPartyFilterConnectedCb(IntPtr Object, IntPtr Sender, TThirdPartyFilterList Location, IntPtr Intf)
     {
-      if (ib != null)
+      if (OnThirdPartyFilterConnected_ != null)
       {
         TOnThirdPartyFilterConnectedEventArgs lArgument = new TOnThirdPartyFilterConnectedEventArgs();
         lArgument.sender = Sender;
@@ -560,11 +560,11 @@ namespace VidGrabNoForm
 
         if (!Dispatcher.CheckAccess())
         {
-          Dispatcher.Invoke((DoAction)(() => { ib(this, lArgument); }));
+          Dispatcher.Invoke((DoAction)(() => { OnThirdPartyFilterConnected_(this, lArgument); }));
         }
         else
         {
-          ib(this, lArgument);
+          OnThirdPartyFilterConnected_(this, lArgument);
         }
       }
     }
@@ -575,7 +575,7 @@ namespace VidGrabNoForm
     /// </summary>
     private void OnThirdPartyFilterConnected2Cb(IntPtr Object, IntPtr Sender, string FilterName, IntPtr Intf)
     {
-      if (ic != null)
+      if (OnThirdPartyFilterConnected2_ != null)
       {
         TOnThirdPartyFilterConnected2EventArgs lArgument = new TOnThirdPartyFilterConnected2EventArgs();
         lArgument.sender = Sender;
@@ -584,11 +584,11 @@ namespace VidGrabNoForm
 
         if (!Dispatcher.CheckAccess())
         {
-          Dispatcher.Invoke((DoAction)(() => { ic(this, lArgument); }));
+          Dispatcher.Invoke((DoAction)(() => { OnThirdPartyFilterConnected2_(this, lArgument); }));
         }
         else
         {
-          ic(this, lArgument);
+          OnThirdPartyFilterConnected2_(this, lArgument);
         }
       }
     }
@@ -597,9 +597,9 @@ namespace VidGrabNoForm
     /// The sync point is raised on the owning thread like every other notification, whatever thread
     /// reached it.
     /// </summary>
-    private void OnThreadSyncCb(IntPtr Object, IntPtr Sender, VideoGrabberBase.TThreadSyncPoint ThreadSyncPoint)
+    private void OnThreadSyncCb(IntPtr Object, IntPtr Sender, TThreadSyncPoint ThreadSyncPoint)
     {
-      if (id != null)
+      if (OnThreadSync_ != null)
       {
         TOnThreadSyncEventArgs lArgument = new TOnThreadSyncEventArgs();
         lArgument.sender = Sender;
@@ -607,28 +607,28 @@ namespace VidGrabNoForm
 
         if (!Dispatcher.CheckAccess())
         {
-          Dispatcher.Invoke((DoAction)(() => { id(this, lArgument); }));
+          Dispatcher.Invoke((DoAction)(() => { OnThreadSync_(this, lArgument); }));
         }
         else
         {
-          id(this, lArgument);
+          OnThreadSync_(this, lArgument);
         }
       }
     }
 
     private void OnTVChannelScanCompletedCb(IntPtr Object, IntPtr Sender)
     {
-      if (ie != null)
+      if (OnTVChannelScanCompleted_ != null)
       {
         EventArgs lArgument = new EventArgs();
 
         if (!Dispatcher.CheckAccess())
         {
-          Dispatcher.Invoke((DoAction)(() => { ie(this, lArgument); }));
+          Dispatcher.Invoke((DoAction)(() => { OnTVChannelScanCompleted_(this, lArgument); }));
         }
         else
         {
-          ie(this, lArgument);
+          OnTVChannelScanCompleted_(this, lArgument);
         }
       }
     }
@@ -639,7 +639,7 @@ namespace VidGrabNoForm
     /// </summary>
     private void OnTVChannelScanStartedCb(IntPtr Object, IntPtr Sender, int MinChannel, int MaxChannel)
     {
-      if (ig != null)
+      if (OnTVChannelScanStarted_ != null)
       {
         TOnTVChannelScanStartedEventArgs lArgument = new TOnTVChannelScanStartedEventArgs();
         lArgument.sender = Sender;
@@ -648,11 +648,11 @@ namespace VidGrabNoForm
 
         if (!Dispatcher.CheckAccess())
         {
-          Dispatcher.Invoke((DoAction)(() => { ig(this, lArgument); }));
+          Dispatcher.Invoke((DoAction)(() => { OnTVChannelScanStarted_(this, lArgument); }));
         }
         else
         {
-          ig(this, lArgument);
+          OnTVChannelScanStarted_(this, lArgument);
         }
       }
     }
@@ -663,7 +663,7 @@ namespace VidGrabNoForm
     /// </summary>
     private void OnTVChannelSelectedCb(IntPtr Object, IntPtr Sender, int Channel, bool Locked, int DefaultVideoFrequency, int OverriddenVideoFrequency, int TunerVideoFrequency, int TunerAudioFrequency)
     {
-      if (ih != null)
+      if (OnTVChannelSelected_ != null)
       {
         TOnTVChannelSelectedEventArgs lArgument = new TOnTVChannelSelectedEventArgs();
         lArgument.sender = Sender;
@@ -676,11 +676,11 @@ namespace VidGrabNoForm
 
         if (!Dispatcher.CheckAccess())
         {
-          Dispatcher.Invoke((DoAction)(() => { ih(this, lArgument); }));
+          Dispatcher.Invoke((DoAction)(() => { OnTVChannelSelected_(this, lArgument); }));
         }
         else
         {
-          ih(this, lArgument);
+          OnTVChannelSelected_(this, lArgument);
         }
       }
     }
@@ -691,7 +691,7 @@ namespace VidGrabNoForm
     /// </summary>
     private void OnVideoCompressionSettingsCb(IntPtr Object, IntPtr Sender, bool CanKeyFrameRate, bool CanPFramesPerKeyFrame, bool CanQuality, bool CanWindowSize, bool CanSpecifyDataRate, int DefaultFrameRate, int DefaultPFramesPerKey, double DefaultQuality, int DefaultWindowSize, int DefaultDataRate)
     {
-      if (ii != null)
+      if (OnVideoCompressionSettings_ != null)
       {
         TOnVideoCompressionSettingsEventArgs lArgument = new TOnVideoCompressionSettingsEventArgs();
         lArgument.sender = Sender;
@@ -708,28 +708,28 @@ namespace VidGrabNoForm
 
         if (!Dispatcher.CheckAccess())
         {
-          Dispatcher.Invoke((DoAction)(() => { ii(this, lArgument); }));
+          Dispatcher.Invoke((DoAction)(() => { OnVideoCompressionSettings_(this, lArgument); }));
         }
         else
         {
-          ii(this, lArgument);
+          OnVideoCompressionSettings_(this, lArgument);
         }
       }
     }
 
     private void OnVideoDeviceSelectedCb(IntPtr Object, IntPtr Sender)
     {
-      if (ij != null)
+      if (OnVideoDeviceSelected_ != null)
       {
         EventArgs lArgument = new EventArgs();
 
         if (!Dispatcher.CheckAccess())
         {
-          Dispatcher.Invoke((DoAction)(() => { ij(this, lArgument); }));
+          Dispatcher.Invoke((DoAction)(() => { OnVideoDeviceSelected_(this, lArgument); }));
         }
         else
         {
-          ij(this, lArgument);
+          OnVideoDeviceSelected_(this, lArgument);
         }
       }
     }
@@ -741,7 +741,7 @@ namespace VidGrabNoForm
     /// </summary>
     private void OnVideoFromBitmapsNextFrameNeededCb(IntPtr Object, IntPtr Sender, bool FirstSample)
     {
-      if (ik != null)
+      if (OnVideoFromBitmapsNextFrameNeeded_ != null)
       {
         TOnVideoFromBitmapsNextFrameNeededEventArgs lArgument = new TOnVideoFromBitmapsNextFrameNeededEventArgs();
         lArgument.sender = Sender;
@@ -749,11 +749,11 @@ namespace VidGrabNoForm
 
         if (!Dispatcher.CheckAccess())
         {
-          Dispatcher.Invoke((DoAction)(() => { ik(this, lArgument); }));
+          Dispatcher.Invoke((DoAction)(() => { OnVideoFromBitmapsNextFrameNeeded_(this, lArgument); }));
         }
         else
         {
-          ik(this, lArgument);
+          OnVideoFromBitmapsNextFrameNeeded_(this, lArgument);
         }
       }
     }

@@ -7,148 +7,73 @@ namespace VidGrabNoForm
     public partial class VideoGrabberBase : DependencyObject, IDisposable
     {
 
-        #region Function prototypes (callbacks)
+        #region Event handler types
         /// <summary>
-        /// Each delegate here fixes the signature native code calls back through, so its calling
-        /// convention and parameter types must match the engine exactly, or the stack is corrupted.
-        /// Any instance handed to native code must stay referenced from managed code while the
-        /// engine may still call it, or the garbage collector can reclaim it and the next callback
-        /// crashes.
+        /// Every event is raised as (sender, e), e carrying the engine's values; the engine itself
+        /// calls the TOnXxxCb delegates, whose callbacks build e.
         /// </summary>
-        [UnmanagedFunctionPointer(CallingConvention.StdCall)]
-        public delegate void OnDeviceReconnectingEventHandler();
-
-        /// <summary>
-        /// Some callbacks use nativeCallingConvention instead of StdCall. Keep each one as it is
-        /// rather than unifying them, since each must match its own native export.
-        /// </summary>
-        [UnmanagedFunctionPointer(nativeCallingConvention, CharSet = CharSet.Unicode)]
-        public delegate void OnDirectNetworkStreamingHostUrlEventHandler([MarshalAs(UnmanagedType.BStr)]string url);
-
-        [UnmanagedFunctionPointer(CallingConvention.StdCall)]
-        public delegate void OnDiskFullEventHandler();
-
-        [UnmanagedFunctionPointer(CallingConvention.StdCall)]
-        public delegate void OnDVCommandCompletedEventHandler(int resultCode, int commandIndex, int commandsCount);
-
-        [UnmanagedFunctionPointer(CallingConvention.StdCall)]
-        public delegate void OnDVDiscontinuityEventHandler();
-
-        /// <summary>
-        /// The bool return crosses to native code as a 4-byte Win32 BOOL by default. The window
-        /// handle is declared as long, which is 64 bits on every platform.
-        /// </summary>
-        [UnmanagedFunctionPointer(nativeCallingConvention, CharSet = CharSet.Unicode)]
-        public delegate bool OnEnumerateWindowsEventHandler(long hwnd, [MarshalAs(UnmanagedType.LPWStr)] string windowText, [MarshalAs(UnmanagedType.LPWStr)] string className);
-
-        [UnmanagedFunctionPointer(CallingConvention.StdCall)]
-        public delegate void OnFilterSelectedEventHandler(int filterType, int choice);
-
-        [UnmanagedFunctionPointer(CallingConvention.StdCall)]
-        public delegate void OnFirstFrameReceivedEventHandler();
-
-        /// <summary>
-        /// The pixel buffer arrives as a raw pointer. Use strideWidth, not width, to step between
-        /// rows.
-        /// </summary>
-        [UnmanagedFunctionPointer(CallingConvention.StdCall)]
-        public delegate void OnFrameBitmapEventHandler([MarshalAs(UnmanagedType.SysInt, SizeParamIndex = 2)] IntPtr ptr, int width, int height, int strideWidth);
-
-        /// <summary>
-        /// BStr strings are allocated by the native side. The marshaler copies them into managed
-        /// strings before the handler runs.
-        /// </summary>
-        [UnmanagedFunctionPointer(CallingConvention.StdCall)]
-        public delegate void OnFrameCaptureCompletedEventHandler(
-            [MarshalAs(UnmanagedType.BStr)]string filePath,
-            [MarshalAs(UnmanagedType.BStr)]string filename,
-            int frameNumber
-            );
-
-        [UnmanagedFunctionPointer(nativeCallingConvention)]
-        public delegate void OnFrameOverlayUsingDCEventHandler(int deviceContext);
-
-        [UnmanagedFunctionPointer(nativeCallingConvention)]
-        public delegate void OnFrameOverlayUsingDIBEventHandler(int deviceIndependentBitmap);
-
-        [UnmanagedFunctionPointer(CallingConvention.StdCall)]
-        public delegate void OnFrameProgressEventHandler(
-            double sampleTime
-            );
-
-        /// <summary>
-        /// long and ulong are both 64 bits in C#, so these parameters must stay 64-bit on the
-        /// native side too.
-        /// </summary>
-        [UnmanagedFunctionPointer(CallingConvention.StdCall)]
-        public delegate void OnFrameProgress2EventHandler(
-            IntPtr pSmallSample,
-            long lSmallSampleByteLength,
-            ulong dSampleStartTime,
-            ulong dSampleEndTime
-            );
-
-        [UnmanagedFunctionPointer(CallingConvention.StdCall)]
-        public delegate void OnGraphBuiltEventHandler();
-
-        [UnmanagedFunctionPointer(CallingConvention.StdCall)]
-        public delegate void OnInactiveEventHandler();
-
-        [UnmanagedFunctionPointer(CallingConvention.StdCall)]
-        public delegate void OnLastCommandCompletedEventHandler();
-
-        [UnmanagedFunctionPointer(nativeCallingConvention, CharSet = CharSet.Unicode)]
-        public delegate void OnLogEventHandler([MarshalAs(UnmanagedType.LPWStr)] string message);
-
-        [UnmanagedFunctionPointer(CallingConvention.StdCall)]
-        public delegate void OnMotionDetectedEventHandler();
-
-        [UnmanagedFunctionPointer(CallingConvention.StdCall)]
-        public delegate void OnMotionNotDetectedEventHandler();
-
-        [UnmanagedFunctionPointer(CallingConvention.StdCall)]
-        public delegate void OnMouseEnterEventHandler();
-
-        [UnmanagedFunctionPointer(CallingConvention.StdCall)]
-        public delegate void OnMouseLeaveEventHandler();
-
-        /// <summary>
-        /// As with other bool parameters, this is marshaled as a 4-byte BOOL.
-        /// </summary>
-        [UnmanagedFunctionPointer(CallingConvention.StdCall)]
-        public delegate void OnMouseWheelEventHandler(bool up);
-
-        [UnmanagedFunctionPointer(CallingConvention.StdCall)]
-        public delegate void OnMultipurposeEncoderCompletedEventHandler(int taskId);
-
-        [UnmanagedFunctionPointer(CallingConvention.StdCall)]
-        public delegate void OnMultipurposeEncoderErrorEventHandler(int hr, int profileSubtype, int streamSubtype);
-
-        [UnmanagedFunctionPointer(CallingConvention.StdCall)]
-        public delegate void OnMultipurposeEncoderProgressEventHandler(double sampleTime, int taskId);
-
-        [UnmanagedFunctionPointer(CallingConvention.StdCall)]
-        public delegate void OnNoVideoDevicesEventHandler();
-
-        [UnmanagedFunctionPointer(CallingConvention.StdCall)]
-        public delegate void OnPlayerBufferingDataEventHandler(
-            int percent,
-            bool startOrEnd
-            );
-
-        [UnmanagedFunctionPointer(CallingConvention.StdCall)]
-        public delegate void OnPlayerEndOfPlaylistEventHandler();
-
-        [UnmanagedFunctionPointer(CallingConvention.StdCall)]
-        public delegate void OnPlayerEndOfStreamEventHandler();
-
-        [UnmanagedFunctionPointer(CallingConvention.StdCall)]
-        public delegate void OnPlayerOpenedEventHandler();
-
-        [UnmanagedFunctionPointer(CallingConvention.StdCall)]
-        public delegate void OnPlayerStateChangedEventHandler(
-            int state
-            );
+        public delegate void OnAVIDurationUpdatedEventHandler(object sender, TOnAVIDurationUpdatedEventArgs e);
+        public delegate void OnAudioPeakEventHandler(object sender, TOnAudioPeakEventArgs e);
+        public delegate void OnAuthenticationNeededEventHandler(object sender, TOnAuthenticationNeededEventArgs e);
+        public delegate void OnBitmapsLoadingProgressEventHandler(object sender, TOnProgressCommentedEventArgs e);
+        public delegate void OnClientConnectionEventHandler(object sender, TOnClientConnectionEventArgs e);
+        public delegate void OnColorKeyChangeEventHandler(object sender, TOnColorKeyChangeEventArgs e);
+        public delegate void OnCopyPreallocDataCompletedEventHandler(object sender, TOnSourceFileToDestFileCompletedEventArgs e);
+        public delegate void OnCopyPreallocDataProgressEventHandler(object sender, TOnProgressEventArgs e);
+        public delegate void OnCopyPreallocDataStartedEventHandler(object sender, TOnSourceFileToDestFileStartedEventArgs e);
+        public delegate void OnCreatePreallocFileCompletedEventHandler(object sender, TOnCreatePreallocatedFileCompletedEventArgs e);
+        public delegate void OnCreatePreallocFileProgressEventHandler(object sender, TOnProgressEventArgs e);
+        public delegate void OnCreatePreallocFileStartedEventHandler(object sender, TOnFileNotificationEventArgs e);
+        public delegate void OnDVCommandCompletedEventHandler(object sender, TOnDVCommandCompletedEventArgs e);
+        public delegate void OnDVDiscontinuityEventHandler(object sender, TOnDVDiscontinuityEventArgs e);
+        public delegate void OnDeviceArrivalOrRemovalEventHandler(object sender, TOnDeviceArrivalOrRemovalEventArgs e);
+        public delegate void OnDeviceReconnectingEventHandler(object sender, EventArgs e);
+        public delegate void OnDirectNetworkStreamingHostUrlEventHandler(object sender, TOnDirectNetworkStreamingHostUrlEventArgs e);
+        public delegate void OnDiskFullEventHandler(object sender, EventArgs e);
+        public delegate void OnEnumerateWindowsEventHandler(object sender, TOnEnumerateWindowsEventArgs e);
+        public delegate void OnFilterSelectedEventHandler(object sender, TOnFilterSelectedEventArgs e);
+        public delegate void OnFirstFrameReceivedEventHandler(object sender, EventArgs e);
+        public delegate void OnFrameBitmapEventHandler(object sender, TOnFrameBitmapEventArgs e);
+        public delegate void OnFrameCaptureCompletedEventHandler(object sender, TOnFrameCaptureCompletedEventArgs e);
+        public delegate void OnFrameOverlayUsingDCEventHandler(object sender, TOnFrameOverlayUsingDCEventArgs e);
+        public delegate void OnFrameOverlayUsingDIBEventHandler(object sender, TOnFrameOverlayUsingDIBEventArgs e);
+        public delegate void OnFrameProgress2EventHandler(object sender, TOnFrameProgress2EventArgs e);
+        public delegate void OnFrameProgressEventHandler(object sender, TOnFrameProgressEventArgs e);
+        public delegate void OnGraphBuiltEventHandler(object sender, EventArgs e);
+        public delegate void OnInactiveEventHandler(object sender, EventArgs e);
+        public delegate void OnLastCommandCompletedEventHandler(object sender, EventArgs e);
+        public delegate void OnLogEventHandler(object sender, TOnLogEventArgs e);
+        public delegate void OnMotionDetectedEventHandler(object sender, TOnMotionDetectedEventArgs e);
+        public delegate void OnMotionNotDetectedEventHandler(object sender, TOnMotionNotDetectedEventArgs e);
+        public delegate void OnMouseEnterEventHandler(object sender, TOnVideoMouseEventEventArgs e);
+        public delegate void OnMouseLeaveEventHandler(object sender, TOnVideoMouseEventEventArgs e);
+        public delegate void OnMouseWheelEventHandler(object sender, TOnMouseWheelEventArgs e);
+        public delegate void OnMultipurposeEncoderCompletedEventHandler(object sender, TOnMultipurposeEncoderNotificationEventArgs e);
+        public delegate void OnMultipurposeEncoderErrorEventHandler(object sender, TOnMultipurposeEncoderNotificationEventArgs e);
+        public delegate void OnMultipurposeEncoderProgressEventHandler(object sender, TOnMultipurposeEncoderNotificationEventArgs e);
+        public delegate void OnNoVideoDevicesEventHandler(object sender, EventArgs e);
+        public delegate void OnPlayerBufferingDataEventHandler(object sender, TOnPlayerBufferingDataEventArgs e);
+        public delegate void OnPlayerEndOfPlaylistEventHandler(object sender, EventArgs e);
+        public delegate void OnPlayerEndOfStreamEventHandler(object sender, EventArgs e);
+        public delegate void OnPlayerOpenedEventHandler(object sender, EventArgs e);
+        public delegate void OnPlayerStateChangedEventHandler(object sender, TOnPlayerStateChangedEventArgs e);
+        public delegate void OnPlayerUpdateTrackbarPositionEventHandler(object sender, TOnFrameProgressEventArgs e);
+        public delegate void OnRawAudioSampleEventHandler(object sender, TOnRawAudioSampleEventArgs e);
+        public delegate void OnRawVideoSampleEventHandler(object sender, TOnRawVideoSampleEventArgs e);
+        public delegate void OnRecordingCompletedEventHandler(object sender, TOnRecordingCompletedEventArgs e);
+        public delegate void OnRecordingStartedEventHandler(object sender, TOnFileNotificationEventArgs e);
+        public delegate void OnReencodingCompletedEventHandler(object sender, TOnSourceFileToDestFileCompletedEventArgs e);
+        public delegate void OnReencodingProgressEventHandler(object sender, TOnProgressEventArgs e);
+        public delegate void OnReencodingStartedEventHandler(object sender, TOnSourceFileToDestFileStartedEventArgs e);
+        public delegate void OnResizeVideoEventHandler(object sender, TOnResizeVideoEventArgs e);
+        public delegate void OnTVChannelScanStartedEventHandler(object sender, TOnTVChannelScanStartedEventArgs e);
+        public delegate void OnTVChannelSelectedEventHandler(object sender, TOnTVChannelSelectedEventArgs e);
+        public delegate void OnTextOverlayScrollingCompletedEventHandler(object sender, TOnTextOverlayScrollingCompletedEventArgs e);
+        public delegate void OnThirdPartyFilterConnected2EventHandler(object sender, TOnThirdPartyFilterConnected2EventArgs e);
+        public delegate void OnThirdPartyFilterConnectedEventHandler(object sender, TOnThirdPartyFilterConnectedEventArgs e);
+        public delegate void OnThreadSyncEventHandler(object sender, TOnThreadSyncEventArgs e);
+        public delegate void OnVideoCompressionSettingsEventHandler(object sender, TOnVideoCompressionSettingsEventArgs e);
+        public delegate void OnVideoFromBitmapsNextFrameNeededEventHandler(object sender, TOnVideoFromBitmapsNextFrameNeededEventArgs e);
         #endregion
 
         #region Events
@@ -156,8 +81,7 @@ namespace VidGrabNoForm
         /// <summary>
         /// These are the private backing events for subscribers. Those typed EventHandler
         /// correspond to argument-less native callbacks, so the raising code has to supply the
-        /// sender and EventArgs itself. The others reuse the native delegate type, so handlers get
-        /// the marshaled arguments directly.
+        /// sender and EventArgs itself. The others get the engine's values in their event data.
         /// </summary>
         private event EventHandler OnDeviceReconnecting_;
         private event OnDirectNetworkStreamingHostUrlEventHandler OnDirectNetworkStreamingHostUrl_;

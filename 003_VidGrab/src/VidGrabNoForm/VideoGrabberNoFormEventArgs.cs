@@ -1,6 +1,5 @@
 using System.Runtime.InteropServices.ComTypes;
 using System.Security.Permissions;
-using System.Windows.Forms;
 using System;
 using System.Security;
 
