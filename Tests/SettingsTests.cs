@@ -48,6 +48,12 @@ namespace Tests
                 }
                 Assert.True(set.Count > 300, "only " + set.Count + " properties");
                 Assert.True(mismatches.Count == 0, string.Join("\n", mismatches));
+
+                List<TLogType> logs = new List<TLogType>();
+                vg.OnLog += (s, e) => logs.Add(e.logType);
+                Assert.False(vg.TVStartAutoScan());
+                Assert.False(vg.SetWindowTransparency(IntPtr.Zero, true, false, 50));
+                Assert.Equal(new[] { TLogType.e_failed, TLogType.e_failed }, logs.ToArray());
             }
         }
 

@@ -720,6 +720,18 @@ static void keyof(vg *o, char *key, size_t size, const char *name, val *a, int f
         else n += (size_t)snprintf(key + n, size - n, "|%lld", (long long)a[i].i);
     }
 }
+/* every entry point's name, to tell a setting (SetX with its GetX) from a command */
+#define E(R, N, ...) #N,
+static const char *names[] = {
+#include "entrypoints.h"
+};
+#undef E
+static int exported(const char *name)
+{
+    for (size_t i = 0; i < sizeof names / sizeof *names; i++) if (!strcmp(names[i], name)) return 1;
+    return 0;
+}
+
 /* the engine objects alive: a call on a destroyed one does nothing */
 static vg *live[256];
 static pthread_mutex_t live_lock = PTHREAD_MUTEX_INITIALIZER;
@@ -785,6 +797,11 @@ static int64_t call(const char *name, val *a, int n, char r)
         if (list(l)) { it[0] = 0; item(list(l), (int)geti(o, key), it, sizeof it); return (int64_t)(intptr_t)bstr(it); }
     }
     /* settings */
+    snprintf(key, sizeof key, "Get%s", name + 3);
+    if (!strncmp(name, "Set", 3) && strncmp(name, "SetOn", 5) && name[3] != '_' && r == 'I' && !exported(key)) {
+        logmsg(o, e_failed, "%s: the engine stand-in has no device, server or drawing for this", name);
+        return 0;
+    }
     if (!strncmp(name, "Set", 3) && n >= 2) {
         const char *k = name + (name[3] == '_' ? 4 : 3);
         keyof(o, key, sizeof key, k, a, 1, n - 1);
