@@ -687,7 +687,6 @@ static int64_t f_GetItemNameFromList(vg *o, val *a)
 }
 static int64_t f_EnableThreadMode(vg *o, val *a) { (void)a; o->thread_mode = 1; return 1; }
 static int64_t f_SetCallbackSender(vg *o, val *a) { o->sender = a[1].p; return 1; }
-static int64_t f_InitSyncMgr(vg *o, val *a) { (void)o; (void)a; return 1; }
 
 static const struct { const char *name; int64_t (*fn)(vg *, val *); } flows[] = {
 #define F(n) { #n, f_##n }
@@ -697,7 +696,7 @@ static const struct { const char *name; int64_t (*fn)(vg *, val *); } flows[] = 
     F(CaptureFrameTo), { "CaptureFrameSyncTo", f_CaptureFrameTo }, F(StartReencoding),
     F(AVIInfo), F(AVIDuration), F(AVIInfo2), F(AVIHeaderInfo),
     F(SetLocation), { "Display_SetLocation", f_SetLocation }, F(DualDisplay_SetLocation), F(SetDisplayLocation),
-    F(SetVideoDevice), F(SetAudioDevice), F(SetVideoSize), F(FindIndexInListByName), F(GetItemNameFromList), F(EnableThreadMode), F(SetCallbackSender), F(InitSyncMgr),
+    F(SetVideoDevice), F(SetAudioDevice), F(SetVideoSize), F(FindIndexInListByName), F(GetItemNameFromList), F(EnableThreadMode), F(SetCallbackSender),
 };
 
 /* ---------- the generic entry point ---------- */
