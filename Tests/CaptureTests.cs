@@ -197,5 +197,53 @@ namespace Tests
                 vg.Stop();
             }
         }
+
+        [Fact]
+        public void EveryHandlerIsRaisedUntilItIsRemoved()
+        {
+            using (Host host = new Host())
+            {
+                VideoGrabber vg = host.Grabber;
+                int first = 0, second = 0;
+                OnFilterSelectedEventHandler one = (s, e) => first++;
+                OnFilterSelectedEventHandler two = (s, e) => second++;
+                vg.OnFilterSelected += one;
+                vg.OnFilterSelected += two;
+                vg.OnFilterSelected -= (s, e) => { };
+                Assert.True(vg.StartPreview());
+                vg.Stop();
+                Assert.True(first > 0);
+                Assert.Equal(first, second);
+
+                vg.OnFilterSelected -= one;
+                Assert.True(vg.StartPreview());
+                vg.Stop();
+                Assert.Equal(2 * first, second);
+            }
+        }
+
+        [Fact]
+        public void ResubscribedEventsLeaveNothingThatKeepsADisposedControlAlive()
+        {
+            WeakReference control = null;
+            System.Threading.Thread thread = new System.Threading.Thread(() =>
+            {
+                VideoGrabber vg = new VideoGrabber();
+                EventHandler handler = (s, e) => { };
+                vg.OnGraphBuilt += handler;
+                vg.OnGraphBuilt -= handler;
+                vg.OnGraphBuilt += handler;
+                vg.Dispose();
+                control = new WeakReference(vg);
+            });
+            thread.Start();
+            thread.Join();
+            for (int i = 0; i < 3 && control.IsAlive; i++)
+            {
+                GC.Collect();
+                GC.WaitForPendingFinalizers();
+            }
+            Assert.False(control.IsAlive);
+        }
     }
 }

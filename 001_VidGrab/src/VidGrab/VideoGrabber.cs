@@ -36,7 +36,7 @@ namespace VidGrab
 		    OnAudioDeviceSelected_ += value;
 
                     // The wrapper delegate is built once and reused while the field stays
-                    // non-null. It is rebuilt only after a remove has cleared the field.
+                    // non-null. It is rebuilt only after the last remove has cleared the field.
                     if (m_OnAudioDeviceSelectedCb == null) 
                     {
                         // The wrapper delegate, not the user's handler, is what gets marshalled to
@@ -55,22 +55,28 @@ namespace VidGrab
                     // must already be valid when the first handler is added.
                     _SetOnAudioDeviceSelected(m_VideoGrabber, m_OnAudioDeviceSelectedCb);
                 }
+                else
+		    OnAudioDeviceSelected_ += value;
 
                 return;
             }
             
             remove
             {
+                // Removing a handler that was never added leaves the backing event unchanged, as C#
+                // delegate removal does. Only the removal of the last handler goes on.
+                OnAudioDeviceSelected_ -= value;
+                if (OnAudioDeviceSelected_ != null)
+                    return;
                 // The engine is told to drop the callback before the managed delegate is released.
                 // Reversing the order would leave a window in which the engine still holds a
                 // pointer to a delegate this object no longer references.
                 _SetOnAudioDeviceSelected(m_VideoGrabber, null);
 
-                        // Removing a handler that was never added leaves the backing event
-                        // unchanged, as C# delegate removal does.
-                        OnAudioDeviceSelected_ -= value;
-                        // Clearing the field makes the next add build and register a fresh wrapper
-                        // delegate.
+                        // Freeing the handle and clearing the field makes the next add build and register
+                        // a fresh wrapper delegate.
+                        if (m_OnAudioDeviceSelectedCbGC.IsAllocated)
+                            m_OnAudioDeviceSelectedCbGC.Free();
                         m_OnAudioDeviceSelectedCb = null;
 
                 return;
@@ -79,7 +85,7 @@ namespace VidGrab
 
         /// <summary>
         /// Audio peak notifications follow the same pattern: the first add registers a rooted
-        /// native callback, and every remove clears it.
+        /// native callback, and the remove of the last handler clears it.
         /// </summary>
         public event OnAudioPeakEventHandler OnAudioPeak 
         {
@@ -102,6 +108,8 @@ namespace VidGrab
 
                     _SetOnAudioPeak(m_VideoGrabber, m_OnAudioPeakCb);
                 }
+                else
+		    OnAudioPeak_ += value;
 
                 return;
             }
@@ -109,9 +117,13 @@ namespace VidGrab
             remove
             {
                 // The native registration is cleared before the delegate reference is dropped.
+                OnAudioPeak_ -= value;
+                if (OnAudioPeak_ != null)
+                    return;
                 _SetOnAudioPeak(m_VideoGrabber, null);
 
-                        OnAudioPeak_ -= value;
+                        if (m_OnAudioPeakCbGC.IsAllocated)
+                            m_OnAudioPeakCbGC.Free();
                         m_OnAudioPeakCb = null;
 
                 return;
@@ -141,17 +153,23 @@ namespace VidGrab
 
                     _SetOnAuthenticationNeeded(m_VideoGrabber, m_OnAuthenticationNeededCb);
                 }
+                else
+		    OnAuthenticationNeeded_ += value;
 
                 return;
             }
             
             remove
             {
-                // The engine is unhooked first, so it cannot request authentication through a
-                // delegate that is being released.
+                // The engine is unhooked before the delegate is released, so it cannot request
+                // authentication through it.
+                OnAuthenticationNeeded_ -= value;
+                if (OnAuthenticationNeeded_ != null)
+                    return;
                 _SetOnAuthenticationNeeded(m_VideoGrabber, null);
 
-                        OnAuthenticationNeeded_ -= value;
+                        if (m_OnAuthenticationNeededCbGC.IsAllocated)
+                            m_OnAuthenticationNeededCbGC.Free();
                         m_OnAuthenticationNeededCb = null;
 
                 return;
@@ -159,7 +177,7 @@ namespace VidGrab
         }
 
         /// <summary>
-        /// Duration updates use the same first-add registration and the same clear-on-remove.
+        /// Duration updates use the same first-add registration and the same clear on the last remove.
         /// </summary>
         public event OnAVIDurationUpdatedEventHandler OnAVIDurationUpdated 
         {
@@ -180,15 +198,21 @@ namespace VidGrab
 
                     _SetOnAVIDurationUpdated(m_VideoGrabber, m_OnAVIDurationUpdatedCb);
                 }
+                else
+		    OnAVIDurationUpdated_ += value;
 
                 return;
             }
             
             remove
             {
+                OnAVIDurationUpdated_ -= value;
+                if (OnAVIDurationUpdated_ != null)
+                    return;
                 _SetOnAVIDurationUpdated(m_VideoGrabber, null);
 
-                        OnAVIDurationUpdated_ -= value;
+                        if (m_OnAVIDurationUpdatedCbGC.IsAllocated)
+                            m_OnAVIDurationUpdatedCbGC.Free();
                         m_OnAVIDurationUpdatedCb = null;
 
                 return;
@@ -218,15 +242,21 @@ namespace VidGrab
 
                     _SetOnBacktimedFramesCountReached(m_VideoGrabber, m_OnBacktimedFramesCountReachedCb);
                 }
+                else
+		    OnBacktimedFramesCountReached_ += value;
 
                 return;
             }
             
             remove
             {
+                OnBacktimedFramesCountReached_ -= value;
+                if (OnBacktimedFramesCountReached_ != null)
+                    return;
                 _SetOnBacktimedFramesCountReached(m_VideoGrabber, null);
 
-                        OnBacktimedFramesCountReached_ -= value;
+                        if (m_OnBacktimedFramesCountReachedCbGC.IsAllocated)
+                            m_OnBacktimedFramesCountReachedCbGC.Free();
                         m_OnBacktimedFramesCountReachedCb = null;
 
                 return;
@@ -254,6 +284,8 @@ namespace VidGrab
 
                     _SetOnBitmapsLoadingProgress(m_VideoGrabber, m_OnBitmapsLoadingProgressCb);
                 }
+                else
+		    OnBitmapsLoadingProgress_ += value;
 
                 return;
             }
@@ -261,9 +293,13 @@ namespace VidGrab
             remove
             {
                 // The native side is cleared before the managed side.
+                OnBitmapsLoadingProgress_ -= value;
+                if (OnBitmapsLoadingProgress_ != null)
+                    return;
                 _SetOnBitmapsLoadingProgress(m_VideoGrabber, null);
 
-                        OnBitmapsLoadingProgress_ -= value;
+                        if (m_OnBitmapsLoadingProgressCbGC.IsAllocated)
+                            m_OnBitmapsLoadingProgressCbGC.Free();
                         m_OnBitmapsLoadingProgressCb = null;
 
                 return;
@@ -292,15 +328,21 @@ namespace VidGrab
 
                     _SetOnClick(m_VideoGrabber, m_OnClickCb);
                 }
+                else
+		    OnClick_ += value;
 
                 return;
             }
             
             remove
             {
+                OnClick_ -= value;
+                if (OnClick_ != null)
+                    return;
                 _SetOnClick(m_VideoGrabber, null);
 
-                        OnClick_ -= value;
+                        if (m_OnClickCbGC.IsAllocated)
+                            m_OnClickCbGC.Free();
                         m_OnClickCb = null;
 
                 return;
@@ -329,15 +371,21 @@ namespace VidGrab
 
                     _SetOnClientConnection(m_VideoGrabber, m_OnClientConnectionCb);
                 }
+                else
+		    OnClientConnection_ += value;
 
                 return;
             }
             
             remove
             {
+                OnClientConnection_ -= value;
+                if (OnClientConnection_ != null)
+                    return;
                 _SetOnClientConnection(m_VideoGrabber, null);
 
-                        OnClientConnection_ -= value;
+                        if (m_OnClientConnectionCbGC.IsAllocated)
+                            m_OnClientConnectionCbGC.Free();
                         m_OnClientConnectionCb = null;
 
                 return;
@@ -364,15 +412,21 @@ namespace VidGrab
 
                     _SetOnColorKeyChange(m_VideoGrabber, m_OnColorKeyChangeCb);
                 }
+                else
+		    OnColorKeyChange_ += value;
 
                 return;
             }
             
             remove
             {
+                OnColorKeyChange_ -= value;
+                if (OnColorKeyChange_ != null)
+                    return;
                 _SetOnColorKeyChange(m_VideoGrabber, null);
 
-                        OnColorKeyChange_ -= value;
+                        if (m_OnColorKeyChangeCbGC.IsAllocated)
+                            m_OnColorKeyChangeCbGC.Free();
                         m_OnColorKeyChangeCb = null;
 
                 return;
@@ -402,15 +456,21 @@ namespace VidGrab
 
                     _SetOnCopyPreallocDataCompleted(m_VideoGrabber, m_OnCopyPreallocDataCompletedCb);
                 }
+                else
+		    OnCopyPreallocDataCompleted_ += value;
 
                 return;
             }
             
             remove
             {
+                OnCopyPreallocDataCompleted_ -= value;
+                if (OnCopyPreallocDataCompleted_ != null)
+                    return;
                 _SetOnCopyPreallocDataCompleted(m_VideoGrabber, null);
 
-                        OnCopyPreallocDataCompleted_ -= value;
+                        if (m_OnCopyPreallocDataCompletedCbGC.IsAllocated)
+                            m_OnCopyPreallocDataCompletedCbGC.Free();
                         m_OnCopyPreallocDataCompletedCb = null;
 
                 return;
@@ -438,15 +498,21 @@ namespace VidGrab
 
                     _SetOnCopyPreallocDataProgress(m_VideoGrabber, m_OnCopyPreallocDataProgressCb);
                 }
+                else
+		    OnCopyPreallocDataProgress_ += value;
 
                 return;
             }
             
             remove
             {
+                OnCopyPreallocDataProgress_ -= value;
+                if (OnCopyPreallocDataProgress_ != null)
+                    return;
                 _SetOnCopyPreallocDataProgress(m_VideoGrabber, null);
 
-                        OnCopyPreallocDataProgress_ -= value;
+                        if (m_OnCopyPreallocDataProgressCbGC.IsAllocated)
+                            m_OnCopyPreallocDataProgressCbGC.Free();
                         m_OnCopyPreallocDataProgressCb = null;
 
                 return;
@@ -473,15 +539,21 @@ namespace VidGrab
 
                     _SetOnCopyPreallocDataStarted(m_VideoGrabber, m_OnCopyPreallocDataStartedCb);
                 }
+                else
+		    OnCopyPreallocDataStarted_ += value;
 
                 return;
             }
             
             remove
             {
+                OnCopyPreallocDataStarted_ -= value;
+                if (OnCopyPreallocDataStarted_ != null)
+                    return;
                 _SetOnCopyPreallocDataStarted(m_VideoGrabber, null);
 
-                        OnCopyPreallocDataStarted_ -= value;
+                        if (m_OnCopyPreallocDataStartedCbGC.IsAllocated)
+                            m_OnCopyPreallocDataStartedCbGC.Free();
                         m_OnCopyPreallocDataStartedCb = null;
 
                 return;
@@ -510,15 +582,21 @@ namespace VidGrab
 
                     _SetOnCreatePreallocFileCompleted(m_VideoGrabber, m_OnCreatePreallocFileCompletedCb);
                 }
+                else
+		    OnCreatePreallocFileCompleted_ += value;
 
                 return;
             }
             
             remove
             {
+                OnCreatePreallocFileCompleted_ -= value;
+                if (OnCreatePreallocFileCompleted_ != null)
+                    return;
                 _SetOnCreatePreallocFileCompleted(m_VideoGrabber, null);
 
-                        OnCreatePreallocFileCompleted_ -= value;
+                        if (m_OnCreatePreallocFileCompletedCbGC.IsAllocated)
+                            m_OnCreatePreallocFileCompletedCbGC.Free();
                         m_OnCreatePreallocFileCompletedCb = null;
 
                 return;
@@ -546,15 +624,21 @@ namespace VidGrab
 
                     _SetOnCreatePreallocFileProgress(m_VideoGrabber, m_OnCreatePreallocFileProgressCb);
                 }
+                else
+		    OnCreatePreallocFileProgress_ += value;
 
                 return;
             }
             
             remove
             {
+                OnCreatePreallocFileProgress_ -= value;
+                if (OnCreatePreallocFileProgress_ != null)
+                    return;
                 _SetOnCreatePreallocFileProgress(m_VideoGrabber, null);
 
-                        OnCreatePreallocFileProgress_ -= value;
+                        if (m_OnCreatePreallocFileProgressCbGC.IsAllocated)
+                            m_OnCreatePreallocFileProgressCbGC.Free();
                         m_OnCreatePreallocFileProgressCb = null;
 
                 return;
@@ -582,15 +666,21 @@ namespace VidGrab
 
                     _SetOnCreatePreallocFileStarted(m_VideoGrabber, m_OnCreatePreallocFileStartedCb);
                 }
+                else
+		    OnCreatePreallocFileStarted_ += value;
 
                 return;
             }
             
             remove
             {
+                OnCreatePreallocFileStarted_ -= value;
+                if (OnCreatePreallocFileStarted_ != null)
+                    return;
                 _SetOnCreatePreallocFileStarted(m_VideoGrabber, null);
 
-                        OnCreatePreallocFileStarted_ -= value;
+                        if (m_OnCreatePreallocFileStartedCbGC.IsAllocated)
+                            m_OnCreatePreallocFileStartedCbGC.Free();
                         m_OnCreatePreallocFileStartedCb = null;
 
                 return;
@@ -618,15 +708,21 @@ namespace VidGrab
 
                     _SetOnDblClick(m_VideoGrabber, m_OnDblClickCb);
                 }
+                else
+		    OnDblClick_ += value;
 
                 return;
             }
             
             remove
             {
+                OnDblClick_ -= value;
+                if (OnDblClick_ != null)
+                    return;
                 _SetOnDblClick(m_VideoGrabber, null);
 
-                        OnDblClick_ -= value;
+                        if (m_OnDblClickCbGC.IsAllocated)
+                            m_OnDblClickCbGC.Free();
                         m_OnDblClickCb = null;
 
                 return;
@@ -656,15 +752,21 @@ namespace VidGrab
 
                     _SetOnDeviceArrivalOrRemoval(m_VideoGrabber, m_OnDeviceArrivalOrRemovalCb);
                 }
+                else
+		    OnDeviceArrivalOrRemoval_ += value;
 
                 return;
             }
             
             remove
             {
+                OnDeviceArrivalOrRemoval_ -= value;
+                if (OnDeviceArrivalOrRemoval_ != null)
+                    return;
                 _SetOnDeviceArrivalOrRemoval(m_VideoGrabber, null);
 
-                        OnDeviceArrivalOrRemoval_ -= value;
+                        if (m_OnDeviceArrivalOrRemovalCbGC.IsAllocated)
+                            m_OnDeviceArrivalOrRemovalCbGC.Free();
                         m_OnDeviceArrivalOrRemovalCb = null;
 
                 return;
@@ -692,6 +794,8 @@ namespace VidGrab
 
                     _SetOnDeviceLost(m_VideoGrabber, m_OnDeviceLostCb);
                 }
+                else
+		    OnDeviceLost_ += value;
 
                 return;
             }
@@ -699,9 +803,13 @@ namespace VidGrab
             remove
             {
                 // The engine is unhooked before the delegate reference is cleared.
+                OnDeviceLost_ -= value;
+                if (OnDeviceLost_ != null)
+                    return;
                 _SetOnDeviceLost(m_VideoGrabber, null);
 
-                        OnDeviceLost_ -= value;
+                        if (m_OnDeviceLostCbGC.IsAllocated)
+                            m_OnDeviceLostCbGC.Free();
                         m_OnDeviceLostCb = null;
 
                 return;
@@ -725,15 +833,21 @@ namespace VidGrab
 
                     _SetOnDeviceReconnected(m_VideoGrabber, m_OnDeviceReconnectedCb);
                 }
+                else
+		    OnDeviceReconnected_ += value;
 
                 return;
             }
             
             remove
             {
+                OnDeviceReconnected_ -= value;
+                if (OnDeviceReconnected_ != null)
+                    return;
                 _SetOnDeviceReconnected(m_VideoGrabber, null);
 
-                        OnDeviceReconnected_ -= value;
+                        if (m_OnDeviceReconnectedCbGC.IsAllocated)
+                            m_OnDeviceReconnectedCbGC.Free();
                         m_OnDeviceReconnectedCb = null;
 
                 return;
@@ -757,15 +871,21 @@ namespace VidGrab
 
                     _SetOnDeviceReconnecting(m_VideoGrabber, m_OnDeviceReconnectingCb);
                 }
+                else
+		    OnDeviceReconnecting_ += value;
 
                 return;
             }
             
             remove
             {
+                OnDeviceReconnecting_ -= value;
+                if (OnDeviceReconnecting_ != null)
+                    return;
                 _SetOnDeviceReconnecting(m_VideoGrabber, null);
 
-                        OnDeviceReconnecting_ -= value;
+                        if (m_OnDeviceReconnectingCbGC.IsAllocated)
+                            m_OnDeviceReconnectingCbGC.Free();
                         m_OnDeviceReconnectingCb = null;
 
                 return;
@@ -792,15 +912,21 @@ namespace VidGrab
 
                     _SetOnDirectNetworkStreamingHostUrl(m_VideoGrabber, m_OnDirectNetworkStreamingHostUrlCb);
                 }
+                else
+		    OnDirectNetworkStreamingHostUrl_ += value;
 
                 return;
             }
             
             remove
             {
+                OnDirectNetworkStreamingHostUrl_ -= value;
+                if (OnDirectNetworkStreamingHostUrl_ != null)
+                    return;
                 _SetOnDirectNetworkStreamingHostUrl(m_VideoGrabber, null);
 
-                        OnDirectNetworkStreamingHostUrl_ -= value;
+                        if (m_OnDirectNetworkStreamingHostUrlCbGC.IsAllocated)
+                            m_OnDirectNetworkStreamingHostUrlCbGC.Free();
                         m_OnDirectNetworkStreamingHostUrlCb = null;
 
                 return;
@@ -830,15 +956,21 @@ namespace VidGrab
 
                     _SetOnDiskFull(m_VideoGrabber, m_OnDiskFullCb);
                 }
+                else
+		    OnDiskFull_ += value;
 
                 return;
             }
             
             remove
             {
+                OnDiskFull_ -= value;
+                if (OnDiskFull_ != null)
+                    return;
                 _SetOnDiskFull(m_VideoGrabber, null);
 
-                        OnDiskFull_ -= value;
+                        if (m_OnDiskFullCbGC.IsAllocated)
+                            m_OnDiskFullCbGC.Free();
                         m_OnDiskFullCb = null;
 
                 return;
@@ -866,15 +998,21 @@ namespace VidGrab
 
                     _SetOnDragDrop(m_VideoGrabber, m_OnDragDropCb);
                 }
+                else
+		    OnDragDrop_ += value;
 
                 return;
             }
             
             remove
             {
+                OnDragDrop_ -= value;
+                if (OnDragDrop_ != null)
+                    return;
                 _SetOnDragDrop(m_VideoGrabber, null);
 
-                        OnDragDrop_ -= value;
+                        if (m_OnDragDropCbGC.IsAllocated)
+                            m_OnDragDropCbGC.Free();
                         m_OnDragDropCb = null;
 
                 return;
@@ -902,15 +1040,21 @@ namespace VidGrab
 
                     _SetOnDragOver(m_VideoGrabber, m_OnDragOverCb);
                 }
+                else
+		    OnDragOver_ += value;
 
                 return;
             }
             
             remove
             {
+                OnDragOver_ -= value;
+                if (OnDragOver_ != null)
+                    return;
                 _SetOnDragOver(m_VideoGrabber, null);
 
-                        OnDragOver_ -= value;
+                        if (m_OnDragOverCbGC.IsAllocated)
+                            m_OnDragOverCbGC.Free();
                         m_OnDragOverCb = null;
 
                 return;
@@ -919,7 +1063,7 @@ namespace VidGrab
 
         /// <summary>
         /// DV command completion is reported asynchronously, so the delegate must stay rooted until
-        /// remove clears the engine's pointer.
+        /// the last remove clears the engine's pointer.
         /// </summary>
         public event OnDVCommandCompletedEventHandler OnDVCommandCompleted 
         {
@@ -938,15 +1082,21 @@ namespace VidGrab
 
                     _SetOnDVCommandCompleted(m_VideoGrabber, m_OnDVCommandCompletedCb);
                 }
+                else
+		    OnDVCommandCompleted_ += value;
 
                 return;
             }
             
             remove
             {
+                OnDVCommandCompleted_ -= value;
+                if (OnDVCommandCompleted_ != null)
+                    return;
                 _SetOnDVCommandCompleted(m_VideoGrabber, null);
 
-                        OnDVCommandCompleted_ -= value;
+                        if (m_OnDVCommandCompletedCbGC.IsAllocated)
+                            m_OnDVCommandCompletedCbGC.Free();
                         m_OnDVCommandCompletedCb = null;
 
                 return;
@@ -973,15 +1123,21 @@ namespace VidGrab
 
                     _SetOnDVDiscontinuity(m_VideoGrabber, m_OnDVDiscontinuityCb);
                 }
+                else
+		    OnDVDiscontinuity_ += value;
 
                 return;
             }
             
             remove
             {
+                OnDVDiscontinuity_ -= value;
+                if (OnDVDiscontinuity_ != null)
+                    return;
                 _SetOnDVDiscontinuity(m_VideoGrabber, null);
 
-                        OnDVDiscontinuity_ -= value;
+                        if (m_OnDVDiscontinuityCbGC.IsAllocated)
+                            m_OnDVDiscontinuityCbGC.Free();
                         m_OnDVDiscontinuityCb = null;
 
                 return;
@@ -1009,15 +1165,21 @@ namespace VidGrab
 
                     _SetOnEnumerateWindows(m_VideoGrabber, m_OnEnumerateWindowsCb);
                 }
+                else
+		    OnEnumerateWindows_ += value;
 
                 return;
             }
             
             remove
             {
+                OnEnumerateWindows_ -= value;
+                if (OnEnumerateWindows_ != null)
+                    return;
                 _SetOnEnumerateWindows(m_VideoGrabber, null);
 
-                        OnEnumerateWindows_ -= value;
+                        if (m_OnEnumerateWindowsCbGC.IsAllocated)
+                            m_OnEnumerateWindowsCbGC.Free();
                         m_OnEnumerateWindowsCb = null;
 
                 return;
@@ -1044,15 +1206,21 @@ namespace VidGrab
 
                     _SetOnFilterSelected(m_VideoGrabber, m_OnFilterSelectedCb);
                 }
+                else
+		    OnFilterSelected_ += value;
 
                 return;
             }
             
             remove
             {
+                OnFilterSelected_ -= value;
+                if (OnFilterSelected_ != null)
+                    return;
                 _SetOnFilterSelected(m_VideoGrabber, null);
 
-                        OnFilterSelected_ -= value;
+                        if (m_OnFilterSelectedCbGC.IsAllocated)
+                            m_OnFilterSelectedCbGC.Free();
                         m_OnFilterSelectedCb = null;
 
                 return;
@@ -1080,15 +1248,21 @@ namespace VidGrab
 
                     _SetOnFirstFrameReceived(m_VideoGrabber, m_OnFirstFrameReceivedCb);
                 }
+                else
+		    OnFirstFrameReceived_ += value;
 
                 return;
             }
             
             remove
             {
+                OnFirstFrameReceived_ -= value;
+                if (OnFirstFrameReceived_ != null)
+                    return;
                 _SetOnFirstFrameReceived(m_VideoGrabber, null);
 
-                        OnFirstFrameReceived_ -= value;
+                        if (m_OnFirstFrameReceivedCbGC.IsAllocated)
+                            m_OnFirstFrameReceivedCbGC.Free();
                         m_OnFirstFrameReceivedCb = null;
 
                 return;
@@ -1118,15 +1292,21 @@ namespace VidGrab
 
                     _SetOnFrameBitmap(m_VideoGrabber, m_OnFrameBitmapCb);
                 }
+                else
+		    OnFrameBitmap_ += value;
 
                 return;
             }
             
             remove
             {
+                OnFrameBitmap_ -= value;
+                if (OnFrameBitmap_ != null)
+                    return;
                 _SetOnFrameBitmap(m_VideoGrabber, null);
 
-                        OnFrameBitmap_ -= value;
+                        if (m_OnFrameBitmapCbGC.IsAllocated)
+                            m_OnFrameBitmapCbGC.Free();
                         m_OnFrameBitmapCb = null;
 
                 return;
@@ -1154,15 +1334,21 @@ namespace VidGrab
 
                     _SetOnFrameCaptureCompleted(m_VideoGrabber, m_OnFrameCaptureCompletedCb);
                 }
+                else
+		    OnFrameCaptureCompleted_ += value;
 
                 return;
             }
             
             remove
             {
+                OnFrameCaptureCompleted_ -= value;
+                if (OnFrameCaptureCompleted_ != null)
+                    return;
                 _SetOnFrameCaptureCompleted(m_VideoGrabber, null);
 
-                        OnFrameCaptureCompleted_ -= value;
+                        if (m_OnFrameCaptureCompletedCbGC.IsAllocated)
+                            m_OnFrameCaptureCompletedCbGC.Free();
                         m_OnFrameCaptureCompletedCb = null;
 
                 return;
@@ -1190,6 +1376,8 @@ namespace VidGrab
 
                     _SetOnFrameOverlayUsingDC(m_VideoGrabber, m_OnFrameOverlayUsingDCCb);
                 }
+                else
+		    OnFrameOverlayUsingDC_ += value;
 
                 return;
             }
@@ -1198,9 +1386,13 @@ namespace VidGrab
             {
                 // The engine stops calling the overlay delegate before the reference to it is
                 // dropped.
+                OnFrameOverlayUsingDC_ -= value;
+                if (OnFrameOverlayUsingDC_ != null)
+                    return;
                 _SetOnFrameOverlayUsingDC(m_VideoGrabber, null);
 
-                        OnFrameOverlayUsingDC_ -= value;
+                        if (m_OnFrameOverlayUsingDCCbGC.IsAllocated)
+                            m_OnFrameOverlayUsingDCCbGC.Free();
                         m_OnFrameOverlayUsingDCCb = null;
 
                 return;

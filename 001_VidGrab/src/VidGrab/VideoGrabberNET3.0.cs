@@ -14,27 +14,27 @@ public partial	class VideoGrabber : System.Windows.Forms.UserControl, System.IDi
 
 	/// <summary>
 	/// Each event below follows one pattern: the first handler added registers a managed callback
-	/// with the native engine for this control's instance, and any removal clears that
-	/// registration. Only one subscriber is kept: add does nothing while a handler is already
-	/// present, so a second add is dropped.
+	/// with the native engine for this control's instance, and the removal of the last handler
+	/// clears that registration. A second add while a handler is present is only combined with
+	/// it.
 	/// </summary>
 	public event OnFrameOverlayUsingDIBEventHandler OnFrameOverlayUsingDIB {
 		add	{
 			// The guard ties native registration to the transition from no handler to one handler.
-			// While a handler is set, further adds neither combine nor register again.
+			// While a handler is set, further adds combine with it and do not register again.
 			if( OnFrameOverlayUsingDIBEvent == null ) {
 				// The handler is stored before the native setter runs, so a callback fired during
 				// or right after registration finds a handler to forward to.
 				OnFrameOverlayUsingDIBEvent += value;
-				// The callback delegate is built only when none exists. Remove sets it to null, so
-				// the next first add builds a new delegate and allocates a new handle for it.
+				// The callback delegate is built only when none exists. The last remove sets it to
+				// null, so the next first add builds a new delegate and allocates a new handle for it.
 				if( m_OnFrameOverlayUsingDIBCb == null ) {
 					// The native engine holds only a function pointer to this delegate. The
 					// delegate must stay reachable for as long as the engine may call it, or the
 					// call lands on a collected object.
 					m_OnFrameOverlayUsingDIBCb = new TOnFrameOverlayUsingDIBCb(OnFrameOverlayUsingDIBCb);
 					// A normal GCHandle keeps the delegate reachable whether or not the field
-					// still refers to it. Nothing in the accessors frees this handle.
+					// still refers to it, until the last remove frees it.
 					m_OnFrameOverlayUsingDIBCbGC = GCHandle.Alloc(m_OnFrameOverlayUsingDIBCb);
 					GC.KeepAlive(m_OnFrameOverlayUsingDIBCbGC);
 				}
@@ -42,19 +42,25 @@ public partial	class VideoGrabber : System.Windows.Forms.UserControl, System.IDi
 				// same delegate the handle keeps alive.
 				VideoGrabber._SetOnFrameOverlayUsingDIB.Invoke(m_VideoGrabber, m_OnFrameOverlayUsingDIBCb);
 			}
+			else
+				OnFrameOverlayUsingDIBEvent += value;
 		}
-		// Remove clears native registration on every call, even when other handlers would remain
-		// or when value was never added. After that no native notifications of this kind arrive
+		// Remove clears native registration once no handler remains; removing a value that was
+		// never added changes nothing. After that no native notifications of this kind arrive
 		// until the next add from the empty state.
 		remove	{
+			// Removing a delegate that is not in the list leaves the event unchanged, and while
+			// handlers remain the native side stays registered.
+			OnFrameOverlayUsingDIBEvent -= value;
+			if( OnFrameOverlayUsingDIBEvent != null )
+				return;
 			// Native registration is cleared before the delegate field is dropped, so the engine
 			// is told to stop calling before the managed reference goes.
 			VideoGrabber._SetOnFrameOverlayUsingDIB.Invoke(m_VideoGrabber, null);
-			// Removing a delegate that is not in the list leaves the event unchanged. The native
-			// side stays cleared whether or not this removal empties the event.
-			OnFrameOverlayUsingDIBEvent -= value;
-			// Setting the field to null forces a fresh delegate on the next first add. The old
-			// delegate stays alive through its handle.
+			// Freeing the handle and setting the field to null forces a fresh delegate on the next
+			// first add.
+			if( m_OnFrameOverlayUsingDIBCbGC.IsAllocated )
+				m_OnFrameOverlayUsingDIBCbGC.Free();
 			m_OnFrameOverlayUsingDIBCb = null;
 		}
 	} 
@@ -66,8 +72,8 @@ public partial	class VideoGrabber : System.Windows.Forms.UserControl, System.IDi
 	private OnFrameOverlayUsingDIBEventHandler OnFrameOverlayUsingDIBEvent;
 
 	/// <summary>
-	/// Same single-subscriber pattern as OnFrameOverlayUsingDIB: register on the first add, clear
-	/// natively on any remove.
+	/// Same pattern as OnFrameOverlayUsingDIB: register on the first add, clear natively on the
+	/// last remove.
 	/// </summary>
 	public event OnFrameProgressEventHandler OnFrameProgress {
 		add	{
@@ -82,11 +88,17 @@ public partial	class VideoGrabber : System.Windows.Forms.UserControl, System.IDi
 				}
 				VideoGrabber._SetOnFrameProgress.Invoke(m_VideoGrabber, m_OnFrameProgressCb);
 			}
+			else
+				OnFrameProgressEvent += value;
 		}
 		remove	{
 			// The native callback is cleared before the delegate field is set to null.
-			VideoGrabber._SetOnFrameProgress.Invoke(m_VideoGrabber, null);
 			OnFrameProgressEvent -= value;
+			if( OnFrameProgressEvent != null )
+				return;
+			VideoGrabber._SetOnFrameProgress.Invoke(m_VideoGrabber, null);
+			if( m_OnFrameProgressCbGC.IsAllocated )
+				m_OnFrameProgressCbGC.Free();
 			m_OnFrameProgressCb = null;
 		}
 	} 
@@ -107,10 +119,16 @@ public partial	class VideoGrabber : System.Windows.Forms.UserControl, System.IDi
 				}
 				VideoGrabber._SetOnFrameProgress2.Invoke(m_VideoGrabber, m_OnFrameProgress2Cb);
 			}
+			else
+				OnFrameProgress2Event += value;
 		}
 		remove	{
-			VideoGrabber._SetOnFrameProgress2.Invoke(m_VideoGrabber, null);
 			OnFrameProgress2Event -= value;
+			if( OnFrameProgress2Event != null )
+				return;
+			VideoGrabber._SetOnFrameProgress2.Invoke(m_VideoGrabber, null);
+			if( m_OnFrameProgress2CbGC.IsAllocated )
+				m_OnFrameProgress2CbGC.Free();
 			m_OnFrameProgress2Cb = null;
 		}
 	} 
@@ -131,11 +149,17 @@ public partial	class VideoGrabber : System.Windows.Forms.UserControl, System.IDi
 				}
 				VideoGrabber._SetOnGraphBuilt.Invoke(m_VideoGrabber, m_OnGraphBuiltCb);
 			}
+			else
+				OnGraphBuiltEvent += value;
 		}
 		remove	{
-			// Clearing the registration here also stops delivery to any handler still in the list.
-			VideoGrabber._SetOnGraphBuilt.Invoke(m_VideoGrabber, null);
+			// The registration is cleared only once no handler is left in the list.
 			OnGraphBuiltEvent -= value;
+			if( OnGraphBuiltEvent != null )
+				return;
+			VideoGrabber._SetOnGraphBuilt.Invoke(m_VideoGrabber, null);
+			if( m_OnGraphBuiltCbGC.IsAllocated )
+				m_OnGraphBuiltCbGC.Free();
 			m_OnGraphBuiltCb = null;
 		}
 	} 
@@ -156,10 +180,16 @@ public partial	class VideoGrabber : System.Windows.Forms.UserControl, System.IDi
 				}
 				VideoGrabber._SetOnInactive.Invoke(m_VideoGrabber, m_OnInactiveCb);
 			}
+			else
+				OnInactiveEvent += value;
 		}
 		remove	{
-			VideoGrabber._SetOnInactive.Invoke(m_VideoGrabber, null);
 			OnInactiveEvent -= value;
+			if( OnInactiveEvent != null )
+				return;
+			VideoGrabber._SetOnInactive.Invoke(m_VideoGrabber, null);
+			if( m_OnInactiveCbGC.IsAllocated )
+				m_OnInactiveCbGC.Free();
 			m_OnInactiveCb = null;
 		}
 	} 
@@ -180,10 +210,16 @@ public partial	class VideoGrabber : System.Windows.Forms.UserControl, System.IDi
 				}
 				VideoGrabber._SetOnKeyPress.Invoke(m_VideoGrabber, m_OnKeyPressCb);
 			}
+			else
+				OnKeyPressEvent += value;
 		}
 		remove	{
-			VideoGrabber._SetOnKeyPress.Invoke(m_VideoGrabber, null);
 			OnKeyPressEvent -= value;
+			if( OnKeyPressEvent != null )
+				return;
+			VideoGrabber._SetOnKeyPress.Invoke(m_VideoGrabber, null);
+			if( m_OnKeyPressCbGC.IsAllocated )
+				m_OnKeyPressCbGC.Free();
 			m_OnKeyPressCb = null;
 		}
 	} 
@@ -204,10 +240,16 @@ public partial	class VideoGrabber : System.Windows.Forms.UserControl, System.IDi
 				}
 				VideoGrabber._SetOnLastCommandCompleted.Invoke(m_VideoGrabber, m_OnLastCommandCompletedCb);
 			}
+			else
+				OnLastCommandCompletedEvent += value;
 		}
 		remove	{
-			VideoGrabber._SetOnLastCommandCompleted.Invoke(m_VideoGrabber, null);
 			OnLastCommandCompletedEvent -= value;
+			if( OnLastCommandCompletedEvent != null )
+				return;
+			VideoGrabber._SetOnLastCommandCompleted.Invoke(m_VideoGrabber, null);
+			if( m_OnLastCommandCompletedCbGC.IsAllocated )
+				m_OnLastCommandCompletedCbGC.Free();
 			m_OnLastCommandCompletedCb = null;
 		}
 	} 
@@ -215,8 +257,7 @@ public partial	class VideoGrabber : System.Windows.Forms.UserControl, System.IDi
 	private System.EventHandler OnLastCommandCompletedEvent;
 
 	/// <summary>
-	/// Same pattern, for log messages from the native engine. Only one log handler receives them at
-	/// a time.
+	/// Same pattern, for log messages from the native engine.
 	/// </summary>
 	public event OnLogEventHandler OnLog {
 		add	{
@@ -229,10 +270,16 @@ public partial	class VideoGrabber : System.Windows.Forms.UserControl, System.IDi
 				}
 				VideoGrabber._SetOnLog.Invoke(m_VideoGrabber, m_OnLogCb);
 			}
+			else
+				OnLogEvent += value;
 		}
 		remove	{
-			VideoGrabber._SetOnLog.Invoke(m_VideoGrabber, null);
 			OnLogEvent -= value;
+			if( OnLogEvent != null )
+				return;
+			VideoGrabber._SetOnLog.Invoke(m_VideoGrabber, null);
+			if( m_OnLogCbGC.IsAllocated )
+				m_OnLogCbGC.Free();
 			m_OnLogCb = null;
 		}
 	} 
@@ -254,10 +301,16 @@ public partial	class VideoGrabber : System.Windows.Forms.UserControl, System.IDi
 				}
 				VideoGrabber._SetOnMotionDetected.Invoke(m_VideoGrabber, m_OnMotionDetectedCb);
 			}
+			else
+				OnMotionDetectedEvent += value;
 		}
 		remove	{
-			VideoGrabber._SetOnMotionDetected.Invoke(m_VideoGrabber, null);
 			OnMotionDetectedEvent -= value;
+			if( OnMotionDetectedEvent != null )
+				return;
+			VideoGrabber._SetOnMotionDetected.Invoke(m_VideoGrabber, null);
+			if( m_OnMotionDetectedCbGC.IsAllocated )
+				m_OnMotionDetectedCbGC.Free();
 			m_OnMotionDetectedCb = null;
 		}
 	} 
@@ -279,10 +332,16 @@ public partial	class VideoGrabber : System.Windows.Forms.UserControl, System.IDi
 				}
 				VideoGrabber._SetOnMotionNotDetected.Invoke(m_VideoGrabber, m_OnMotionNotDetectedCb);
 			}
+			else
+				OnMotionNotDetectedEvent += value;
 		}
 		remove	{
-			VideoGrabber._SetOnMotionNotDetected.Invoke(m_VideoGrabber, null);
 			OnMotionNotDetectedEvent -= value;
+			if( OnMotionNotDetectedEvent != null )
+				return;
+			VideoGrabber._SetOnMotionNotDetected.Invoke(m_VideoGrabber, null);
+			if( m_OnMotionNotDetectedCbGC.IsAllocated )
+				m_OnMotionNotDetectedCbGC.Free();
 			m_OnMotionNotDetectedCb = null;
 		}
 	} 
@@ -304,10 +363,16 @@ public partial	class VideoGrabber : System.Windows.Forms.UserControl, System.IDi
 				}
 				VideoGrabber._SetOnMouseDown.Invoke(m_VideoGrabber, m_OnMouseDownCb);
 			}
+			else
+				OnMouseDownEvent += value;
 		}
 		remove	{
-			VideoGrabber._SetOnMouseDown.Invoke(m_VideoGrabber, null);
 			OnMouseDownEvent -= value;
+			if( OnMouseDownEvent != null )
+				return;
+			VideoGrabber._SetOnMouseDown.Invoke(m_VideoGrabber, null);
+			if( m_OnMouseDownCbGC.IsAllocated )
+				m_OnMouseDownCbGC.Free();
 			m_OnMouseDownCb = null;
 		}
 	} 
@@ -328,10 +393,16 @@ public partial	class VideoGrabber : System.Windows.Forms.UserControl, System.IDi
 				}
 				VideoGrabber._SetOnMouseEnter.Invoke(m_VideoGrabber, m_OnMouseEnterCb);
 			}
+			else
+				OnMouseEnterEvent += value;
 		}
 		remove	{
-			VideoGrabber._SetOnMouseEnter.Invoke(m_VideoGrabber, null);
 			OnMouseEnterEvent -= value;
+			if( OnMouseEnterEvent != null )
+				return;
+			VideoGrabber._SetOnMouseEnter.Invoke(m_VideoGrabber, null);
+			if( m_OnMouseEnterCbGC.IsAllocated )
+				m_OnMouseEnterCbGC.Free();
 			m_OnMouseEnterCb = null;
 		}
 	} 
@@ -352,10 +423,16 @@ public partial	class VideoGrabber : System.Windows.Forms.UserControl, System.IDi
 				}
 				VideoGrabber._SetOnMouseLeave.Invoke(m_VideoGrabber, m_OnMouseLeaveCb);
 			}
+			else
+				OnMouseLeaveEvent += value;
 		}
 		remove	{
-			VideoGrabber._SetOnMouseLeave.Invoke(m_VideoGrabber, null);
 			OnMouseLeaveEvent -= value;
+			if( OnMouseLeaveEvent != null )
+				return;
+			VideoGrabber._SetOnMouseLeave.Invoke(m_VideoGrabber, null);
+			if( m_OnMouseLeaveCbGC.IsAllocated )
+				m_OnMouseLeaveCbGC.Free();
 			m_OnMouseLeaveCb = null;
 		}
 	} 
@@ -363,7 +440,7 @@ public partial	class VideoGrabber : System.Windows.Forms.UserControl, System.IDi
 	private OnMouseLeaveEventHandler OnMouseLeaveEvent;
 
 	/// <summary>
-	/// Same pattern. Removing a handler clears native registration for mouse moves only.
+	/// Same pattern. Removing the last handler clears native registration for mouse moves only.
 	/// </summary>
 	public event OnMouseMoveEventHandler OnMouseMove {
 		add	{
@@ -376,10 +453,16 @@ public partial	class VideoGrabber : System.Windows.Forms.UserControl, System.IDi
 				}
 				VideoGrabber._SetOnMouseMove.Invoke(m_VideoGrabber, m_OnMouseMoveCb);
 			}
+			else
+				OnMouseMoveEvent += value;
 		}
 		remove	{
-			VideoGrabber._SetOnMouseMove.Invoke(m_VideoGrabber, null);
 			OnMouseMoveEvent -= value;
+			if( OnMouseMoveEvent != null )
+				return;
+			VideoGrabber._SetOnMouseMove.Invoke(m_VideoGrabber, null);
+			if( m_OnMouseMoveCbGC.IsAllocated )
+				m_OnMouseMoveCbGC.Free();
 			m_OnMouseMoveCb = null;
 		}
 	} 
@@ -400,10 +483,16 @@ public partial	class VideoGrabber : System.Windows.Forms.UserControl, System.IDi
 				}
 				VideoGrabber._SetOnMouseUp.Invoke(m_VideoGrabber, m_OnMouseUpCb);
 			}
+			else
+				OnMouseUpEvent += value;
 		}
 		remove	{
-			VideoGrabber._SetOnMouseUp.Invoke(m_VideoGrabber, null);
 			OnMouseUpEvent -= value;
+			if( OnMouseUpEvent != null )
+				return;
+			VideoGrabber._SetOnMouseUp.Invoke(m_VideoGrabber, null);
+			if( m_OnMouseUpCbGC.IsAllocated )
+				m_OnMouseUpCbGC.Free();
 			m_OnMouseUpCb = null;
 		}
 	} 
@@ -424,10 +513,16 @@ public partial	class VideoGrabber : System.Windows.Forms.UserControl, System.IDi
 				}
 				VideoGrabber._SetOnMouseWheel.Invoke(m_VideoGrabber, m_OnMouseWheelCb);
 			}
+			else
+				OnMouseWheelEvent += value;
 		}
 		remove	{
-			VideoGrabber._SetOnMouseWheel.Invoke(m_VideoGrabber, null);
 			OnMouseWheelEvent -= value;
+			if( OnMouseWheelEvent != null )
+				return;
+			VideoGrabber._SetOnMouseWheel.Invoke(m_VideoGrabber, null);
+			if( m_OnMouseWheelCbGC.IsAllocated )
+				m_OnMouseWheelCbGC.Free();
 			m_OnMouseWheelCb = null;
 		}
 	} 
@@ -449,10 +544,16 @@ public partial	class VideoGrabber : System.Windows.Forms.UserControl, System.IDi
 				}
 				VideoGrabber._SetOnMultipurposeEncoderCompleted.Invoke(m_VideoGrabber, m_OnMultipurposeEncoderCompletedCb);
 			}
+			else
+				OnMultipurposeEncoderCompletedEvent += value;
 		}
 		remove	{
-			VideoGrabber._SetOnMultipurposeEncoderCompleted.Invoke(m_VideoGrabber, null);
 			OnMultipurposeEncoderCompletedEvent -= value;
+			if( OnMultipurposeEncoderCompletedEvent != null )
+				return;
+			VideoGrabber._SetOnMultipurposeEncoderCompleted.Invoke(m_VideoGrabber, null);
+			if( m_OnMultipurposeEncoderCompletedCbGC.IsAllocated )
+				m_OnMultipurposeEncoderCompletedCbGC.Free();
 			m_OnMultipurposeEncoderCompletedCb = null;
 		}
 	} 
@@ -473,10 +574,16 @@ public partial	class VideoGrabber : System.Windows.Forms.UserControl, System.IDi
 				}
 				VideoGrabber._SetOnMultipurposeEncoderError.Invoke(m_VideoGrabber, m_OnMultipurposeEncoderErrorCb);
 			}
+			else
+				OnMultipurposeEncoderErrorEvent += value;
 		}
 		remove	{
-			VideoGrabber._SetOnMultipurposeEncoderError.Invoke(m_VideoGrabber, null);
 			OnMultipurposeEncoderErrorEvent -= value;
+			if( OnMultipurposeEncoderErrorEvent != null )
+				return;
+			VideoGrabber._SetOnMultipurposeEncoderError.Invoke(m_VideoGrabber, null);
+			if( m_OnMultipurposeEncoderErrorCbGC.IsAllocated )
+				m_OnMultipurposeEncoderErrorCbGC.Free();
 			m_OnMultipurposeEncoderErrorCb = null;
 		}
 	} 
@@ -497,10 +604,16 @@ public partial	class VideoGrabber : System.Windows.Forms.UserControl, System.IDi
 				}
 				VideoGrabber._SetOnMultipurposeEncoderProgress.Invoke(m_VideoGrabber, m_OnMultipurposeEncoderProgressCb);
 			}
+			else
+				OnMultipurposeEncoderProgressEvent += value;
 		}
 		remove	{
-			VideoGrabber._SetOnMultipurposeEncoderProgress.Invoke(m_VideoGrabber, null);
 			OnMultipurposeEncoderProgressEvent -= value;
+			if( OnMultipurposeEncoderProgressEvent != null )
+				return;
+			VideoGrabber._SetOnMultipurposeEncoderProgress.Invoke(m_VideoGrabber, null);
+			if( m_OnMultipurposeEncoderProgressCbGC.IsAllocated )
+				m_OnMultipurposeEncoderProgressCbGC.Free();
 			m_OnMultipurposeEncoderProgressCb = null;
 		}
 	} 
@@ -521,10 +634,16 @@ public partial	class VideoGrabber : System.Windows.Forms.UserControl, System.IDi
 				}
 				VideoGrabber._SetOnNoVideoDevices.Invoke(m_VideoGrabber, m_OnNoVideoDevicesCb);
 			}
+			else
+				OnNoVideoDevicesEvent += value;
 		}
 		remove	{
-			VideoGrabber._SetOnNoVideoDevices.Invoke(m_VideoGrabber, null);
 			OnNoVideoDevicesEvent -= value;
+			if( OnNoVideoDevicesEvent != null )
+				return;
+			VideoGrabber._SetOnNoVideoDevices.Invoke(m_VideoGrabber, null);
+			if( m_OnNoVideoDevicesCbGC.IsAllocated )
+				m_OnNoVideoDevicesCbGC.Free();
 			m_OnNoVideoDevicesCb = null;
 		}
 	} 
@@ -545,10 +664,16 @@ public partial	class VideoGrabber : System.Windows.Forms.UserControl, System.IDi
 				}
 				VideoGrabber._SetOnPlayerBufferingData.Invoke(m_VideoGrabber, m_OnPlayerBufferingDataCb);
 			}
+			else
+				OnPlayerBufferingDataEvent += value;
 		}
 		remove	{
-			VideoGrabber._SetOnPlayerBufferingData.Invoke(m_VideoGrabber, null);
 			OnPlayerBufferingDataEvent -= value;
+			if( OnPlayerBufferingDataEvent != null )
+				return;
+			VideoGrabber._SetOnPlayerBufferingData.Invoke(m_VideoGrabber, null);
+			if( m_OnPlayerBufferingDataCbGC.IsAllocated )
+				m_OnPlayerBufferingDataCbGC.Free();
 			m_OnPlayerBufferingDataCb = null;
 		}
 	} 
@@ -569,10 +694,16 @@ public partial	class VideoGrabber : System.Windows.Forms.UserControl, System.IDi
 				}
 				VideoGrabber._SetOnPlayerEndOfPlaylist.Invoke(m_VideoGrabber, m_OnPlayerEndOfPlaylistCb);
 			}
+			else
+				OnPlayerEndOfPlaylistEvent += value;
 		}
 		remove	{
-			VideoGrabber._SetOnPlayerEndOfPlaylist.Invoke(m_VideoGrabber, null);
 			OnPlayerEndOfPlaylistEvent -= value;
+			if( OnPlayerEndOfPlaylistEvent != null )
+				return;
+			VideoGrabber._SetOnPlayerEndOfPlaylist.Invoke(m_VideoGrabber, null);
+			if( m_OnPlayerEndOfPlaylistCbGC.IsAllocated )
+				m_OnPlayerEndOfPlaylistCbGC.Free();
 			m_OnPlayerEndOfPlaylistCb = null;
 		}
 	} 
@@ -593,10 +724,16 @@ public partial	class VideoGrabber : System.Windows.Forms.UserControl, System.IDi
 				}
 				VideoGrabber._SetOnPlayerEndOfStream.Invoke(m_VideoGrabber, m_OnPlayerEndOfStreamCb);
 			}
+			else
+				OnPlayerEndOfStreamEvent += value;
 		}
 		remove	{
-			VideoGrabber._SetOnPlayerEndOfStream.Invoke(m_VideoGrabber, null);
 			OnPlayerEndOfStreamEvent -= value;
+			if( OnPlayerEndOfStreamEvent != null )
+				return;
+			VideoGrabber._SetOnPlayerEndOfStream.Invoke(m_VideoGrabber, null);
+			if( m_OnPlayerEndOfStreamCbGC.IsAllocated )
+				m_OnPlayerEndOfStreamCbGC.Free();
 			m_OnPlayerEndOfStreamCb = null;
 		}
 	} 
@@ -617,10 +754,16 @@ public partial	class VideoGrabber : System.Windows.Forms.UserControl, System.IDi
 				}
 				VideoGrabber._SetOnPlayerOpened.Invoke(m_VideoGrabber, m_OnPlayerOpenedCb);
 			}
+			else
+				OnPlayerOpenedEvent += value;
 		}
 		remove	{
-			VideoGrabber._SetOnPlayerOpened.Invoke(m_VideoGrabber, null);
 			OnPlayerOpenedEvent -= value;
+			if( OnPlayerOpenedEvent != null )
+				return;
+			VideoGrabber._SetOnPlayerOpened.Invoke(m_VideoGrabber, null);
+			if( m_OnPlayerOpenedCbGC.IsAllocated )
+				m_OnPlayerOpenedCbGC.Free();
 			m_OnPlayerOpenedCb = null;
 		}
 	} 
@@ -641,10 +784,16 @@ public partial	class VideoGrabber : System.Windows.Forms.UserControl, System.IDi
 				}
 				VideoGrabber._SetOnPlayerStateChanged.Invoke(m_VideoGrabber, m_OnPlayerStateChangedCb);
 			}
+			else
+				OnPlayerStateChangedEvent += value;
 		}
 		remove	{
-			VideoGrabber._SetOnPlayerStateChanged.Invoke(m_VideoGrabber, null);
 			OnPlayerStateChangedEvent -= value;
+			if( OnPlayerStateChangedEvent != null )
+				return;
+			VideoGrabber._SetOnPlayerStateChanged.Invoke(m_VideoGrabber, null);
+			if( m_OnPlayerStateChangedCbGC.IsAllocated )
+				m_OnPlayerStateChangedCbGC.Free();
 			m_OnPlayerStateChangedCb = null;
 		}
 	} 
@@ -665,10 +814,16 @@ public partial	class VideoGrabber : System.Windows.Forms.UserControl, System.IDi
 				}
 				VideoGrabber._SetOnPlayerUpdateTrackbarPosition.Invoke(m_VideoGrabber, m_OnPlayerUpdateTrackbarPositionCb);
 			}
+			else
+				OnPlayerUpdateTrackbarPositionEvent += value;
 		}
 		remove	{
-			VideoGrabber._SetOnPlayerUpdateTrackbarPosition.Invoke(m_VideoGrabber, null);
 			OnPlayerUpdateTrackbarPositionEvent -= value;
+			if( OnPlayerUpdateTrackbarPositionEvent != null )
+				return;
+			VideoGrabber._SetOnPlayerUpdateTrackbarPosition.Invoke(m_VideoGrabber, null);
+			if( m_OnPlayerUpdateTrackbarPositionCbGC.IsAllocated )
+				m_OnPlayerUpdateTrackbarPositionCbGC.Free();
 			m_OnPlayerUpdateTrackbarPositionCb = null;
 		}
 	} 
@@ -689,10 +844,16 @@ public partial	class VideoGrabber : System.Windows.Forms.UserControl, System.IDi
 				}
 				VideoGrabber._SetOnPreviewStarted.Invoke(m_VideoGrabber, m_OnPreviewStartedCb);
 			}
+			else
+				OnPreviewStartedEvent += value;
 		}
 		remove	{
-			VideoGrabber._SetOnPreviewStarted.Invoke(m_VideoGrabber, null);
 			OnPreviewStartedEvent -= value;
+			if( OnPreviewStartedEvent != null )
+				return;
+			VideoGrabber._SetOnPreviewStarted.Invoke(m_VideoGrabber, null);
+			if( m_OnPreviewStartedCbGC.IsAllocated )
+				m_OnPreviewStartedCbGC.Free();
 			m_OnPreviewStartedCb = null;
 		}
 	} 
@@ -700,8 +861,8 @@ public partial	class VideoGrabber : System.Windows.Forms.UserControl, System.IDi
 	private System.EventHandler OnPreviewStartedEvent;
 
 	/// <summary>
-	/// Same pattern, for raw audio samples. The engine stops sending them once a handler is
-	/// removed.
+	/// Same pattern, for raw audio samples. The engine stops sending them once the last handler
+	/// is removed.
 	/// </summary>
 	public event OnRawAudioSampleEventHandler OnRawAudioSample {
 		add	{
@@ -714,10 +875,16 @@ public partial	class VideoGrabber : System.Windows.Forms.UserControl, System.IDi
 				}
 				VideoGrabber._SetOnRawAudioSample.Invoke(m_VideoGrabber, m_OnRawAudioSampleCb);
 			}
+			else
+				OnRawAudioSampleEvent += value;
 		}
 		remove	{
-			VideoGrabber._SetOnRawAudioSample.Invoke(m_VideoGrabber, null);
 			OnRawAudioSampleEvent -= value;
+			if( OnRawAudioSampleEvent != null )
+				return;
+			VideoGrabber._SetOnRawAudioSample.Invoke(m_VideoGrabber, null);
+			if( m_OnRawAudioSampleCbGC.IsAllocated )
+				m_OnRawAudioSampleCbGC.Free();
 			m_OnRawAudioSampleCb = null;
 		}
 	} 
@@ -738,10 +905,16 @@ public partial	class VideoGrabber : System.Windows.Forms.UserControl, System.IDi
 				}
 				VideoGrabber._SetOnRawVideoSample.Invoke(m_VideoGrabber, m_OnRawVideoSampleCb);
 			}
+			else
+				OnRawVideoSampleEvent += value;
 		}
 		remove	{
-			VideoGrabber._SetOnRawVideoSample.Invoke(m_VideoGrabber, null);
 			OnRawVideoSampleEvent -= value;
+			if( OnRawVideoSampleEvent != null )
+				return;
+			VideoGrabber._SetOnRawVideoSample.Invoke(m_VideoGrabber, null);
+			if( m_OnRawVideoSampleCbGC.IsAllocated )
+				m_OnRawVideoSampleCbGC.Free();
 			m_OnRawVideoSampleCb = null;
 		}
 	} 
@@ -763,10 +936,16 @@ public partial	class VideoGrabber : System.Windows.Forms.UserControl, System.IDi
 				}
 				VideoGrabber._SetOnRecordingCompleted.Invoke(m_VideoGrabber, m_OnRecordingCompletedCb);
 			}
+			else
+				OnRecordingCompletedEvent += value;
 		}
 		remove	{
-			VideoGrabber._SetOnRecordingCompleted.Invoke(m_VideoGrabber, null);
 			OnRecordingCompletedEvent -= value;
+			if( OnRecordingCompletedEvent != null )
+				return;
+			VideoGrabber._SetOnRecordingCompleted.Invoke(m_VideoGrabber, null);
+			if( m_OnRecordingCompletedCbGC.IsAllocated )
+				m_OnRecordingCompletedCbGC.Free();
 			m_OnRecordingCompletedCb = null;
 		}
 	} 
@@ -787,10 +966,16 @@ public partial	class VideoGrabber : System.Windows.Forms.UserControl, System.IDi
 				}
 				VideoGrabber._SetOnRecordingPaused.Invoke(m_VideoGrabber, m_OnRecordingPausedCb);
 			}
+			else
+				OnRecordingPausedEvent += value;
 		}
 		remove	{
-			VideoGrabber._SetOnRecordingPaused.Invoke(m_VideoGrabber, null);
 			OnRecordingPausedEvent -= value;
+			if( OnRecordingPausedEvent != null )
+				return;
+			VideoGrabber._SetOnRecordingPaused.Invoke(m_VideoGrabber, null);
+			if( m_OnRecordingPausedCbGC.IsAllocated )
+				m_OnRecordingPausedCbGC.Free();
 			m_OnRecordingPausedCb = null;
 		}
 	} 
@@ -811,10 +996,16 @@ public partial	class VideoGrabber : System.Windows.Forms.UserControl, System.IDi
 				}
 				VideoGrabber._SetOnRecordingReadyToStart.Invoke(m_VideoGrabber, m_OnRecordingReadyToStartCb);
 			}
+			else
+				OnRecordingReadyToStartEvent += value;
 		}
 		remove	{
-			VideoGrabber._SetOnRecordingReadyToStart.Invoke(m_VideoGrabber, null);
 			OnRecordingReadyToStartEvent -= value;
+			if( OnRecordingReadyToStartEvent != null )
+				return;
+			VideoGrabber._SetOnRecordingReadyToStart.Invoke(m_VideoGrabber, null);
+			if( m_OnRecordingReadyToStartCbGC.IsAllocated )
+				m_OnRecordingReadyToStartCbGC.Free();
 			m_OnRecordingReadyToStartCb = null;
 		}
 	} 
@@ -835,10 +1026,16 @@ public partial	class VideoGrabber : System.Windows.Forms.UserControl, System.IDi
 				}
 				VideoGrabber._SetOnRecordingStarted.Invoke(m_VideoGrabber, m_OnRecordingStartedCb);
 			}
+			else
+				OnRecordingStartedEvent += value;
 		}
 		remove	{
-			VideoGrabber._SetOnRecordingStarted.Invoke(m_VideoGrabber, null);
 			OnRecordingStartedEvent -= value;
+			if( OnRecordingStartedEvent != null )
+				return;
+			VideoGrabber._SetOnRecordingStarted.Invoke(m_VideoGrabber, null);
+			if( m_OnRecordingStartedCbGC.IsAllocated )
+				m_OnRecordingStartedCbGC.Free();
 			m_OnRecordingStartedCb = null;
 		}
 	} 
@@ -860,10 +1057,16 @@ public partial	class VideoGrabber : System.Windows.Forms.UserControl, System.IDi
 				}
 				VideoGrabber._SetOnReencodingCompleted.Invoke(m_VideoGrabber, m_OnReencodingCompletedCb);
 			}
+			else
+				OnReencodingCompletedEvent += value;
 		}
 		remove	{
-			VideoGrabber._SetOnReencodingCompleted.Invoke(m_VideoGrabber, null);
 			OnReencodingCompletedEvent -= value;
+			if( OnReencodingCompletedEvent != null )
+				return;
+			VideoGrabber._SetOnReencodingCompleted.Invoke(m_VideoGrabber, null);
+			if( m_OnReencodingCompletedCbGC.IsAllocated )
+				m_OnReencodingCompletedCbGC.Free();
 			m_OnReencodingCompletedCb = null;
 		}
 	} 
@@ -884,10 +1087,16 @@ public partial	class VideoGrabber : System.Windows.Forms.UserControl, System.IDi
 				}
 				VideoGrabber._SetOnReencodingProgress.Invoke(m_VideoGrabber, m_OnReencodingProgressCb);
 			}
+			else
+				OnReencodingProgressEvent += value;
 		}
 		remove	{
-			VideoGrabber._SetOnReencodingProgress.Invoke(m_VideoGrabber, null);
 			OnReencodingProgressEvent -= value;
+			if( OnReencodingProgressEvent != null )
+				return;
+			VideoGrabber._SetOnReencodingProgress.Invoke(m_VideoGrabber, null);
+			if( m_OnReencodingProgressCbGC.IsAllocated )
+				m_OnReencodingProgressCbGC.Free();
 			m_OnReencodingProgressCb = null;
 		}
 	} 

@@ -17,8 +17,8 @@ namespace VidGrabNoForm
             add
             {
                 // Native registration happens only on the transition from no subscribers to a
-                // subscriber. Otherwise a registration is already in place and nothing more is
-                // needed.
+                // subscriber. Otherwise a registration is already in place and only the handler
+                // is added.
                 if (m_OnDirectNetworkStreamingHostUrl == null)
                 {
                     m_OnDirectNetworkStreamingHostUrl += value;
@@ -39,17 +39,22 @@ namespace VidGrabNoForm
                     // handle, so the engine never receives a pointer to an unreferenced delegate.
                     _SetOnDirectNetworkStreamingHostUrl(m_VideoGrabber, m_OnDirectNetworkStreamingHostUrlCb);
                 }
+                else
+                    m_OnDirectNetworkStreamingHostUrl += value;
             }
 
             remove
             {
-                // The engine is told to drop the callback before the managed delegate changes.
-                // Notifications that arrive after this point do not reach a half-removed
-                // subscription.
-                _SetOnDirectNetworkStreamingHostUrl(m_VideoGrabber, null);
+                // Once the last handler is removed, the engine is told to drop the callback before
+                // the wrapper delegate changes.
                 m_OnDirectNetworkStreamingHostUrl -= value;
-                // The wrapper reference is cleared, so the next add builds a new wrapper and
-                // handle.
+                if (m_OnDirectNetworkStreamingHostUrl != null)
+                    return;
+                _SetOnDirectNetworkStreamingHostUrl(m_VideoGrabber, null);
+                // The handle is freed and the wrapper reference cleared, so the next add builds a
+                // new wrapper and handle.
+                if (m_OnDirectNetworkStreamingHostUrlCbGC.IsAllocated)
+                    m_OnDirectNetworkStreamingHostUrlCbGC.Free();
                 m_OnDirectNetworkStreamingHostUrlCb = null;
             }
         }
@@ -74,12 +79,18 @@ namespace VidGrabNoForm
 
                     _SetOnDiskFull(m_VideoGrabber, m_OnDiskFullCb);
                 }
+                else
+                    m_OnDiskFull += value;
             }
             remove
             {
-                // The engine stops calling this callback before the handler list is changed.
-                _SetOnDiskFull(m_VideoGrabber, null);
+                // The engine stops calling this callback once the handler list is empty.
                 m_OnDiskFull -= value;
+                if (m_OnDiskFull != null)
+                    return;
+                _SetOnDiskFull(m_VideoGrabber, null);
+                if (m_OnDiskFullCbGC.IsAllocated)
+                    m_OnDiskFullCbGC.Free();
                 m_OnDiskFullCb = null;
             }
         }
@@ -104,14 +115,20 @@ namespace VidGrabNoForm
 
                     _SetOnDVCommandCompleted(m_VideoGrabber, m_OnDVCommandCompletedCb);
                 }
+                else
+                    m_OnDVCommandCompleted += value;
             }
 
             remove
             {
-                // Native unregistration comes first, so no DV completion is delivered during
-                // removal.
-                _SetOnDVCommandCompleted(m_VideoGrabber, null);
+                // Native unregistration comes once the last handler is removed; a DV completion
+                // arriving during removal finds no handler.
                 m_OnDVCommandCompleted -= value;
+                if (m_OnDVCommandCompleted != null)
+                    return;
+                _SetOnDVCommandCompleted(m_VideoGrabber, null);
+                if (m_OnDVCommandCompletedCbGC.IsAllocated)
+                    m_OnDVCommandCompletedCbGC.Free();
                 m_OnDVCommandCompletedCb = null;
             }
         }
@@ -133,13 +150,19 @@ namespace VidGrabNoForm
 
                     _SetOnDVDiscontinuity(m_VideoGrabber, m_OnDVDiscontinuityCb);
                 }
+                else
+                    m_OnDVDiscontinuity += value;
             }
 
             remove
             {
-                // The engine is told to drop the callback before the handler is removed.
-                _SetOnDVDiscontinuity(m_VideoGrabber, null);
+                // The engine is told to drop the callback once the last handler is removed.
                 m_OnDVDiscontinuity -= value;
+                if (m_OnDVDiscontinuity != null)
+                    return;
+                _SetOnDVDiscontinuity(m_VideoGrabber, null);
+                if (m_OnDVDiscontinuityCbGC.IsAllocated)
+                    m_OnDVDiscontinuityCbGC.Free();
                 m_OnDVDiscontinuityCb = null;
             }
         }
@@ -164,14 +187,20 @@ namespace VidGrabNoForm
 
                     _SetOnEnumerateWindows(m_VideoGrabber, m_OnEnumerateWindowsCb);
                 }
+                else
+                    m_OnEnumerateWindows += value;
             }
 
             remove
             {
-                // The engine is unhooked first, so enumeration stops reporting before the handler
-                // list changes.
-                _SetOnEnumerateWindows(m_VideoGrabber, null);
+                // The engine is unhooked once the handler list is empty, so enumeration stops
+                // reporting.
                 m_OnEnumerateWindows -= value;
+                if (m_OnEnumerateWindows != null)
+                    return;
+                _SetOnEnumerateWindows(m_VideoGrabber, null);
+                if (m_OnEnumerateWindowsCbGC.IsAllocated)
+                    m_OnEnumerateWindowsCbGC.Free();
                 m_OnEnumerateWindowsCb = null;
             }
         }
@@ -193,13 +222,19 @@ namespace VidGrabNoForm
 
                     _SetOnFilterSelected(m_VideoGrabber, m_OnFilterSelectedCb);
                 }
+                else
+                    m_OnFilterSelected += value;
             }
 
             remove
             {
-                // The native callback is cleared before the managed handler is removed.
-                _SetOnFilterSelected(m_VideoGrabber, null);
+                // The native callback is cleared once the last managed handler is removed.
                 m_OnFilterSelected -= value;
+                if (m_OnFilterSelected != null)
+                    return;
+                _SetOnFilterSelected(m_VideoGrabber, null);
+                if (m_OnFilterSelectedCbGC.IsAllocated)
+                    m_OnFilterSelectedCbGC.Free();
                 m_OnFilterSelectedCb = null;
             }
         }
@@ -221,13 +256,19 @@ namespace VidGrabNoForm
 
                     _SetOnFirstFrameReceived(m_VideoGrabber, m_OnFirstFrameReceivedCb);
                 }
+                else
+                    m_OnFirstFrameReceived += value;
             }
 
             remove
             {
-                // The engine is unhooked before the handler list changes.
-                _SetOnFirstFrameReceived(m_VideoGrabber, null);
+                // The engine is unhooked once the handler list is empty.
                 m_OnFirstFrameReceived -= value;
+                if (m_OnFirstFrameReceived != null)
+                    return;
+                _SetOnFirstFrameReceived(m_VideoGrabber, null);
+                if (m_OnFirstFrameReceivedCbGC.IsAllocated)
+                    m_OnFirstFrameReceivedCbGC.Free();
                 m_OnFirstFrameReceivedCb = null;
             }
         }
@@ -252,14 +293,20 @@ namespace VidGrabNoForm
 
                     _SetOnFrameBitmap(m_VideoGrabber, m_OnFrameBitmapCb);
                 }
+                else
+                    m_OnFrameBitmap += value;
             }
 
             remove
             {
                 // Unregistering first stops per-frame calls into the wrapper before it is
                 // released.
-                _SetOnFrameBitmap(m_VideoGrabber, null);
                 m_OnFrameBitmap -= value;
+                if (m_OnFrameBitmap != null)
+                    return;
+                _SetOnFrameBitmap(m_VideoGrabber, null);
+                if (m_OnFrameBitmapCbGC.IsAllocated)
+                    m_OnFrameBitmapCbGC.Free();
                 m_OnFrameBitmapCb = null;
             }
         }
@@ -281,13 +328,19 @@ namespace VidGrabNoForm
 
                     _SetOnFrameCaptureCompleted(m_VideoGrabber, m_OnFrameCaptureCompletedCb);
                 }
+                else
+                    m_OnFrameCaptureCompleted += value;
             }
 
             remove
             {
-                // The native callback is removed before the managed handler.
-                _SetOnFrameCaptureCompleted(m_VideoGrabber, null);
+                // The native callback is removed after the last managed handler.
                 m_OnFrameCaptureCompleted -= value;
+                if (m_OnFrameCaptureCompleted != null)
+                    return;
+                _SetOnFrameCaptureCompleted(m_VideoGrabber, null);
+                if (m_OnFrameCaptureCompletedCbGC.IsAllocated)
+                    m_OnFrameCaptureCompletedCbGC.Free();
                 m_OnFrameCaptureCompletedCb = null;
             }
         }
@@ -310,13 +363,19 @@ namespace VidGrabNoForm
 
                     _SetOnFrameOverlayUsingDC(m_VideoGrabber, m_OnFrameOverlayUsingDCCb);
                 }
+                else
+                    m_OnFrameOverlayUsingDC += value;
             }
 
             remove
             {
-                // The engine stops using this overlay callback before the handler is detached.
-                _SetOnFrameOverlayUsingDC(m_VideoGrabber, null);
+                // The engine stops using this overlay callback once the last handler is detached.
                 m_OnFrameOverlayUsingDC -= value;
+                if (m_OnFrameOverlayUsingDC != null)
+                    return;
+                _SetOnFrameOverlayUsingDC(m_VideoGrabber, null);
+                if (m_OnFrameOverlayUsingDCCbGC.IsAllocated)
+                    m_OnFrameOverlayUsingDCCbGC.Free();
                 m_OnFrameOverlayUsingDCCb = null;
             }
         }
@@ -338,13 +397,19 @@ namespace VidGrabNoForm
 
                     _SetOnFrameOverlayUsingDIB(m_VideoGrabber, m_OnFrameOverlayUsingDIBCb);
                 }
+                else
+                    m_OnFrameOverlayUsingDIB += value;
             }
 
             remove
             {
-                // Native unregistration precedes removal of the handler.
-                _SetOnFrameOverlayUsingDIB(m_VideoGrabber, null);
+                // Native unregistration follows removal of the last handler.
                 m_OnFrameOverlayUsingDIB -= value;
+                if (m_OnFrameOverlayUsingDIB != null)
+                    return;
+                _SetOnFrameOverlayUsingDIB(m_VideoGrabber, null);
+                if (m_OnFrameOverlayUsingDIBCbGC.IsAllocated)
+                    m_OnFrameOverlayUsingDIBCbGC.Free();
                 m_OnFrameOverlayUsingDIBCb = null;
             }
         }
@@ -366,13 +431,20 @@ namespace VidGrabNoForm
 
                     _SetOnFrameProgress(m_VideoGrabber, m_OnFrameProgressCb);
                 }
+                else
+                    m_OnFrameProgress += value;
             }
 
             remove
             {
-                // The engine is unhooked first, so no progress report arrives during removal.
-                _SetOnFrameProgress(m_VideoGrabber, null);
+                // The engine is unhooked once the last handler is removed; a progress report
+                // arriving during removal finds none.
                 m_OnFrameProgress -= value;
+                if (m_OnFrameProgress != null)
+                    return;
+                _SetOnFrameProgress(m_VideoGrabber, null);
+                if (m_OnFrameProgressCbGC.IsAllocated)
+                    m_OnFrameProgressCbGC.Free();
                 m_OnFrameProgressCb = null;
             }
         }
@@ -395,14 +467,20 @@ namespace VidGrabNoForm
 
                     _SetOnFrameProgress2(m_VideoGrabber, m_OnFrameProgress2Cb);
                 }
+                else
+                    m_OnFrameProgress2 += value;
             }
 
             remove
             {
                 // Only this second progress callback is cleared here. OnFrameProgress is left
                 // registered.
-                _SetOnFrameProgress2(m_VideoGrabber, null);
                 m_OnFrameProgress2 -= value;
+                if (m_OnFrameProgress2 != null)
+                    return;
+                _SetOnFrameProgress2(m_VideoGrabber, null);
+                if (m_OnFrameProgress2CbGC.IsAllocated)
+                    m_OnFrameProgress2CbGC.Free();
                 m_OnFrameProgress2Cb = null;
             }
         }
@@ -424,13 +502,19 @@ namespace VidGrabNoForm
 
                     _SetOnGraphBuilt(m_VideoGrabber, m_OnGraphBuiltCb);
                 }
+                else
+                    m_OnGraphBuilt += value;
             }
 
             remove
             {
-                // The native callback is cleared before the handler is removed.
-                _SetOnGraphBuilt(m_VideoGrabber, null);
+                // The native callback is cleared once the last handler is removed.
                 m_OnGraphBuilt -= value;
+                if (m_OnGraphBuilt != null)
+                    return;
+                _SetOnGraphBuilt(m_VideoGrabber, null);
+                if (m_OnGraphBuiltCbGC.IsAllocated)
+                    m_OnGraphBuiltCbGC.Free();
                 m_OnGraphBuiltCb = null;
             }
         }
@@ -452,12 +536,18 @@ namespace VidGrabNoForm
 
                     _SetOnInactive(m_VideoGrabber, m_OnInactiveCb);
                 }
+                else
+                    m_OnInactive += value;
             }
             remove
             {
-                // The engine is unhooked before the handler list changes.
-                _SetOnInactive(m_VideoGrabber, null);
+                // The engine is unhooked once the handler list is empty.
                 m_OnInactive -= value;
+                if (m_OnInactive != null)
+                    return;
+                _SetOnInactive(m_VideoGrabber, null);
+                if (m_OnInactiveCbGC.IsAllocated)
+                    m_OnInactiveCbGC.Free();
                 m_OnInactiveCb = null;
             }
         }
@@ -479,13 +569,19 @@ namespace VidGrabNoForm
 
                     _SetOnLastCommandCompleted(m_VideoGrabber, m_OnLastCommandCompletedCb);
                 }
+                else
+                    m_OnLastCommandCompleted += value;
             }
 
             remove
             {
-                // Native unregistration comes before the managed removal.
-                _SetOnLastCommandCompleted(m_VideoGrabber, null);
+                // Native unregistration follows the managed removal of the last handler.
                 m_OnLastCommandCompleted -= value;
+                if (m_OnLastCommandCompleted != null)
+                    return;
+                _SetOnLastCommandCompleted(m_VideoGrabber, null);
+                if (m_OnLastCommandCompletedCbGC.IsAllocated)
+                    m_OnLastCommandCompletedCbGC.Free();
                 m_OnLastCommandCompletedCb = null;
             }
         }
@@ -509,13 +605,19 @@ namespace VidGrabNoForm
 
                     _SetOnLog(m_VideoGrabber, m_OnLogCb);
                 }
+                else
+                    m_OnLog += value;
             }
 
             remove
             {
-                // The engine stops logging to this callback before the handler is removed.
-                _SetOnLog(m_VideoGrabber, null);
+                // The engine stops logging to this callback once the last handler is removed.
                 m_OnLog -= value;
+                if (m_OnLog != null)
+                    return;
+                _SetOnLog(m_VideoGrabber, null);
+                if (m_OnLogCbGC.IsAllocated)
+                    m_OnLogCbGC.Free();
                 m_OnLogCb = null;
             }
         }
@@ -537,13 +639,19 @@ namespace VidGrabNoForm
 
                     _SetOnMotionDetected(m_VideoGrabber, m_OnMotionDetectedCb);
                 }
+                else
+                    m_OnMotionDetected += value;
             }
 
             remove
             {
-                // The callback is cleared natively before the handler is detached.
-                _SetOnMotionDetected(m_VideoGrabber, null);
+                // The callback is cleared natively once the last handler is detached.
                 m_OnMotionDetected -= value;
+                if (m_OnMotionDetected != null)
+                    return;
+                _SetOnMotionDetected(m_VideoGrabber, null);
+                if (m_OnMotionDetectedCbGC.IsAllocated)
+                    m_OnMotionDetectedCbGC.Free();
                 m_OnMotionDetectedCb = null;
             }
         }
@@ -565,13 +673,19 @@ namespace VidGrabNoForm
 
                     _SetOnMotionNotDetected(m_VideoGrabber, m_OnMotionNotDetectedCb);
                 }
+                else
+                    m_OnMotionNotDetected += value;
             }
 
             remove
             {
                 // Only this callback is cleared. OnMotionDetected stays registered.
-                _SetOnMotionNotDetected(m_VideoGrabber, null);
                 m_OnMotionNotDetected -= value;
+                if (m_OnMotionNotDetected != null)
+                    return;
+                _SetOnMotionNotDetected(m_VideoGrabber, null);
+                if (m_OnMotionNotDetectedCbGC.IsAllocated)
+                    m_OnMotionNotDetectedCbGC.Free();
                 m_OnMotionNotDetectedCb = null;
             }
         }
@@ -593,13 +707,19 @@ namespace VidGrabNoForm
 
                     _SetOnMouseEnter(m_VideoGrabber, m_OnMouseEnterCb);
                 }
+                else
+                    m_OnMouseEnter += value;
             }
 
             remove
             {
-                // The engine is unhooked before the handler is removed.
-                _SetOnMouseEnter(m_VideoGrabber, null);
+                // The engine is unhooked once the last handler is removed.
                 m_OnMouseEnter -= value;
+                if (m_OnMouseEnter != null)
+                    return;
+                _SetOnMouseEnter(m_VideoGrabber, null);
+                if (m_OnMouseEnterCbGC.IsAllocated)
+                    m_OnMouseEnterCbGC.Free();
                 m_OnMouseEnterCb = null;
             }
         }
@@ -621,13 +741,19 @@ namespace VidGrabNoForm
 
                     _SetOnMouseLeave(m_VideoGrabber, m_OnMouseLeaveCb);
                 }
+                else
+                    m_OnMouseLeave += value;
             }
 
             remove
             {
-                // Native unregistration precedes the managed removal.
-                _SetOnMouseLeave(m_VideoGrabber, null);
+                // Native unregistration follows the managed removal of the last handler.
                 m_OnMouseLeave -= value;
+                if (m_OnMouseLeave != null)
+                    return;
+                _SetOnMouseLeave(m_VideoGrabber, null);
+                if (m_OnMouseLeaveCbGC.IsAllocated)
+                    m_OnMouseLeaveCbGC.Free();
                 m_OnMouseLeaveCb = null;
             }
         }
@@ -649,13 +775,19 @@ namespace VidGrabNoForm
 
                     _SetOnMouseWheel(m_VideoGrabber, m_OnMouseWheelCb);
                 }
+                else
+                    m_OnMouseWheel += value;
             }
 
             remove
             {
-                // The engine is unhooked before the handler list changes.
-                _SetOnMouseWheel(m_VideoGrabber, null);
+                // The engine is unhooked once the handler list is empty.
                 m_OnMouseWheel -= value;
+                if (m_OnMouseWheel != null)
+                    return;
+                _SetOnMouseWheel(m_VideoGrabber, null);
+                if (m_OnMouseWheelCbGC.IsAllocated)
+                    m_OnMouseWheelCbGC.Free();
                 m_OnMouseWheelCb = null;
             }
         }
@@ -677,14 +809,20 @@ namespace VidGrabNoForm
 
                     _SetOnMultipurposeEncoderCompleted(m_VideoGrabber, m_OnMultipurposeEncoderCompletedCb);
                 }
+                else
+                    m_OnMultipurposeEncoderCompleted += value;
             }
 
             remove
             {
                 // Only the completion callback is cleared. The encoder error and progress
                 // callbacks are unaffected.
-                _SetOnMultipurposeEncoderCompleted(m_VideoGrabber, null);
                 m_OnMultipurposeEncoderCompleted -= value;
+                if (m_OnMultipurposeEncoderCompleted != null)
+                    return;
+                _SetOnMultipurposeEncoderCompleted(m_VideoGrabber, null);
+                if (m_OnMultipurposeEncoderCompletedCbGC.IsAllocated)
+                    m_OnMultipurposeEncoderCompletedCbGC.Free();
                 m_OnMultipurposeEncoderCompletedCb = null;
             }
         }
@@ -707,13 +845,19 @@ namespace VidGrabNoForm
 
                     _SetOnMultipurposeEncoderError(m_VideoGrabber, m_OnMultipurposeEncoderErrorCb);
                 }
+                else
+                    m_OnMultipurposeEncoderError += value;
             }
 
             remove
             {
-                // The native error callback is cleared before the handler is removed.
-                _SetOnMultipurposeEncoderError(m_VideoGrabber, null);
+                // The native error callback is cleared once the last handler is removed.
                 m_OnMultipurposeEncoderError -= value;
+                if (m_OnMultipurposeEncoderError != null)
+                    return;
+                _SetOnMultipurposeEncoderError(m_VideoGrabber, null);
+                if (m_OnMultipurposeEncoderErrorCbGC.IsAllocated)
+                    m_OnMultipurposeEncoderErrorCbGC.Free();
                 m_OnMultipurposeEncoderErrorCb = null;
             }
         }
@@ -736,14 +880,20 @@ namespace VidGrabNoForm
 
                     _SetOnMultipurposeEncoderProgress(m_VideoGrabber, m_OnMultipurposeEncoderProgressCb);
                 }
+                else
+                    m_OnMultipurposeEncoderProgress += value;
             }
 
             remove
             {
                 // Unregistering first stops progress calls before the wrapper reference is
                 // cleared.
-                _SetOnMultipurposeEncoderProgress(m_VideoGrabber, null);
                 m_OnMultipurposeEncoderProgress -= value;
+                if (m_OnMultipurposeEncoderProgress != null)
+                    return;
+                _SetOnMultipurposeEncoderProgress(m_VideoGrabber, null);
+                if (m_OnMultipurposeEncoderProgressCbGC.IsAllocated)
+                    m_OnMultipurposeEncoderProgressCbGC.Free();
                 m_OnMultipurposeEncoderProgressCb = null;
             }
         }
@@ -765,13 +915,19 @@ namespace VidGrabNoForm
 
                     _SetOnNoVideoDevices(m_VideoGrabber, m_OnNoVideoDevicesCb);
                 }
+                else
+                    m_OnNoVideoDevices += value;
             }
 
             remove
             {
-                // The engine is unhooked before the handler is removed.
-                _SetOnNoVideoDevices(m_VideoGrabber, null);
+                // The engine is unhooked once the last handler is removed.
                 m_OnNoVideoDevices -= value;
+                if (m_OnNoVideoDevices != null)
+                    return;
+                _SetOnNoVideoDevices(m_VideoGrabber, null);
+                if (m_OnNoVideoDevicesCbGC.IsAllocated)
+                    m_OnNoVideoDevicesCbGC.Free();
                 m_OnNoVideoDevicesCb = null;
             }
         }
@@ -793,13 +949,19 @@ namespace VidGrabNoForm
 
                     _SetOnPlayerBufferingData(m_VideoGrabber, m_OnPlayerBufferingDataCb);
                 }
+                else
+                    m_OnPlayerBufferingData += value;
             }
 
             remove
             {
-                // The native callback is cleared before the managed handler.
-                _SetOnPlayerBufferingData(m_VideoGrabber, null);
+                // The native callback is cleared after the last managed handler.
                 m_OnPlayerBufferingData -= value;
+                if (m_OnPlayerBufferingData != null)
+                    return;
+                _SetOnPlayerBufferingData(m_VideoGrabber, null);
+                if (m_OnPlayerBufferingDataCbGC.IsAllocated)
+                    m_OnPlayerBufferingDataCbGC.Free();
                 m_OnPlayerBufferingDataCb = null;
             }
         }
@@ -821,13 +983,19 @@ namespace VidGrabNoForm
 
                     _SetOnPlayerEndOfPlaylist(m_VideoGrabber, m_OnPlayerEndOfPlaylistCb);
                 }
+                else
+                    m_OnPlayerEndOfPlaylist += value;
             }
 
             remove
             {
-                // The engine is unhooked before the handler list changes.
-                _SetOnPlayerEndOfPlaylist(m_VideoGrabber, null);
+                // The engine is unhooked once the handler list is empty.
                 m_OnPlayerEndOfPlaylist -= value;
+                if (m_OnPlayerEndOfPlaylist != null)
+                    return;
+                _SetOnPlayerEndOfPlaylist(m_VideoGrabber, null);
+                if (m_OnPlayerEndOfPlaylistCbGC.IsAllocated)
+                    m_OnPlayerEndOfPlaylistCbGC.Free();
                 m_OnPlayerEndOfPlaylistCb = null;
             }
         }
@@ -850,13 +1018,19 @@ namespace VidGrabNoForm
 
                     _SetOnPlayerEndOfStream(m_VideoGrabber, m_OnPlayerEndOfStreamCb);
                 }
+                else
+                    m_OnPlayerEndOfStream += value;
             }
 
             remove
             {
                 // Only end-of-stream is unhooked here.
-                _SetOnPlayerEndOfStream(m_VideoGrabber, null);
                 m_OnPlayerEndOfStream -= value;
+                if (m_OnPlayerEndOfStream != null)
+                    return;
+                _SetOnPlayerEndOfStream(m_VideoGrabber, null);
+                if (m_OnPlayerEndOfStreamCbGC.IsAllocated)
+                    m_OnPlayerEndOfStreamCbGC.Free();
                 m_OnPlayerEndOfStreamCb = null;
             }
         }
@@ -878,13 +1052,19 @@ namespace VidGrabNoForm
 
                     _SetOnPlayerOpened(m_VideoGrabber, m_OnPlayerOpenedCb);
                 }
+                else
+                    m_OnPlayerOpened += value;
             }
 
             remove
             {
-                // Native unregistration comes before the managed removal.
-                _SetOnPlayerOpened(m_VideoGrabber, null);
+                // Native unregistration follows the managed removal of the last handler.
                 m_OnPlayerOpened -= value;
+                if (m_OnPlayerOpened != null)
+                    return;
+                _SetOnPlayerOpened(m_VideoGrabber, null);
+                if (m_OnPlayerOpenedCbGC.IsAllocated)
+                    m_OnPlayerOpenedCbGC.Free();
                 m_OnPlayerOpenedCb = null;
             }
         }
@@ -906,13 +1086,19 @@ namespace VidGrabNoForm
 
                     _SetOnPlayerStateChanged(m_VideoGrabber, m_OnPlayerStateChangedCb);
                 }
+                else
+                    m_OnPlayerStateChanged += value;
             }
 
             remove
             {
-                // The engine is unhooked before the handler is removed.
-                _SetOnPlayerStateChanged(m_VideoGrabber, null);
+                // The engine is unhooked once the last handler is removed.
                 m_OnPlayerStateChanged -= value;
+                if (m_OnPlayerStateChanged != null)
+                    return;
+                _SetOnPlayerStateChanged(m_VideoGrabber, null);
+                if (m_OnPlayerStateChangedCbGC.IsAllocated)
+                    m_OnPlayerStateChangedCbGC.Free();
                 m_OnPlayerStateChangedCb = null;
             }
         }
@@ -935,13 +1121,19 @@ namespace VidGrabNoForm
 
                     _SetOnPlayerUpdateTrackbarPosition(m_VideoGrabber, m_OnPlayerUpdateTrackbarPositionCb);
                 }
+                else
+                    m_OnPlayerUpdateTrackbarPosition += value;
             }
 
             remove
             {
                 // Unregistering first stops position updates before the wrapper is released.
-                _SetOnPlayerUpdateTrackbarPosition(m_VideoGrabber, null);
                 m_OnPlayerUpdateTrackbarPosition -= value;
+                if (m_OnPlayerUpdateTrackbarPosition != null)
+                    return;
+                _SetOnPlayerUpdateTrackbarPosition(m_VideoGrabber, null);
+                if (m_OnPlayerUpdateTrackbarPositionCbGC.IsAllocated)
+                    m_OnPlayerUpdateTrackbarPositionCbGC.Free();
                 m_OnPlayerUpdateTrackbarPositionCb = null;
             }
         }
@@ -963,13 +1155,19 @@ namespace VidGrabNoForm
 
                     _SetOnPreviewStarted(m_VideoGrabber, m_OnPreviewStartedCb);
                 }
+                else
+                    m_OnPreviewStarted += value;
             }
 
             remove
             {
-                // The native callback is cleared before the handler is detached.
-                _SetOnPreviewStarted(m_VideoGrabber, null);
+                // The native callback is cleared once the last handler is detached.
                 m_OnPreviewStarted -= value;
+                if (m_OnPreviewStarted != null)
+                    return;
+                _SetOnPreviewStarted(m_VideoGrabber, null);
+                if (m_OnPreviewStartedCbGC.IsAllocated)
+                    m_OnPreviewStartedCbGC.Free();
                 m_OnPreviewStartedCb = null;
             }
         }
@@ -994,13 +1192,20 @@ namespace VidGrabNoForm
 
                     _SetOnRawAudioSample(m_VideoGrabber, m_OnRawAudioSampleCb);
                 }
+                else
+                    m_OnRawAudioSample += value;
             }
 
             remove
             {
-                // The engine stops delivering samples before the handler and wrapper are released.
-                _SetOnRawAudioSample(m_VideoGrabber, null);
+                // Once the last handler is removed, the engine stops delivering samples before the
+                // wrapper is released.
                 m_OnRawAudioSample -= value;
+                if (m_OnRawAudioSample != null)
+                    return;
+                _SetOnRawAudioSample(m_VideoGrabber, null);
+                if (m_OnRawAudioSampleCbGC.IsAllocated)
+                    m_OnRawAudioSampleCbGC.Free();
                 m_OnRawAudioSampleCb = null;
             }
         }

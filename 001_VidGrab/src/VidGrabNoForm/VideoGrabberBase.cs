@@ -44,22 +44,22 @@ namespace VidGrabNoForm
         private event OnVideoFromBitmapsNextFrameNeededEventHandler OnVideoFromBitmapsNextFrameNeeded_;
 
         /// <summary>
-        /// Each public event below uses the same pattern. Adding a handler registers a pinned
-        /// native callback with the engine. Removing it unregisters the callback and forgets the
-        /// delegate.
+        /// Each public event below uses the same pattern. Adding the first handler registers a
+        /// pinned native callback with the engine. Removing the last one unregisters the callback,
+        /// frees its handle and forgets the delegate.
         /// </summary>
         public event System.EventHandler OnAudioDeviceSelected
         {
             add
             {
-                // Only the first subscriber is recorded and the native callback is registered
-                // once. While a handler is already attached, further add calls leave the event
-                // unchanged, so at most one managed handler is raised per event.
+                // The native callback is registered once, for the first subscriber. While a
+                // handler is already attached, further add calls only combine with it, so every
+                // managed handler is raised.
                 if (m_OnAudioDeviceSelected == null)
                 {
                     m_OnAudioDeviceSelected += value;
                     // The managed-to-native delegate is created lazily and reused. Clearing it in
-                    // remove makes the next subscription build and pin a new delegate before
+                    // the last remove makes the next subscription build and pin a new delegate before
                     // handing it to the engine.
                     if (m_OnAudioDeviceSelectedCb == null)
                     {
@@ -76,17 +76,23 @@ namespace VidGrabNoForm
                     // invoke.
                     _SetOnAudioDeviceSelected(m_VideoGrabber, m_OnAudioDeviceSelectedCb);
                 }
+                else
+                    m_OnAudioDeviceSelected += value;
             }
-            // Unsubscribing detaches the engine first, so no native event can reach a delegate
-            // that is about to be dropped. This happens for any value removed, even one that was
-            // never added, and it disconnects the event for every handler.
+            // Unsubscribing the last handler detaches the engine before the delegate is dropped,
+            // so no native event can reach it. Removing a value that was never added, or one of
+            // several handlers, leaves the others connected.
             remove
             {
+                m_OnAudioDeviceSelected -= value;
+                if (m_OnAudioDeviceSelected != null)
+                    return;
                 // A null callback tells the engine to stop raising this event for the
                 // m_VideoGrabber instance.
                 _SetOnAudioDeviceSelected(m_VideoGrabber, null);
-                m_OnAudioDeviceSelected -= value;
-                // The field is cleared, but the GCHandle allocated in add is not freed here.
+                // The GCHandle allocated in add is freed and the field cleared.
+                if (m_OnAudioDeviceSelectedCbGC.IsAllocated)
+                    m_OnAudioDeviceSelectedCbGC.Free();
                 m_OnAudioDeviceSelectedCb = null;
             }
         }
@@ -110,13 +116,19 @@ namespace VidGrabNoForm
                     }
                     _SetOnAudioPeak(m_VideoGrabber, m_OnAudioPeakCb);
                 }
+                else
+                    m_OnAudioPeak += value;
             }
             remove
             {
-                // Same order as the other events: the engine is detached before the handler and
-                // the delegate are released.
-                _SetOnAudioPeak(m_VideoGrabber, null);
+                // Same order as the other events: once no handler is left, the engine is detached
+                // before the delegate is released.
                 m_OnAudioPeak -= value;
+                if (m_OnAudioPeak != null)
+                    return;
+                _SetOnAudioPeak(m_VideoGrabber, null);
+                if (m_OnAudioPeakCbGC.IsAllocated)
+                    m_OnAudioPeakCbGC.Free();
                 m_OnAudioPeakCb = null;
             }
         }
@@ -140,11 +152,17 @@ namespace VidGrabNoForm
                     }
                     _SetOnAuthenticationNeeded(m_VideoGrabber, m_OnAuthenticationNeededCb);
                 }
+                else
+                    m_OnAuthenticationNeeded += value;
             }
             remove
             {
-                _SetOnAuthenticationNeeded(m_VideoGrabber, null);
                 m_OnAuthenticationNeeded -= value;
+                if (m_OnAuthenticationNeeded != null)
+                    return;
+                _SetOnAuthenticationNeeded(m_VideoGrabber, null);
+                if (m_OnAuthenticationNeededCbGC.IsAllocated)
+                    m_OnAuthenticationNeededCbGC.Free();
                 m_OnAuthenticationNeededCb = null;
             }
         }
@@ -164,18 +182,24 @@ namespace VidGrabNoForm
                     }
                     _SetOnAVIDurationUpdated(m_VideoGrabber, m_OnAVIDurationUpdatedCb);
                 }
+                else
+                    m_OnAVIDurationUpdated += value;
             }
             remove
             {
-                _SetOnAVIDurationUpdated(m_VideoGrabber, null);
                 m_OnAVIDurationUpdated -= value;
+                if (m_OnAVIDurationUpdated != null)
+                    return;
+                _SetOnAVIDurationUpdated(m_VideoGrabber, null);
+                if (m_OnAVIDurationUpdatedCbGC.IsAllocated)
+                    m_OnAVIDurationUpdatedCbGC.Free();
                 m_OnAVIDurationUpdatedCb = null;
             }
         }
 
         /// <summary>
-        /// Follows the shared subscribe-once pattern. A second handler added while one is attached
-        /// is not raised.
+        /// Follows the shared register-once pattern. A second handler added while one is attached
+        /// is raised as well.
         /// </summary>
         public event System.EventHandler OnBacktimedFramesCountReached
         {
@@ -192,11 +216,17 @@ namespace VidGrabNoForm
                     }
                     _SetOnBacktimedFramesCountReached(m_VideoGrabber, m_OnBacktimedFramesCountReachedCb);
                 }
+                else
+                    m_OnBacktimedFramesCountReached += value;
             }
             remove
             {
-                _SetOnBacktimedFramesCountReached(m_VideoGrabber, null);
                 m_OnBacktimedFramesCountReached -= value;
+                if (m_OnBacktimedFramesCountReached != null)
+                    return;
+                _SetOnBacktimedFramesCountReached(m_VideoGrabber, null);
+                if (m_OnBacktimedFramesCountReachedCbGC.IsAllocated)
+                    m_OnBacktimedFramesCountReachedCbGC.Free();
                 m_OnBacktimedFramesCountReachedCb = null;
             }
         }
@@ -216,11 +246,17 @@ namespace VidGrabNoForm
                     }
                     _SetOnBitmapsLoadingProgress(m_VideoGrabber, m_OnBitmapsLoadingProgressCb);
                 }
+                else
+                    m_OnBitmapsLoadingProgress += value;
             }
             remove
             {
-                _SetOnBitmapsLoadingProgress(m_VideoGrabber, null);
                 m_OnBitmapsLoadingProgress -= value;
+                if (m_OnBitmapsLoadingProgress != null)
+                    return;
+                _SetOnBitmapsLoadingProgress(m_VideoGrabber, null);
+                if (m_OnBitmapsLoadingProgressCbGC.IsAllocated)
+                    m_OnBitmapsLoadingProgressCbGC.Free();
                 m_OnBitmapsLoadingProgressCb = null;
             }
         }
@@ -240,11 +276,17 @@ namespace VidGrabNoForm
                     }
                     _SetOnClientConnection(m_VideoGrabber, m_OnClientConnectionCb);
                 }
+                else
+                    m_OnClientConnection += value;
             }
             remove
             {
-                _SetOnClientConnection(m_VideoGrabber, null);
                 m_OnClientConnection -= value;
+                if (m_OnClientConnection != null)
+                    return;
+                _SetOnClientConnection(m_VideoGrabber, null);
+                if (m_OnClientConnectionCbGC.IsAllocated)
+                    m_OnClientConnectionCbGC.Free();
                 m_OnClientConnectionCb = null;
             }
         }
@@ -264,11 +306,17 @@ namespace VidGrabNoForm
                     }
                     _SetOnColorKeyChange(m_VideoGrabber, m_OnColorKeyChangeCb);
                 }
+                else
+                    m_OnColorKeyChange += value;
             }
             remove
             {
-                _SetOnColorKeyChange(m_VideoGrabber, null);
                 m_OnColorKeyChange -= value;
+                if (m_OnColorKeyChange != null)
+                    return;
+                _SetOnColorKeyChange(m_VideoGrabber, null);
+                if (m_OnColorKeyChangeCbGC.IsAllocated)
+                    m_OnColorKeyChangeCbGC.Free();
                 m_OnColorKeyChangeCb = null;
             }
         }
@@ -292,11 +340,17 @@ namespace VidGrabNoForm
                     }
                     _SetOnCopyPreallocDataCompleted(m_VideoGrabber, m_OnCopyPreallocDataCompletedCb);
                 }
+                else
+                    m_OnCopyPreallocDataCompleted += value;
             }
             remove
             {
-                _SetOnCopyPreallocDataCompleted(m_VideoGrabber, null);
                 m_OnCopyPreallocDataCompleted -= value;
+                if (m_OnCopyPreallocDataCompleted != null)
+                    return;
+                _SetOnCopyPreallocDataCompleted(m_VideoGrabber, null);
+                if (m_OnCopyPreallocDataCompletedCbGC.IsAllocated)
+                    m_OnCopyPreallocDataCompletedCbGC.Free();
                 m_OnCopyPreallocDataCompletedCb = null;
             }
         }
@@ -316,11 +370,17 @@ namespace VidGrabNoForm
                     }
                     _SetOnCopyPreallocDataProgress(m_VideoGrabber, m_OnCopyPreallocDataProgressCb);
                 }
+                else
+                    m_OnCopyPreallocDataProgress += value;
             }
             remove
             {
-                _SetOnCopyPreallocDataProgress(m_VideoGrabber, null);
                 m_OnCopyPreallocDataProgress -= value;
+                if (m_OnCopyPreallocDataProgress != null)
+                    return;
+                _SetOnCopyPreallocDataProgress(m_VideoGrabber, null);
+                if (m_OnCopyPreallocDataProgressCbGC.IsAllocated)
+                    m_OnCopyPreallocDataProgressCbGC.Free();
                 m_OnCopyPreallocDataProgressCb = null;
             }
         }
@@ -340,11 +400,17 @@ namespace VidGrabNoForm
                     }
                     _SetOnCopyPreallocDataStarted(m_VideoGrabber, m_OnCopyPreallocDataStartedCb);
                 }
+                else
+                    m_OnCopyPreallocDataStarted += value;
             }
             remove
             {
-                _SetOnCopyPreallocDataStarted(m_VideoGrabber, null);
                 m_OnCopyPreallocDataStarted -= value;
+                if (m_OnCopyPreallocDataStarted != null)
+                    return;
+                _SetOnCopyPreallocDataStarted(m_VideoGrabber, null);
+                if (m_OnCopyPreallocDataStartedCbGC.IsAllocated)
+                    m_OnCopyPreallocDataStartedCbGC.Free();
                 m_OnCopyPreallocDataStartedCb = null;
             }
         }
@@ -368,11 +434,17 @@ namespace VidGrabNoForm
                     }
                     _SetOnCreatePreallocFileCompleted(m_VideoGrabber, m_OnCreatePreallocFileCompletedCb);
                 }
+                else
+                    m_OnCreatePreallocFileCompleted += value;
             }
             remove
             {
-                _SetOnCreatePreallocFileCompleted(m_VideoGrabber, null);
                 m_OnCreatePreallocFileCompleted -= value;
+                if (m_OnCreatePreallocFileCompleted != null)
+                    return;
+                _SetOnCreatePreallocFileCompleted(m_VideoGrabber, null);
+                if (m_OnCreatePreallocFileCompletedCbGC.IsAllocated)
+                    m_OnCreatePreallocFileCompletedCbGC.Free();
                 m_OnCreatePreallocFileCompletedCb = null;
             }
         }
@@ -392,11 +464,17 @@ namespace VidGrabNoForm
                     }
                     _SetOnCreatePreallocFileProgress(m_VideoGrabber, m_OnCreatePreallocFileProgressCb);
                 }
+                else
+                    m_OnCreatePreallocFileProgress += value;
             }
             remove
             {
-                _SetOnCreatePreallocFileProgress(m_VideoGrabber, null);
                 m_OnCreatePreallocFileProgress -= value;
+                if (m_OnCreatePreallocFileProgress != null)
+                    return;
+                _SetOnCreatePreallocFileProgress(m_VideoGrabber, null);
+                if (m_OnCreatePreallocFileProgressCbGC.IsAllocated)
+                    m_OnCreatePreallocFileProgressCbGC.Free();
                 m_OnCreatePreallocFileProgressCb = null;
             }
         }
@@ -416,11 +494,17 @@ namespace VidGrabNoForm
                     }
                     _SetOnCreatePreallocFileStarted(m_VideoGrabber, m_OnCreatePreallocFileStartedCb);
                 }
+                else
+                    m_OnCreatePreallocFileStarted += value;
             }
             remove
             {
-                _SetOnCreatePreallocFileStarted(m_VideoGrabber, null);
                 m_OnCreatePreallocFileStarted -= value;
+                if (m_OnCreatePreallocFileStarted != null)
+                    return;
+                _SetOnCreatePreallocFileStarted(m_VideoGrabber, null);
+                if (m_OnCreatePreallocFileStartedCbGC.IsAllocated)
+                    m_OnCreatePreallocFileStartedCbGC.Free();
                 m_OnCreatePreallocFileStartedCb = null;
             }
         }
@@ -444,11 +528,17 @@ namespace VidGrabNoForm
                     }
                     _SetOnDblClick(m_VideoGrabber, m_OnDblClickCb);
                 }
+                else
+                    m_OnDblClick += value;
             }
             remove
             {
-                _SetOnDblClick(m_VideoGrabber, null);
                 m_OnDblClick -= value;
+                if (m_OnDblClick != null)
+                    return;
+                _SetOnDblClick(m_VideoGrabber, null);
+                if (m_OnDblClickCbGC.IsAllocated)
+                    m_OnDblClickCbGC.Free();
                 m_OnDblClickCb = null;
             }
         }
@@ -472,11 +562,17 @@ namespace VidGrabNoForm
                     }
                     _SetOnDeviceArrivalOrRemoval(m_VideoGrabber, m_OnDeviceArrivalOrRemovalCb);
                 }
+                else
+                    m_OnDeviceArrivalOrRemoval += value;
             }
             remove
             {
-                _SetOnDeviceArrivalOrRemoval(m_VideoGrabber, null);
                 m_OnDeviceArrivalOrRemoval -= value;
+                if (m_OnDeviceArrivalOrRemoval != null)
+                    return;
+                _SetOnDeviceArrivalOrRemoval(m_VideoGrabber, null);
+                if (m_OnDeviceArrivalOrRemovalCbGC.IsAllocated)
+                    m_OnDeviceArrivalOrRemovalCbGC.Free();
                 m_OnDeviceArrivalOrRemovalCb = null;
             }
         }
@@ -500,13 +596,19 @@ namespace VidGrabNoForm
                     }
                     _SetOnDeviceLost(m_VideoGrabber, m_OnDeviceLostCb);
                 }
+                else
+                    m_OnDeviceLost += value;
             }
             remove
             {
-                // Removing the device-lost handler stops the engine from reporting the loss to
-                // managed code, even if other parts of the application still rely on it.
-                _SetOnDeviceLost(m_VideoGrabber, null);
+                // Removing the last device-lost handler stops the engine from reporting the loss to
+                // managed code.
                 m_OnDeviceLost -= value;
+                if (m_OnDeviceLost != null)
+                    return;
+                _SetOnDeviceLost(m_VideoGrabber, null);
+                if (m_OnDeviceLostCbGC.IsAllocated)
+                    m_OnDeviceLostCbGC.Free();
                 m_OnDeviceLostCb = null;
             }
         }
@@ -526,11 +628,17 @@ namespace VidGrabNoForm
                     }
                     _SetOnDeviceReconnected(m_VideoGrabber, m_OnDeviceReconnectedCb);
                 }
+                else
+                    m_OnDeviceReconnected += value;
             }
             remove
             {
-                _SetOnDeviceReconnected(m_VideoGrabber, null);
                 m_OnDeviceReconnected -= value;
+                if (m_OnDeviceReconnected != null)
+                    return;
+                _SetOnDeviceReconnected(m_VideoGrabber, null);
+                if (m_OnDeviceReconnectedCbGC.IsAllocated)
+                    m_OnDeviceReconnectedCbGC.Free();
                 m_OnDeviceReconnectedCb = null;
             }
         }
@@ -550,11 +658,17 @@ namespace VidGrabNoForm
                     }
                     _SetOnDeviceReconnecting(m_VideoGrabber, m_OnDeviceReconnectingCb);
                 }
+                else
+                    m_OnDeviceReconnecting += value;
             }
             remove
             {
-                _SetOnDeviceReconnecting(m_VideoGrabber, null);
                 m_OnDeviceReconnecting -= value;
+                if (m_OnDeviceReconnecting != null)
+                    return;
+                _SetOnDeviceReconnecting(m_VideoGrabber, null);
+                if (m_OnDeviceReconnectingCbGC.IsAllocated)
+                    m_OnDeviceReconnectingCbGC.Free();
                 m_OnDeviceReconnectingCb = null;
             }
         }

@@ -10,8 +10,8 @@ namespace VidGrab {
         /// </summary>
         public event OnVideoCompressionSettingsEventHandler OnVideoCompressionSettings {
             add {
-                // Only the first handler is kept. While one is attached, later add calls change
-                // neither the backing delegate nor the native registration.
+                // The first handler registers the native callback. While one is attached, later add
+                // calls only add to the backing delegate.
                 if (OnVideoCompressionSettings_ == null) {
                     // The handler is stored before the engine is told about the callback, so a
                     // notification that arrives right after registration already finds a
@@ -29,25 +29,30 @@ namespace VidGrab {
                     }
                     _SetOnVideoCompressionSettings(m_VideoGrabber, m_OnVideoCompressionSettingsCb);
                 }
+                else
+                    OnVideoCompressionSettings_ += value;
             }
             remove {
-                // The native callback is cleared first, so the engine stops calling before the
-                // handler and the delegate are dropped. This runs on every remove, whatever
-                // handler is passed, including one that was never added.
-                _SetOnVideoCompressionSettings(m_VideoGrabber, null);
+                // The native callback is cleared once the last handler is removed, before the
+                // delegate is dropped. Removing a handler that was never added changes nothing.
                 OnVideoCompressionSettings_ -= value;
-                // With the field cleared, the next add creates, pins and registers a fresh
-                // bridging delegate.
+                if (OnVideoCompressionSettings_ != null)
+                    return;
+                _SetOnVideoCompressionSettings(m_VideoGrabber, null);
+                // With the handle freed and the field cleared, the next add creates, pins and
+                // registers a fresh bridging delegate.
+                if (m_OnVideoCompressionSettingsCbGC.IsAllocated)
+                    m_OnVideoCompressionSettingsCbGC.Free();
                 m_OnVideoCompressionSettingsCb = null;
             }
         }
         /// <summary>
-        /// Same pattern as OnVideoCompressionSettings: a single kept handler, a pinned bridging
-        /// delegate, and a native registration that is cleared on every remove.
+        /// Same pattern as OnVideoCompressionSettings: a pinned bridging delegate, and a native
+        /// registration that is cleared when the last handler is removed.
         /// </summary>
         public event System.EventHandler OnVideoDeviceSelected {
             add {
-                // A second subscriber is not added while the first is still attached.
+                // A second subscriber is added to the first without registering again.
                 if (OnVideoDeviceSelected_ == null) {
                     OnVideoDeviceSelected_ += value;
                     if (m_OnVideoDeviceSelectedCb == null) {
@@ -57,22 +62,28 @@ namespace VidGrab {
                     }
                     _SetOnVideoDeviceSelected(m_VideoGrabber, m_OnVideoDeviceSelectedCb);
                 }
+                else
+                    OnVideoDeviceSelected_ += value;
             }
             remove {
-                // Unregistering before removing the handler keeps the engine from calling into a
-                // delegate that is about to be dropped.
-                _SetOnVideoDeviceSelected(m_VideoGrabber, null);
+                // Unregistering before the delegate is dropped keeps the engine from calling into
+                // it.
                 OnVideoDeviceSelected_ -= value;
+                if (OnVideoDeviceSelected_ != null)
+                    return;
+                _SetOnVideoDeviceSelected(m_VideoGrabber, null);
+                if (m_OnVideoDeviceSelectedCbGC.IsAllocated)
+                    m_OnVideoDeviceSelectedCbGC.Free();
                 m_OnVideoDeviceSelectedCb = null;
             }
         }
         /// <summary>
-        /// Same single-handler registration pattern as the two events above, for the
+        /// Same registration pattern as the two events above, for the
         /// bitmaps-to-video frame request.
         /// </summary>
         public event OnVideoFromBitmapsNextFrameNeededEventHandler OnVideoFromBitmapsNextFrameNeeded {
             add {
-                // Further adds are ignored while a handler is attached.
+                // Further adds do not register again while a handler is attached.
                 if (OnVideoFromBitmapsNextFrameNeeded_ == null) {
                     OnVideoFromBitmapsNextFrameNeeded_ += value;
                     if (m_OnVideoFromBitmapsNextFrameNeededCb == null) {
@@ -84,12 +95,18 @@ namespace VidGrab {
                     }
                     _SetOnVideoFromBitmapsNextFrameNeeded(m_VideoGrabber, m_OnVideoFromBitmapsNextFrameNeededCb);
                 }
+                else
+                    OnVideoFromBitmapsNextFrameNeeded_ += value;
             }
             remove {
                 // The engine is told to stop calling before the managed side lets go of the
                 // delegate.
-                _SetOnVideoFromBitmapsNextFrameNeeded(m_VideoGrabber, null);
                 OnVideoFromBitmapsNextFrameNeeded_ -= value;
+                if (OnVideoFromBitmapsNextFrameNeeded_ != null)
+                    return;
+                _SetOnVideoFromBitmapsNextFrameNeeded(m_VideoGrabber, null);
+                if (m_OnVideoFromBitmapsNextFrameNeededCbGC.IsAllocated)
+                    m_OnVideoFromBitmapsNextFrameNeededCbGC.Free();
                 m_OnVideoFromBitmapsNextFrameNeededCb = null;
             }
         }

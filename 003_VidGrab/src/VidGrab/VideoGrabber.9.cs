@@ -26,17 +26,20 @@ namespace VidGrab
 		private event OnVideoFromBitmapsNextFrameNeededEventHandler OnVideoFromBitmapsNextFrameNeeded_;
 
 		/// <summary>
-		/// Each public event here forwards to a native callback registered on m_VideoGrabber and
-		/// holds at most one managed handler. Every event below repeats this add/remove pattern.
+		/// Each public event here forwards to a native callback registered on m_VideoGrabber while
+		/// it has a managed handler. Every event below repeats this add/remove pattern.
 		/// </summary>
 		public event EventHandler OnAudioDeviceSelected
 		{
 			add
 			{
-				// While a handler is attached, any further subscriber is ignored without error.
-				// Only the first handler runs until it is removed.
+				// While a handler is attached, the native callback is already registered: a further
+				// subscriber is only added to the backing event.
 				if (OnAudioDeviceSelected_ != null)
+				{
+					OnAudioDeviceSelected_ += value;
 					return;
+				}
 				// The handler is attached before the native registration, so a callback raised as
 				// soon as it is set already has a target.
 				OnAudioDeviceSelected_ += value;
@@ -55,26 +58,34 @@ namespace VidGrab
 			}
 			remove
 			{
-				// The native registration is cleared first, so the engine stops calling in before
-				// the handler goes away. This runs for any value passed, so removing a handler
-				// that was never added still unregisters the native callback.
-				_SetOnAudioDeviceSelected(m_VideoGrabber, null);
+				// The native registration is cleared only once the last handler is gone; a callback
+				// arriving in between finds no handler and does nothing. Removing a handler that was
+				// never added leaves the others and the registration in place.
 				OnAudioDeviceSelected_ -= value;
-				// Nulling the field makes the next add build a fresh delegate and handle.
+				if (OnAudioDeviceSelected_ != null)
+					return;
+				_SetOnAudioDeviceSelected(m_VideoGrabber, null);
+				// The handle is freed and the field nulled, so the next add builds a fresh delegate
+				// and handle.
+				if (m_OnAudioDeviceSelectedCbGC.IsAllocated)
+					m_OnAudioDeviceSelectedCbGC.Free();
 				m_OnAudioDeviceSelectedCb = null;
 			}
 		}
 
 		/// <summary>
-		/// This uses the same single-handler registration as OnAudioDeviceSelected. Later
-		/// subscribers are ignored, and any remove unregisters the native callback.
+		/// This uses the same registration as OnAudioDeviceSelected: the first add registers the
+		/// native callback, and the remove of the last handler unregisters it.
 		/// </summary>
 		public event OnAudioPeakEventHandler OnAudioPeak
 		{
 			add
 			{
 				if (OnAudioPeak_ != null)
+				{
+					OnAudioPeak_ += value;
 					return;
+				}
 				OnAudioPeak_ += value;
 				if (m_OnAudioPeakCb == null)
 				{
@@ -86,14 +97,18 @@ namespace VidGrab
 			}
 			remove
 			{
-				_SetOnAudioPeak(m_VideoGrabber, null);
 				OnAudioPeak_ -= value;
+				if (OnAudioPeak_ != null)
+					return;
+				_SetOnAudioPeak(m_VideoGrabber, null);
+				if (m_OnAudioPeakCbGC.IsAllocated)
+					m_OnAudioPeakCbGC.Free();
 				m_OnAudioPeakCb = null;
 			}
 		}
 
 		/// <summary>
-		/// This follows the same one-handler rule. The handler must be attached before the engine
+		/// This follows the same add/remove pattern. The handler must be attached before the engine
 		/// raises this callback, or the call has no target.
 		/// </summary>
 		public event OnAuthenticationNeededEventHandler OnAuthenticationNeeded
@@ -101,7 +116,10 @@ namespace VidGrab
 			add
 			{
 				if (OnAuthenticationNeeded_ != null)
+				{
+					OnAuthenticationNeeded_ += value;
 					return;
+				}
 				OnAuthenticationNeeded_ += value;
 				if (m_OnAuthenticationNeededCb == null)
 				{
@@ -113,21 +131,28 @@ namespace VidGrab
 			}
 			remove
 			{
-				_SetOnAuthenticationNeeded(m_VideoGrabber, null);
 				OnAuthenticationNeeded_ -= value;
+				if (OnAuthenticationNeeded_ != null)
+					return;
+				_SetOnAuthenticationNeeded(m_VideoGrabber, null);
+				if (m_OnAuthenticationNeededCbGC.IsAllocated)
+					m_OnAuthenticationNeededCbGC.Free();
 				m_OnAuthenticationNeededCb = null;
 			}
 		}
 
 		/// <summary>
-		/// This uses the same single-handler add/remove pattern as OnAudioDeviceSelected.
+		/// This uses the same add/remove pattern as OnAudioDeviceSelected.
 		/// </summary>
 		public event OnAVIDurationUpdatedEventHandler OnAVIDurationUpdated
 		{
 			add
 			{
 				if (OnAVIDurationUpdated_ != null)
+				{
+					OnAVIDurationUpdated_ += value;
 					return;
+				}
 				OnAVIDurationUpdated_ += value;
 				if (m_OnAVIDurationUpdatedCb == null)
 				{
@@ -139,22 +164,28 @@ namespace VidGrab
 			}
 			remove
 			{
-				_SetOnAVIDurationUpdated(m_VideoGrabber, null);
 				OnAVIDurationUpdated_ -= value;
+				if (OnAVIDurationUpdated_ != null)
+					return;
+				_SetOnAVIDurationUpdated(m_VideoGrabber, null);
+				if (m_OnAVIDurationUpdatedCbGC.IsAllocated)
+					m_OnAVIDurationUpdatedCbGC.Free();
 				m_OnAVIDurationUpdatedCb = null;
 			}
 		}
 
 		/// <summary>
-		/// This uses the same single-handler add/remove pattern. A second subscriber is silently
-		/// dropped.
+		/// This uses the same add/remove pattern.
 		/// </summary>
 		public event EventHandler OnBacktimedFramesCountReached
 		{
 			add
 			{
 				if (OnBacktimedFramesCountReached_ != null)
+				{
+					OnBacktimedFramesCountReached_ += value;
 					return;
+				}
 				OnBacktimedFramesCountReached_ += value;
 				if (m_OnBacktimedFramesCountReachedCb == null)
 				{
@@ -166,14 +197,18 @@ namespace VidGrab
 			}
 			remove
 			{
-				_SetOnBacktimedFramesCountReached(m_VideoGrabber, null);
 				OnBacktimedFramesCountReached_ -= value;
+				if (OnBacktimedFramesCountReached_ != null)
+					return;
+				_SetOnBacktimedFramesCountReached(m_VideoGrabber, null);
+				if (m_OnBacktimedFramesCountReachedCbGC.IsAllocated)
+					m_OnBacktimedFramesCountReachedCbGC.Free();
 				m_OnBacktimedFramesCountReachedCb = null;
 			}
 		}
 
 		/// <summary>
-		/// This uses the same single-handler add/remove pattern. The delegate handle keeps the
+		/// This uses the same add/remove pattern. The delegate handle keeps the
 		/// callback alive across native calls.
 		/// </summary>
 		public event OnBitmapsLoadingProgressEventHandler OnBitmapsLoadingProgress
@@ -181,7 +216,10 @@ namespace VidGrab
 			add
 			{
 				if (OnBitmapsLoadingProgress_ != null)
+				{
+					OnBitmapsLoadingProgress_ += value;
 					return;
+				}
 				OnBitmapsLoadingProgress_ += value;
 				if (m_OnBitmapsLoadingProgressCb == null)
 				{
@@ -193,22 +231,29 @@ namespace VidGrab
 			}
 			remove
 			{
-				_SetOnBitmapsLoadingProgress(m_VideoGrabber, null);
 				OnBitmapsLoadingProgress_ -= value;
+				if (OnBitmapsLoadingProgress_ != null)
+					return;
+				_SetOnBitmapsLoadingProgress(m_VideoGrabber, null);
+				if (m_OnBitmapsLoadingProgressCbGC.IsAllocated)
+					m_OnBitmapsLoadingProgressCbGC.Free();
 				m_OnBitmapsLoadingProgressCb = null;
 			}
 		}
 
 		/// <summary>
 		/// This replaces the base control's Click-style naming with a native-driven event and
-		/// follows the same one-handler rule.
+		/// follows the same add/remove pattern.
 		/// </summary>
 		public event EventHandler OnClick
 		{
 			add
 			{
 				if (OnClick_ != null)
+				{
+					OnClick_ += value;
 					return;
+				}
 				OnClick_ += value;
 				if (m_OnClickCb == null)
 				{
@@ -220,21 +265,28 @@ namespace VidGrab
 			}
 			remove
 			{
-				_SetOnClick(m_VideoGrabber, null);
 				OnClick_ -= value;
+				if (OnClick_ != null)
+					return;
+				_SetOnClick(m_VideoGrabber, null);
+				if (m_OnClickCbGC.IsAllocated)
+					m_OnClickCbGC.Free();
 				m_OnClickCb = null;
 			}
 		}
 
 		/// <summary>
-		/// This uses the same single-handler add/remove pattern as OnAudioDeviceSelected.
+		/// This uses the same add/remove pattern as OnAudioDeviceSelected.
 		/// </summary>
 		public event OnClientConnectionEventHandler OnClientConnection
 		{
 			add
 			{
 				if (OnClientConnection_ != null)
+				{
+					OnClientConnection_ += value;
 					return;
+				}
 				OnClientConnection_ += value;
 				if (m_OnClientConnectionCb == null)
 				{
@@ -246,14 +298,18 @@ namespace VidGrab
 			}
 			remove
 			{
-				_SetOnClientConnection(m_VideoGrabber, null);
 				OnClientConnection_ -= value;
+				if (OnClientConnection_ != null)
+					return;
+				_SetOnClientConnection(m_VideoGrabber, null);
+				if (m_OnClientConnectionCbGC.IsAllocated)
+					m_OnClientConnectionCbGC.Free();
 				m_OnClientConnectionCb = null;
 			}
 		}
 
 		/// <summary>
-		/// This uses the same single-handler add/remove pattern. Any remove clears the native
+		/// This uses the same add/remove pattern. The last remove clears the native
 		/// registration.
 		/// </summary>
 		public event OnColorKeyChangeEventHandler OnColorKeyChange
@@ -261,7 +317,10 @@ namespace VidGrab
 			add
 			{
 				if (OnColorKeyChange_ != null)
+				{
+					OnColorKeyChange_ += value;
 					return;
+				}
 				OnColorKeyChange_ += value;
 				if (m_OnColorKeyChangeCb == null)
 				{
@@ -273,21 +332,28 @@ namespace VidGrab
 			}
 			remove
 			{
-				_SetOnColorKeyChange(m_VideoGrabber, null);
 				OnColorKeyChange_ -= value;
+				if (OnColorKeyChange_ != null)
+					return;
+				_SetOnColorKeyChange(m_VideoGrabber, null);
+				if (m_OnColorKeyChangeCbGC.IsAllocated)
+					m_OnColorKeyChangeCbGC.Free();
 				m_OnColorKeyChangeCb = null;
 			}
 		}
 
 		/// <summary>
-		/// This uses the same single-handler add/remove pattern as OnAudioDeviceSelected.
+		/// This uses the same add/remove pattern as OnAudioDeviceSelected.
 		/// </summary>
 		public event OnCopyPreallocDataCompletedEventHandler OnCopyPreallocDataCompleted
 		{
 			add
 			{
 				if (OnCopyPreallocDataCompleted_ != null)
+				{
+					OnCopyPreallocDataCompleted_ += value;
 					return;
+				}
 				OnCopyPreallocDataCompleted_ += value;
 				if (m_OnCopyPreallocDataCompletedCb == null)
 				{
@@ -299,22 +365,28 @@ namespace VidGrab
 			}
 			remove
 			{
-				_SetOnCopyPreallocDataCompleted(m_VideoGrabber, null);
 				OnCopyPreallocDataCompleted_ -= value;
+				if (OnCopyPreallocDataCompleted_ != null)
+					return;
+				_SetOnCopyPreallocDataCompleted(m_VideoGrabber, null);
+				if (m_OnCopyPreallocDataCompletedCbGC.IsAllocated)
+					m_OnCopyPreallocDataCompletedCbGC.Free();
 				m_OnCopyPreallocDataCompletedCb = null;
 			}
 		}
 
 		/// <summary>
-		/// This uses the same single-handler add/remove pattern. Only the first subscriber receives
-		/// progress calls.
+		/// This uses the same add/remove pattern.
 		/// </summary>
 		public event OnCopyPreallocDataProgressEventHandler OnCopyPreallocDataProgress
 		{
 			add
 			{
 				if (OnCopyPreallocDataProgress_ != null)
+				{
+					OnCopyPreallocDataProgress_ += value;
 					return;
+				}
 				OnCopyPreallocDataProgress_ += value;
 				if (m_OnCopyPreallocDataProgressCb == null)
 				{
@@ -326,21 +398,28 @@ namespace VidGrab
 			}
 			remove
 			{
-				_SetOnCopyPreallocDataProgress(m_VideoGrabber, null);
 				OnCopyPreallocDataProgress_ -= value;
+				if (OnCopyPreallocDataProgress_ != null)
+					return;
+				_SetOnCopyPreallocDataProgress(m_VideoGrabber, null);
+				if (m_OnCopyPreallocDataProgressCbGC.IsAllocated)
+					m_OnCopyPreallocDataProgressCbGC.Free();
 				m_OnCopyPreallocDataProgressCb = null;
 			}
 		}
 
 		/// <summary>
-		/// This uses the same single-handler add/remove pattern as OnAudioDeviceSelected.
+		/// This uses the same add/remove pattern as OnAudioDeviceSelected.
 		/// </summary>
 		public event OnCopyPreallocDataStartedEventHandler OnCopyPreallocDataStarted
 		{
 			add
 			{
 				if (OnCopyPreallocDataStarted_ != null)
+				{
+					OnCopyPreallocDataStarted_ += value;
 					return;
+				}
 				OnCopyPreallocDataStarted_ += value;
 				if (m_OnCopyPreallocDataStartedCb == null)
 				{
@@ -352,21 +431,28 @@ namespace VidGrab
 			}
 			remove
 			{
-				_SetOnCopyPreallocDataStarted(m_VideoGrabber, null);
 				OnCopyPreallocDataStarted_ -= value;
+				if (OnCopyPreallocDataStarted_ != null)
+					return;
+				_SetOnCopyPreallocDataStarted(m_VideoGrabber, null);
+				if (m_OnCopyPreallocDataStartedCbGC.IsAllocated)
+					m_OnCopyPreallocDataStartedCbGC.Free();
 				m_OnCopyPreallocDataStartedCb = null;
 			}
 		}
 
 		/// <summary>
-		/// This uses the same single-handler add/remove pattern as OnAudioDeviceSelected.
+		/// This uses the same add/remove pattern as OnAudioDeviceSelected.
 		/// </summary>
 		public event OnCreatePreallocFileCompletedEventHandler OnCreatePreallocFileCompleted
 		{
 			add
 			{
 				if (OnCreatePreallocFileCompleted_ != null)
+				{
+					OnCreatePreallocFileCompleted_ += value;
 					return;
+				}
 				OnCreatePreallocFileCompleted_ += value;
 				if (m_OnCreatePreallocFileCompletedCb == null)
 				{
@@ -378,22 +464,28 @@ namespace VidGrab
 			}
 			remove
 			{
-				_SetOnCreatePreallocFileCompleted(m_VideoGrabber, null);
 				OnCreatePreallocFileCompleted_ -= value;
+				if (OnCreatePreallocFileCompleted_ != null)
+					return;
+				_SetOnCreatePreallocFileCompleted(m_VideoGrabber, null);
+				if (m_OnCreatePreallocFileCompletedCbGC.IsAllocated)
+					m_OnCreatePreallocFileCompletedCbGC.Free();
 				m_OnCreatePreallocFileCompletedCb = null;
 			}
 		}
 
 		/// <summary>
-		/// This uses the same single-handler add/remove pattern. Only the first subscriber receives
-		/// progress calls.
+		/// This uses the same add/remove pattern.
 		/// </summary>
 		public event OnCreatePreallocFileProgressEventHandler OnCreatePreallocFileProgress
 		{
 			add
 			{
 				if (OnCreatePreallocFileProgress_ != null)
+				{
+					OnCreatePreallocFileProgress_ += value;
 					return;
+				}
 				OnCreatePreallocFileProgress_ += value;
 				if (m_OnCreatePreallocFileProgressCb == null)
 				{
@@ -405,21 +497,28 @@ namespace VidGrab
 			}
 			remove
 			{
-				_SetOnCreatePreallocFileProgress(m_VideoGrabber, null);
 				OnCreatePreallocFileProgress_ -= value;
+				if (OnCreatePreallocFileProgress_ != null)
+					return;
+				_SetOnCreatePreallocFileProgress(m_VideoGrabber, null);
+				if (m_OnCreatePreallocFileProgressCbGC.IsAllocated)
+					m_OnCreatePreallocFileProgressCbGC.Free();
 				m_OnCreatePreallocFileProgressCb = null;
 			}
 		}
 
 		/// <summary>
-		/// This uses the same single-handler add/remove pattern as OnAudioDeviceSelected.
+		/// This uses the same add/remove pattern as OnAudioDeviceSelected.
 		/// </summary>
 		public event OnCreatePreallocFileStartedEventHandler OnCreatePreallocFileStarted
 		{
 			add
 			{
 				if (OnCreatePreallocFileStarted_ != null)
+				{
+					OnCreatePreallocFileStarted_ += value;
 					return;
+				}
 				OnCreatePreallocFileStarted_ += value;
 				if (m_OnCreatePreallocFileStartedCb == null)
 				{
@@ -431,8 +530,12 @@ namespace VidGrab
 			}
 			remove
 			{
-				_SetOnCreatePreallocFileStarted(m_VideoGrabber, null);
 				OnCreatePreallocFileStarted_ -= value;
+				if (OnCreatePreallocFileStarted_ != null)
+					return;
+				_SetOnCreatePreallocFileStarted(m_VideoGrabber, null);
+				if (m_OnCreatePreallocFileStartedCbGC.IsAllocated)
+					m_OnCreatePreallocFileStartedCbGC.Free();
 				m_OnCreatePreallocFileStartedCb = null;
 			}
 		}

@@ -16,8 +16,8 @@ namespace VidGrab
             // register it.
             add
             {
-                // Everything below, including storing value, runs only while the backing delegate
-                // is null. That is what limits the engine registration to the first subscription.
+                // The block below runs only while the backing delegate is null. That is what limits
+                // the engine registration to the first subscription; later ones are only stored.
                 if (OnMultipurposeEncoderCompleted_ == null)
                 {
                     // The handler is stored before the engine receives the callback. It is
@@ -42,16 +42,22 @@ namespace VidGrab
                     // belongs to. From here on, the engine may invoke it at any time.
                     _SetOnMultipurposeEncoderCompleted(m_VideoGrabber, m_OnMultipurposeEncoderCompletedCb);
                 }
+                else
+                    OnMultipurposeEncoderCompleted_ += value;
             }
-            // The engine is detached before the managed handler is removed, so no native call can
-            // arrive after the handler is gone.
+            // The engine is detached once the last handler is removed. A native call arriving in
+            // between finds no handler and does nothing.
             remove
             {
+                OnMultipurposeEncoderCompleted_ -= value;
+                if (OnMultipurposeEncoderCompleted_ != null)
+                    return;
                 // Passing null in place of the callback detaches this event from the engine.
                 _SetOnMultipurposeEncoderCompleted(m_VideoGrabber, null);
-                OnMultipurposeEncoderCompleted_ -= value;
-                // Clearing the field means the next first subscription builds a new delegate and
-                // stores a new handle in m_OnMultipurposeEncoderCompletedCbGC.
+                // Freeing the handle and clearing the field means the next first subscription builds
+                // a new delegate and stores a new handle in m_OnMultipurposeEncoderCompletedCbGC.
+                if (m_OnMultipurposeEncoderCompletedCbGC.IsAllocated)
+                    m_OnMultipurposeEncoderCompletedCbGC.Free();
                 m_OnMultipurposeEncoderCompletedCb = null;
             }
         }
@@ -77,13 +83,19 @@ namespace VidGrab
                     }
                     _SetOnMultipurposeEncoderError(m_VideoGrabber, m_OnMultipurposeEncoderErrorCb);
                 }
+                else
+                    OnMultipurposeEncoderError_ += value;
             }
             // Only the error callback is detached here. The completion and progress registrations
             // for the same encoder stay as they are.
             remove
             {
-                _SetOnMultipurposeEncoderError(m_VideoGrabber, null);
                 OnMultipurposeEncoderError_ -= value;
+                if (OnMultipurposeEncoderError_ != null)
+                    return;
+                _SetOnMultipurposeEncoderError(m_VideoGrabber, null);
+                if (m_OnMultipurposeEncoderErrorCbGC.IsAllocated)
+                    m_OnMultipurposeEncoderErrorCbGC.Free();
                 m_OnMultipurposeEncoderErrorCb = null;
             }
         }
@@ -108,13 +120,19 @@ namespace VidGrab
                     }
                     _SetOnMultipurposeEncoderProgress(m_VideoGrabber, m_OnMultipurposeEncoderProgressCb);
                 }
+                else
+                    OnMultipurposeEncoderProgress_ += value;
             }
-            // After this runs, progress reports from the engine no longer reach managed code until
-            // a handler is added again.
+            // Once the last handler is removed, progress reports from the engine no longer reach
+            // managed code until a handler is added again.
             remove
             {
-                _SetOnMultipurposeEncoderProgress(m_VideoGrabber, null);
                 OnMultipurposeEncoderProgress_ -= value;
+                if (OnMultipurposeEncoderProgress_ != null)
+                    return;
+                _SetOnMultipurposeEncoderProgress(m_VideoGrabber, null);
+                if (m_OnMultipurposeEncoderProgressCbGC.IsAllocated)
+                    m_OnMultipurposeEncoderProgressCbGC.Free();
                 m_OnMultipurposeEncoderProgressCb = null;
             }
         }
@@ -139,11 +157,17 @@ namespace VidGrab
                     }
                     _SetOnNoVideoDevices(m_VideoGrabber, m_OnNoVideoDevicesCb);
                 }
+                else
+                    OnNoVideoDevices_ += value;
             }
             remove
             {
-                _SetOnNoVideoDevices(m_VideoGrabber, null);
                 OnNoVideoDevices_ -= value;
+                if (OnNoVideoDevices_ != null)
+                    return;
+                _SetOnNoVideoDevices(m_VideoGrabber, null);
+                if (m_OnNoVideoDevicesCbGC.IsAllocated)
+                    m_OnNoVideoDevicesCbGC.Free();
                 m_OnNoVideoDevicesCb = null;
             }
         }
@@ -169,11 +193,17 @@ namespace VidGrab
                     }
                     _SetOnPlayerBufferingData(m_VideoGrabber, m_OnPlayerBufferingDataCb);
                 }
+                else
+                    OnPlayerBufferingData_ += value;
             }
             remove
             {
-                _SetOnPlayerBufferingData(m_VideoGrabber, null);
                 OnPlayerBufferingData_ -= value;
+                if (OnPlayerBufferingData_ != null)
+                    return;
+                _SetOnPlayerBufferingData(m_VideoGrabber, null);
+                if (m_OnPlayerBufferingDataCbGC.IsAllocated)
+                    m_OnPlayerBufferingDataCbGC.Free();
                 m_OnPlayerBufferingDataCb = null;
             }
         }
@@ -198,11 +228,17 @@ namespace VidGrab
                     }
                     _SetOnPlayerEndOfPlaylist(m_VideoGrabber, m_OnPlayerEndOfPlaylistCb);
                 }
+                else
+                    OnPlayerEndOfPlaylist_ += value;
             }
             remove
             {
-                _SetOnPlayerEndOfPlaylist(m_VideoGrabber, null);
                 OnPlayerEndOfPlaylist_ -= value;
+                if (OnPlayerEndOfPlaylist_ != null)
+                    return;
+                _SetOnPlayerEndOfPlaylist(m_VideoGrabber, null);
+                if (m_OnPlayerEndOfPlaylistCbGC.IsAllocated)
+                    m_OnPlayerEndOfPlaylistCbGC.Free();
                 m_OnPlayerEndOfPlaylistCb = null;
             }
         }
@@ -227,11 +263,17 @@ namespace VidGrab
                     }
                     _SetOnPlayerEndOfStream(m_VideoGrabber, m_OnPlayerEndOfStreamCb);
                 }
+                else
+                    OnPlayerEndOfStream_ += value;
             }
             remove
             {
-                _SetOnPlayerEndOfStream(m_VideoGrabber, null);
                 OnPlayerEndOfStream_ -= value;
+                if (OnPlayerEndOfStream_ != null)
+                    return;
+                _SetOnPlayerEndOfStream(m_VideoGrabber, null);
+                if (m_OnPlayerEndOfStreamCbGC.IsAllocated)
+                    m_OnPlayerEndOfStreamCbGC.Free();
                 m_OnPlayerEndOfStreamCb = null;
             }
         }
@@ -256,11 +298,17 @@ namespace VidGrab
                     }
                     _SetOnPlayerOpened(m_VideoGrabber, m_OnPlayerOpenedCb);
                 }
+                else
+                    OnPlayerOpened_ += value;
             }
             remove
             {
-                _SetOnPlayerOpened(m_VideoGrabber, null);
                 OnPlayerOpened_ -= value;
+                if (OnPlayerOpened_ != null)
+                    return;
+                _SetOnPlayerOpened(m_VideoGrabber, null);
+                if (m_OnPlayerOpenedCbGC.IsAllocated)
+                    m_OnPlayerOpenedCbGC.Free();
                 m_OnPlayerOpenedCb = null;
             }
         }
@@ -285,11 +333,17 @@ namespace VidGrab
                     }
                     _SetOnPlayerStateChanged(m_VideoGrabber, m_OnPlayerStateChangedCb);
                 }
+                else
+                    OnPlayerStateChanged_ += value;
             }
             remove
             {
-                _SetOnPlayerStateChanged(m_VideoGrabber, null);
                 OnPlayerStateChanged_ -= value;
+                if (OnPlayerStateChanged_ != null)
+                    return;
+                _SetOnPlayerStateChanged(m_VideoGrabber, null);
+                if (m_OnPlayerStateChangedCbGC.IsAllocated)
+                    m_OnPlayerStateChangedCbGC.Free();
                 m_OnPlayerStateChangedCb = null;
             }
         }
@@ -314,11 +368,17 @@ namespace VidGrab
                     }
                     _SetOnPlayerUpdateTrackbarPosition(m_VideoGrabber, m_OnPlayerUpdateTrackbarPositionCb);
                 }
+                else
+                    OnPlayerUpdateTrackbarPosition_ += value;
             }
             remove
             {
-                _SetOnPlayerUpdateTrackbarPosition(m_VideoGrabber, null);
                 OnPlayerUpdateTrackbarPosition_ -= value;
+                if (OnPlayerUpdateTrackbarPosition_ != null)
+                    return;
+                _SetOnPlayerUpdateTrackbarPosition(m_VideoGrabber, null);
+                if (m_OnPlayerUpdateTrackbarPositionCbGC.IsAllocated)
+                    m_OnPlayerUpdateTrackbarPositionCbGC.Free();
                 m_OnPlayerUpdateTrackbarPositionCb = null;
             }
         }
@@ -343,11 +403,17 @@ namespace VidGrab
                     }
                     _SetOnPreviewStarted(m_VideoGrabber, m_OnPreviewStartedCb);
                 }
+                else
+                    OnPreviewStarted_ += value;
             }
             remove
             {
-                _SetOnPreviewStarted(m_VideoGrabber, null);
                 OnPreviewStarted_ -= value;
+                if (OnPreviewStarted_ != null)
+                    return;
+                _SetOnPreviewStarted(m_VideoGrabber, null);
+                if (m_OnPreviewStartedCbGC.IsAllocated)
+                    m_OnPreviewStartedCbGC.Free();
                 m_OnPreviewStartedCb = null;
             }
         }
@@ -373,13 +439,19 @@ namespace VidGrab
                     }
                     _SetOnRawAudioSample(m_VideoGrabber, m_OnRawAudioSampleCb);
                 }
+                else
+                    OnRawAudioSample_ += value;
             }
-            // Detaching stops sample delivery to managed code before the handler is removed from
-            // the backing field.
+            // Removing the last handler detaches the callback and stops sample delivery to managed
+            // code.
             remove
             {
-                _SetOnRawAudioSample(m_VideoGrabber, null);
                 OnRawAudioSample_ -= value;
+                if (OnRawAudioSample_ != null)
+                    return;
+                _SetOnRawAudioSample(m_VideoGrabber, null);
+                if (m_OnRawAudioSampleCbGC.IsAllocated)
+                    m_OnRawAudioSampleCbGC.Free();
                 m_OnRawAudioSampleCb = null;
             }
         }
@@ -404,13 +476,19 @@ namespace VidGrab
                     }
                     _SetOnRawVideoSample(m_VideoGrabber, m_OnRawVideoSampleCb);
                 }
+                else
+                    OnRawVideoSample_ += value;
             }
             // The video sample callback is detached independently of the audio sample callback
             // above.
             remove
             {
-                _SetOnRawVideoSample(m_VideoGrabber, null);
                 OnRawVideoSample_ -= value;
+                if (OnRawVideoSample_ != null)
+                    return;
+                _SetOnRawVideoSample(m_VideoGrabber, null);
+                if (m_OnRawVideoSampleCbGC.IsAllocated)
+                    m_OnRawVideoSampleCbGC.Free();
                 m_OnRawVideoSampleCb = null;
             }
         }
@@ -435,11 +513,17 @@ namespace VidGrab
                     }
                     _SetOnRecordingCompleted(m_VideoGrabber, m_OnRecordingCompletedCb);
                 }
+                else
+                    OnRecordingCompleted_ += value;
             }
             remove
             {
-                _SetOnRecordingCompleted(m_VideoGrabber, null);
                 OnRecordingCompleted_ -= value;
+                if (OnRecordingCompleted_ != null)
+                    return;
+                _SetOnRecordingCompleted(m_VideoGrabber, null);
+                if (m_OnRecordingCompletedCbGC.IsAllocated)
+                    m_OnRecordingCompletedCbGC.Free();
                 m_OnRecordingCompletedCb = null;
             }
         }
@@ -464,11 +548,17 @@ namespace VidGrab
                     }
                     _SetOnRecordingPaused(m_VideoGrabber, m_OnRecordingPausedCb);
                 }
+                else
+                    OnRecordingPaused_ += value;
             }
             remove
             {
-                _SetOnRecordingPaused(m_VideoGrabber, null);
                 OnRecordingPaused_ -= value;
+                if (OnRecordingPaused_ != null)
+                    return;
+                _SetOnRecordingPaused(m_VideoGrabber, null);
+                if (m_OnRecordingPausedCbGC.IsAllocated)
+                    m_OnRecordingPausedCbGC.Free();
                 m_OnRecordingPausedCb = null;
             }
         }
@@ -493,11 +583,17 @@ namespace VidGrab
                     }
                     _SetOnRecordingReadyToStart(m_VideoGrabber, m_OnRecordingReadyToStartCb);
                 }
+                else
+                    OnRecordingReadyToStart_ += value;
             }
             remove
             {
-                _SetOnRecordingReadyToStart(m_VideoGrabber, null);
                 OnRecordingReadyToStart_ -= value;
+                if (OnRecordingReadyToStart_ != null)
+                    return;
+                _SetOnRecordingReadyToStart(m_VideoGrabber, null);
+                if (m_OnRecordingReadyToStartCbGC.IsAllocated)
+                    m_OnRecordingReadyToStartCbGC.Free();
                 m_OnRecordingReadyToStartCb = null;
             }
         }
@@ -522,11 +618,17 @@ namespace VidGrab
                     }
                     _SetOnRecordingStarted(m_VideoGrabber, m_OnRecordingStartedCb);
                 }
+                else
+                    OnRecordingStarted_ += value;
             }
             remove
             {
-                _SetOnRecordingStarted(m_VideoGrabber, null);
                 OnRecordingStarted_ -= value;
+                if (OnRecordingStarted_ != null)
+                    return;
+                _SetOnRecordingStarted(m_VideoGrabber, null);
+                if (m_OnRecordingStartedCbGC.IsAllocated)
+                    m_OnRecordingStartedCbGC.Free();
                 m_OnRecordingStartedCb = null;
             }
         }
@@ -551,11 +653,17 @@ namespace VidGrab
                     }
                     _SetOnReencodingCompleted(m_VideoGrabber, m_OnReencodingCompletedCb);
                 }
+                else
+                    OnReencodingCompleted_ += value;
             }
             remove
             {
-                _SetOnReencodingCompleted(m_VideoGrabber, null);
                 OnReencodingCompleted_ -= value;
+                if (OnReencodingCompleted_ != null)
+                    return;
+                _SetOnReencodingCompleted(m_VideoGrabber, null);
+                if (m_OnReencodingCompletedCbGC.IsAllocated)
+                    m_OnReencodingCompletedCbGC.Free();
                 m_OnReencodingCompletedCb = null;
             }
         }
@@ -580,11 +688,17 @@ namespace VidGrab
                     }
                     _SetOnReencodingProgress(m_VideoGrabber, m_OnReencodingProgressCb);
                 }
+                else
+                    OnReencodingProgress_ += value;
             }
             remove
             {
-                _SetOnReencodingProgress(m_VideoGrabber, null);
                 OnReencodingProgress_ -= value;
+                if (OnReencodingProgress_ != null)
+                    return;
+                _SetOnReencodingProgress(m_VideoGrabber, null);
+                if (m_OnReencodingProgressCbGC.IsAllocated)
+                    m_OnReencodingProgressCbGC.Free();
                 m_OnReencodingProgressCb = null;
             }
         }
@@ -608,11 +722,17 @@ namespace VidGrab
                     }
                     _SetOnReencodingStarted(m_VideoGrabber, m_OnReencodingStartedCb);
                 }
+                else
+                    OnReencodingStarted_ += value;
             }
             remove
             {
-                _SetOnReencodingStarted(m_VideoGrabber, null);
                 OnReencodingStarted_ -= value;
+                if (OnReencodingStarted_ != null)
+                    return;
+                _SetOnReencodingStarted(m_VideoGrabber, null);
+                if (m_OnReencodingStartedCbGC.IsAllocated)
+                    m_OnReencodingStartedCbGC.Free();
                 m_OnReencodingStartedCb = null;
             }
         }
@@ -637,11 +757,17 @@ namespace VidGrab
                     }
                     _SetOnReinitializing(m_VideoGrabber, m_OnReinitializingCb);
                 }
+                else
+                    OnReinitializing_ += value;
             }
             remove
             {
-                _SetOnReinitializing(m_VideoGrabber, null);
                 OnReinitializing_ -= value;
+                if (OnReinitializing_ != null)
+                    return;
+                _SetOnReinitializing(m_VideoGrabber, null);
+                if (m_OnReinitializingCbGC.IsAllocated)
+                    m_OnReinitializingCbGC.Free();
                 m_OnReinitializingCb = null;
             }
         }
@@ -666,11 +792,17 @@ namespace VidGrab
                     }
                     _SetOnResizeVideo(m_VideoGrabber, m_OnResizeVideoCb);
                 }
+                else
+                    OnResizeVideo_ += value;
             }
             remove
             {
-                _SetOnResizeVideo(m_VideoGrabber, null);
                 OnResizeVideo_ -= value;
+                if (OnResizeVideo_ != null)
+                    return;
+                _SetOnResizeVideo(m_VideoGrabber, null);
+                if (m_OnResizeVideoCbGC.IsAllocated)
+                    m_OnResizeVideoCbGC.Free();
                 m_OnResizeVideoCb = null;
             }
         }
@@ -695,11 +827,17 @@ namespace VidGrab
                     }
                     _SetOnStoppingGraph(m_VideoGrabber, m_OnStoppingGraphCb);
                 }
+                else
+                    OnStoppingGraph_ += value;
             }
             remove
             {
-                _SetOnStoppingGraph(m_VideoGrabber, null);
                 OnStoppingGraph_ -= value;
+                if (OnStoppingGraph_ != null)
+                    return;
+                _SetOnStoppingGraph(m_VideoGrabber, null);
+                if (m_OnStoppingGraphCbGC.IsAllocated)
+                    m_OnStoppingGraphCbGC.Free();
                 m_OnStoppingGraphCb = null;
             }
         }
@@ -724,11 +862,17 @@ namespace VidGrab
                     }
                     _SetOnStoppingGraphCompleted(m_VideoGrabber, m_OnStoppingGraphCompletedCb);
                 }
+                else
+                    OnStoppingGraphCompleted_ += value;
             }
             remove
             {
-                _SetOnStoppingGraphCompleted(m_VideoGrabber, null);
                 OnStoppingGraphCompleted_ -= value;
+                if (OnStoppingGraphCompleted_ != null)
+                    return;
+                _SetOnStoppingGraphCompleted(m_VideoGrabber, null);
+                if (m_OnStoppingGraphCompletedCbGC.IsAllocated)
+                    m_OnStoppingGraphCompletedCbGC.Free();
                 m_OnStoppingGraphCompletedCb = null;
             }
         }
@@ -753,11 +897,17 @@ namespace VidGrab
                     }
                     _SetOnTextOverlayScrollingCompleted(m_VideoGrabber, m_OnTextOverlayScrollingCompletedCb);
                 }
+                else
+                    OnTextOverlayScrollingCompleted_ += value;
             }
             remove
             {
-                _SetOnTextOverlayScrollingCompleted(m_VideoGrabber, null);
                 OnTextOverlayScrollingCompleted_ -= value;
+                if (OnTextOverlayScrollingCompleted_ != null)
+                    return;
+                _SetOnTextOverlayScrollingCompleted(m_VideoGrabber, null);
+                if (m_OnTextOverlayScrollingCompletedCbGC.IsAllocated)
+                    m_OnTextOverlayScrollingCompletedCbGC.Free();
                 m_OnTextOverlayScrollingCompletedCb = null;
             }
         }
@@ -782,11 +932,17 @@ namespace VidGrab
                     }
                     _SetOnThirdPartyFilterConnected(m_VideoGrabber, m_OnThirdPartyFilterConnectedCb);
                 }
+                else
+                    OnThirdPartyFilterConnected_ += value;
             }
             remove
             {
-                _SetOnThirdPartyFilterConnected(m_VideoGrabber, null);
                 OnThirdPartyFilterConnected_ -= value;
+                if (OnThirdPartyFilterConnected_ != null)
+                    return;
+                _SetOnThirdPartyFilterConnected(m_VideoGrabber, null);
+                if (m_OnThirdPartyFilterConnectedCbGC.IsAllocated)
+                    m_OnThirdPartyFilterConnectedCbGC.Free();
                 m_OnThirdPartyFilterConnectedCb = null;
             }
         }
@@ -812,13 +968,19 @@ namespace VidGrab
                     }
                     _SetOnThirdPartyFilterConnected2(m_VideoGrabber, m_OnThirdPartyFilterConnected2Cb);
                 }
+                else
+                    OnThirdPartyFilterConnected2_ += value;
             }
             // Detaching this callback leaves any OnThirdPartyFilterConnected registration in
             // place.
             remove
             {
-                _SetOnThirdPartyFilterConnected2(m_VideoGrabber, null);
                 OnThirdPartyFilterConnected2_ -= value;
+                if (OnThirdPartyFilterConnected2_ != null)
+                    return;
+                _SetOnThirdPartyFilterConnected2(m_VideoGrabber, null);
+                if (m_OnThirdPartyFilterConnected2CbGC.IsAllocated)
+                    m_OnThirdPartyFilterConnected2CbGC.Free();
                 m_OnThirdPartyFilterConnected2Cb = null;
             }
         }
@@ -843,11 +1005,17 @@ namespace VidGrab
                     }
                     _SetOnThreadSync(m_VideoGrabber, m_OnThreadSyncCb);
                 }
+                else
+                    OnThreadSync_ += value;
             }
             remove
             {
-                _SetOnThreadSync(m_VideoGrabber, null);
                 OnThreadSync_ -= value;
+                if (OnThreadSync_ != null)
+                    return;
+                _SetOnThreadSync(m_VideoGrabber, null);
+                if (m_OnThreadSyncCbGC.IsAllocated)
+                    m_OnThreadSyncCbGC.Free();
                 m_OnThreadSyncCb = null;
             }
         }
@@ -872,11 +1040,17 @@ namespace VidGrab
                     }
                     _SetOnTVChannelScanCompleted(m_VideoGrabber, m_OnTVChannelScanCompletedCb);
                 }
+                else
+                    OnTVChannelScanCompleted_ += value;
             }
             remove
             {
-                _SetOnTVChannelScanCompleted(m_VideoGrabber, null);
                 OnTVChannelScanCompleted_ -= value;
+                if (OnTVChannelScanCompleted_ != null)
+                    return;
+                _SetOnTVChannelScanCompleted(m_VideoGrabber, null);
+                if (m_OnTVChannelScanCompletedCbGC.IsAllocated)
+                    m_OnTVChannelScanCompletedCbGC.Free();
                 m_OnTVChannelScanCompletedCb = null;
             }
         }
@@ -901,11 +1075,17 @@ namespace VidGrab
                     }
                     _SetOnTVChannelScanStarted(m_VideoGrabber, m_OnTVChannelScanStartedCb);
                 }
+                else
+                    OnTVChannelScanStarted_ += value;
             }
             remove
             {
-                _SetOnTVChannelScanStarted(m_VideoGrabber, null);
                 OnTVChannelScanStarted_ -= value;
+                if (OnTVChannelScanStarted_ != null)
+                    return;
+                _SetOnTVChannelScanStarted(m_VideoGrabber, null);
+                if (m_OnTVChannelScanStartedCbGC.IsAllocated)
+                    m_OnTVChannelScanStartedCbGC.Free();
                 m_OnTVChannelScanStartedCb = null;
             }
         }
@@ -930,11 +1110,17 @@ namespace VidGrab
                     }
                     _SetOnTVChannelSelected(m_VideoGrabber, m_OnTVChannelSelectedCb);
                 }
+                else
+                    OnTVChannelSelected_ += value;
             }
             remove
             {
-                _SetOnTVChannelSelected(m_VideoGrabber, null);
                 OnTVChannelSelected_ -= value;
+                if (OnTVChannelSelected_ != null)
+                    return;
+                _SetOnTVChannelSelected(m_VideoGrabber, null);
+                if (m_OnTVChannelSelectedCbGC.IsAllocated)
+                    m_OnTVChannelSelectedCbGC.Free();
                 m_OnTVChannelSelectedCb = null;
             }
         }

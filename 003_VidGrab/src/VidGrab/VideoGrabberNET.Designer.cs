@@ -246,6 +246,8 @@ namespace VidGrab
                 }
                 catch
                 {
+                    // PopupDLLError throws: the mutex is released first.
+                    m_CreateMutex.ReleaseMutex();
                     PopupDLLError(Assembly.GetExecutingAssembly().GetName().Name);
                 }
             }

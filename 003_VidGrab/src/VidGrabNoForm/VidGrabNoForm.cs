@@ -15,14 +15,14 @@ namespace VidGrabNoForm
         private GCHandle m_gch;
         private object m_OwnerObject;
         /// <summary>
-        /// A Normal handle keeps this object reachable while it is allocated. The IntPtr passed to
-        /// SetCallbackSender therefore stays valid until m_gch is freed.
+        /// A Weak handle lets the engine name this object without keeping it reachable, so the
+        /// finalizer can run. The IntPtr passed to SetCallbackSender stays valid until m_gch is freed.
         /// </summary>
         public VideoGrabberObj (bool VgThreaded)
             : base(VgThreaded)
         {
             //Scope of this handle is object lifetime.
-            m_gch = GCHandle.Alloc(this, GCHandleType.Normal);
+            m_gch = GCHandle.Alloc(this, GCHandleType.Weak);
 
             GC.KeepAlive(m_gch);
             SetCallbackSender((IntPtr)m_gch);   
@@ -30,11 +30,12 @@ namespace VidGrabNoForm
 
         ~VideoGrabberObj()
         {
-            //Release the handle so this class can be GC'd
+            //Release the handle, then the engine object and its handles
             if (m_gch.IsAllocated)
             {
                 m_gch.Free();
             }
+            Dispose();
         }
 
         public object OwnerObject
@@ -105,19 +106,18 @@ namespace VidGrabNoForm
             base.OnInactive += VideoGrabberWPF_OnInactive;
         }
         /// <summary>
-        /// Add replaces any earlier handler, and remove clears it whatever handler is passed, so at
-        /// most one handler runs. OnInactive, OnFrameRefresh and OnFrameSourceAvailable follow the
-        /// same rule.
+        /// Add and remove combine handlers as a plain event does. OnInactive, OnFrameRefresh and
+        /// OnFrameSourceAvailable follow the same rule.
         /// </summary>
         public event System.EventHandler OnGraphBuilt
         {
             add
             {
-                m_OnGraphBuilt = value;
+                m_OnGraphBuilt += value;
             }
             remove
             {
-                m_OnGraphBuilt = null;
+                m_OnGraphBuilt -= value;
             }
         }
 
@@ -137,11 +137,11 @@ namespace VidGrabNoForm
         {
             add
             {
-                m_OnInactive = value;
+                m_OnInactive += value;
             }
             remove
             {
-                m_OnInactive = null;
+                m_OnInactive -= value;
             }
         }
 
@@ -185,11 +185,11 @@ namespace VidGrabNoForm
         /// This returns a new bitmap on each call and never touches FrameSource. It returns null
         /// when no frame is available.
         /// </summary>
-        private WriteableBitmap GetOneShot()
+        private WriteableBitmap GetOneShot(bool WithOverlays)
         {
             int w = 0, h = 0, rs = 0; PixelFormat pf;
             WriteableBitmap Frame_Source = null;
-            IntPtr p = GetLastFrameBitmapBits2(0, m_WPFWithOverlays, false, out w, out h, out rs, out _, out var bpp);
+            IntPtr p = GetLastFrameBitmapBits2(0, WithOverlays, false, out w, out h, out rs, out _, out var bpp);
             if (p != IntPtr.Zero)
             {
                 // Any depth other than 24 is treated as 32-bit BGR.
@@ -230,7 +230,7 @@ namespace VidGrabNoForm
 
                 Frame_Source.Unlock();
 
-                GetLastFrameBitmapBits(0, m_WPFWithOverlays, true);
+                GetLastFrameBitmapBits(0, WithOverlays, true);
                 GC.Collect();
             }
 
@@ -250,9 +250,9 @@ namespace VidGrabNoForm
                 else
                     pf = PixelFormats.Bgr32;
                 p += rs * (h - 1);
-                // The bitmap is created only when it is null. Later frames are written into it, so
-                // it keeps the size and format of the frame it was first made from.
-                if (m_Frame_Source == null)
+                // The bitmap is created when it is null or when a frame no longer fits its size and
+                // format. Otherwise later frames are written into it.
+                if (m_Frame_Source == null || m_Frame_Source.PixelWidth != w || m_Frame_Source.PixelHeight != h || m_Frame_Source.Format != pf)
                     m_Frame_Source = new WriteableBitmap(w, h, 96, 96, pf, null);
 
                 m_Frame_Source.Lock();
@@ -312,11 +312,11 @@ namespace VidGrabNoForm
         {
             add
             {
-                m_On_WPF_FrameRefresh = value;
+                m_On_WPF_FrameRefresh += value;
             }
             remove
             {
-                m_On_WPF_FrameRefresh = null;
+                m_On_WPF_FrameRefresh -= value;
             }
         }
 
@@ -327,11 +327,11 @@ namespace VidGrabNoForm
         {
             add
             {
-                m_OnFrameSourceAvailable = value;
+                m_OnFrameSourceAvailable += value;
             }
             remove
             {
-                m_OnFrameSourceAvailable = null;
+                m_OnFrameSourceAvailable -= value;
             }
         }
 
@@ -421,7 +421,7 @@ namespace VidGrabNoForm
 
         public System.Windows.Media.Imaging.BitmapSource GetLastFrameAsBitmapSource(bool WithOverlays)
         {
-            return this.GetOneShot();
+            return this.GetOneShot(WithOverlays);
         }
 
     }

@@ -68,9 +68,8 @@ namespace VidGrabNoForm
         {
             add
             {
-                // Only the first subscriber is stored and wired to the native side. While
-                // OnAudioDeviceSelected_ already holds a handler, this add returns without adding
-                // value.
+                // Only the first subscriber is wired to the native side. While
+                // OnAudioDeviceSelected_ already holds a handler, this add only adds value to it.
                 if (OnAudioDeviceSelected_ == null)
                 {
                     OnAudioDeviceSelected_ += value;
@@ -87,22 +86,28 @@ namespace VidGrabNoForm
                     }
                     _SetOnAudioDeviceSelected(m_VideoGrabber, m_OnAudioDeviceSelectedCb);
                 }
+                else
+                    OnAudioDeviceSelected_ += value;
             }
             remove
             {
                 // The native callback is cleared before the delegate is dropped, so the engine
-                // never calls through a pointer whose delegate may be gone. This runs on every
-                // remove, whichever handler is passed.
-                _SetOnAudioDeviceSelected(m_VideoGrabber, null);
+                // never calls through a pointer whose delegate may be gone. This runs once the
+                // last handler is removed.
                 OnAudioDeviceSelected_ -= value;
-                // The next add then creates a fresh delegate and a fresh GCHandle.
+                if (OnAudioDeviceSelected_ != null)
+                    return;
+                _SetOnAudioDeviceSelected(m_VideoGrabber, null);
+                // The GCHandle is freed, and the next add creates a fresh delegate and GCHandle.
+                if (m_OnAudioDeviceSelectedCbGC.IsAllocated)
+                    m_OnAudioDeviceSelectedCbGC.Free();
                 m_OnAudioDeviceSelectedCb = null;
             }
         }
 
         /// <summary>
-        /// Same rules as OnAudioDeviceSelected: one stored handler, a delegate held by a GCHandle,
-        /// and the native callback cleared on any remove.
+        /// Same rules as OnAudioDeviceSelected: a delegate held by a GCHandle, and the native
+        /// callback cleared when the last handler is removed.
         /// </summary>
         public event VideoGrabberBase.OnAudioPeakEventHandler OnAudioPeak
         {
@@ -119,18 +124,24 @@ namespace VidGrabNoForm
                     }
                     _SetOnAudioPeak(m_VideoGrabber, m_OnAudioPeakCb);
                 }
+                else
+                    OnAudioPeak_ += value;
             }
             remove
             {
-                _SetOnAudioPeak(m_VideoGrabber, null);
                 OnAudioPeak_ -= value;
+                if (OnAudioPeak_ != null)
+                    return;
+                _SetOnAudioPeak(m_VideoGrabber, null);
+                if (m_OnAudioPeakCbGC.IsAllocated)
+                    m_OnAudioPeakCbGC.Free();
                 m_OnAudioPeakCb = null;
             }
         }
 
         /// <summary>
-        /// Same rules as OnAudioDeviceSelected: a second add is ignored while a handler is
-        /// attached, and any remove unregisters the native callback.
+        /// Same rules as OnAudioDeviceSelected: a second add does not register again while a
+        /// handler is attached, and removing the last one unregisters the native callback.
         /// </summary>
         public event VideoGrabberBase.OnAuthenticationNeededEventHandler OnAuthenticationNeeded
         {
@@ -147,11 +158,17 @@ namespace VidGrabNoForm
                     }
                     _SetOnAuthenticationNeeded(m_VideoGrabber, m_OnAuthenticationNeededCb);
                 }
+                else
+                    OnAuthenticationNeeded_ += value;
             }
             remove
             {
-                _SetOnAuthenticationNeeded(m_VideoGrabber, null);
                 OnAuthenticationNeeded_ -= value;
+                if (OnAuthenticationNeeded_ != null)
+                    return;
+                _SetOnAuthenticationNeeded(m_VideoGrabber, null);
+                if (m_OnAuthenticationNeededCbGC.IsAllocated)
+                    m_OnAuthenticationNeededCbGC.Free();
                 m_OnAuthenticationNeededCb = null;
             }
         }
@@ -175,11 +192,17 @@ namespace VidGrabNoForm
                     }
                     _SetOnAVIDurationUpdated(m_VideoGrabber, m_OnAVIDurationUpdatedCb);
                 }
+                else
+                    OnAVIDurationUpdated_ += value;
             }
             remove
             {
-                _SetOnAVIDurationUpdated(m_VideoGrabber, null);
                 OnAVIDurationUpdated_ -= value;
+                if (OnAVIDurationUpdated_ != null)
+                    return;
+                _SetOnAVIDurationUpdated(m_VideoGrabber, null);
+                if (m_OnAVIDurationUpdatedCbGC.IsAllocated)
+                    m_OnAVIDurationUpdatedCbGC.Free();
                 m_OnAVIDurationUpdatedCb = null;
             }
         }
@@ -203,18 +226,24 @@ namespace VidGrabNoForm
                     }
                     _SetOnBacktimedFramesCountReached(m_VideoGrabber, m_OnBacktimedFramesCountReachedCb);
                 }
+                else
+                    OnBacktimedFramesCountReached_ += value;
             }
             remove
             {
-                _SetOnBacktimedFramesCountReached(m_VideoGrabber, null);
                 OnBacktimedFramesCountReached_ -= value;
+                if (OnBacktimedFramesCountReached_ != null)
+                    return;
+                _SetOnBacktimedFramesCountReached(m_VideoGrabber, null);
+                if (m_OnBacktimedFramesCountReachedCbGC.IsAllocated)
+                    m_OnBacktimedFramesCountReachedCbGC.Free();
                 m_OnBacktimedFramesCountReachedCb = null;
             }
         }
 
         /// <summary>
-        /// Same rules as OnAudioDeviceSelected: remove unregisters natively first, then drops the
-        /// delegate field.
+        /// Same rules as OnAudioDeviceSelected: the last remove unregisters natively first, then
+        /// drops the delegate field.
         /// </summary>
         public event VideoGrabberBase.OnBitmapsLoadingProgressEventHandler OnBitmapsLoadingProgress
         {
@@ -231,18 +260,24 @@ namespace VidGrabNoForm
                     }
                     _SetOnBitmapsLoadingProgress(m_VideoGrabber, m_OnBitmapsLoadingProgressCb);
                 }
+                else
+                    OnBitmapsLoadingProgress_ += value;
             }
             remove
             {
-                _SetOnBitmapsLoadingProgress(m_VideoGrabber, null);
                 OnBitmapsLoadingProgress_ -= value;
+                if (OnBitmapsLoadingProgress_ != null)
+                    return;
+                _SetOnBitmapsLoadingProgress(m_VideoGrabber, null);
+                if (m_OnBitmapsLoadingProgressCbGC.IsAllocated)
+                    m_OnBitmapsLoadingProgressCbGC.Free();
                 m_OnBitmapsLoadingProgressCb = null;
             }
         }
 
         /// <summary>
-        /// Same rules as OnAudioDeviceSelected: one stored handler, and the native callback is
-        /// cleared before the delegate field is released.
+        /// Same rules as OnAudioDeviceSelected: the native callback is cleared before the delegate
+        /// field is released.
         /// </summary>
         public event VideoGrabberBase.OnClientConnectionEventHandler OnClientConnection
         {
@@ -259,11 +294,17 @@ namespace VidGrabNoForm
                     }
                     _SetOnClientConnection(m_VideoGrabber, m_OnClientConnectionCb);
                 }
+                else
+                    OnClientConnection_ += value;
             }
             remove
             {
-                _SetOnClientConnection(m_VideoGrabber, null);
                 OnClientConnection_ -= value;
+                if (OnClientConnection_ != null)
+                    return;
+                _SetOnClientConnection(m_VideoGrabber, null);
+                if (m_OnClientConnectionCbGC.IsAllocated)
+                    m_OnClientConnectionCbGC.Free();
                 m_OnClientConnectionCb = null;
             }
         }

@@ -7,10 +7,10 @@ namespace VidGrabNoForm
     public partial class VideoGrabberBase : System.Windows.DependencyObject, IDisposable
     {
         /// <summary>
-        /// Only one handler is held at a time. Add takes effect only while the backing field
-        /// OnColorKeyChange_ is null; while a handler is attached, later add calls leave both the
-        /// event and the native registration unchanged. Every event below follows this same add and
-        /// remove pattern.
+        /// The native callback is registered only while the backing field OnColorKeyChange_ is
+        /// null; while a handler is attached, later add calls only add to the event and leave the
+        /// native registration unchanged. Every event below follows this same add and remove
+        /// pattern.
         /// </summary>
         public event OnColorKeyChangeEventHandler OnColorKeyChange
         {
@@ -24,7 +24,7 @@ namespace VidGrabNoForm
                     // still set below, and a later add repeats the registration.
                     OnColorKeyChange_ += value;
                     // The wrapper delegate is only created when none is held, so repeated
-                    // registrations reuse one instance until remove clears it.
+                    // registrations reuse one instance until the last remove clears it.
                     if (m_OnColorKeyChangeCb == null)
                     {
                         m_OnColorKeyChangeCb = new TOnColorKeyChangeCb(OnColorKeyChangeCb);
@@ -38,23 +38,29 @@ namespace VidGrabNoForm
                     // wrapper raises OnColorKeyChange_ when the engine calls it.
                     _SetOnColorKeyChange(m_VideoGrabber, m_OnColorKeyChangeCb);
                 }
+                else
+                    OnColorKeyChange_ += value;
             }
             remove
             {
-                // The native callback is cleared before the handler and the delegate field, so the
-                // native side stops calling before the delegate loses its reference from
-                // m_OnColorKeyChangeCb. Any remove call clears the native registration, even one
-                // for a handler that was never attached.
-                _SetOnColorKeyChange(m_VideoGrabber, null);
+                // Once the last handler is removed, the native callback is cleared before the
+                // delegate field, so the native side stops calling before the delegate loses its
+                // reference from m_OnColorKeyChangeCb. Removing a handler that was never attached
+                // changes nothing.
                 OnColorKeyChange_ -= value;
-                // Because this field is cleared, the next add always builds a new delegate and
-                // allocates a new GCHandle for it.
+                if (OnColorKeyChange_ != null)
+                    return;
+                _SetOnColorKeyChange(m_VideoGrabber, null);
+                // Because the handle is freed and this field cleared, the next add builds a new
+                // delegate and allocates a new GCHandle for it.
+                if (m_OnColorKeyChangeCbGC.IsAllocated)
+                    m_OnColorKeyChangeCbGC.Free();
                 m_OnColorKeyChangeCb = null;
             }
         }
 
         /// <summary>
-        /// Follows the single-handler pattern of OnColorKeyChange. Its delegate lives in
+        /// Follows the pattern of OnColorKeyChange. Its delegate lives in
         /// m_OnCopyPreallocDataCompletedCb while registered.
         /// </summary>
         public event OnCopyPreallocDataCompletedEventHandler OnCopyPreallocDataCompleted
@@ -72,19 +78,25 @@ namespace VidGrabNoForm
                     }
                     _SetOnCopyPreallocDataCompleted(m_VideoGrabber, m_OnCopyPreallocDataCompletedCb);
                 }
+                else
+                    OnCopyPreallocDataCompleted_ += value;
             }
             remove
             {
-                // Unhooking first keeps the engine from calling into the delegate that the next
-                // line but one releases.
-                _SetOnCopyPreallocDataCompleted(m_VideoGrabber, null);
+                // Unhooking before the handle is freed keeps the engine from calling into the
+                // released delegate.
                 OnCopyPreallocDataCompleted_ -= value;
+                if (OnCopyPreallocDataCompleted_ != null)
+                    return;
+                _SetOnCopyPreallocDataCompleted(m_VideoGrabber, null);
+                if (m_OnCopyPreallocDataCompletedCbGC.IsAllocated)
+                    m_OnCopyPreallocDataCompletedCbGC.Free();
                 m_OnCopyPreallocDataCompletedCb = null;
             }
         }
 
         /// <summary>
-        /// Single-handler event; a second handler attached while one is present is not kept.
+        /// A second handler attached while one is present is added without registering again.
         /// </summary>
         public event OnCopyPreallocDataProgressEventHandler OnCopyPreallocDataProgress
         {
@@ -101,13 +113,19 @@ namespace VidGrabNoForm
                     }
                     _SetOnCopyPreallocDataProgress(m_VideoGrabber, m_OnCopyPreallocDataProgressCb);
                 }
+                else
+                    OnCopyPreallocDataProgress_ += value;
             }
             remove
             {
-                // Removal clears the engine hook for progress reports before the handler is
-                // dropped.
-                _SetOnCopyPreallocDataProgress(m_VideoGrabber, null);
+                // Removing the last handler clears the engine hook for progress reports before the
+                // delegate is dropped.
                 OnCopyPreallocDataProgress_ -= value;
+                if (OnCopyPreallocDataProgress_ != null)
+                    return;
+                _SetOnCopyPreallocDataProgress(m_VideoGrabber, null);
+                if (m_OnCopyPreallocDataProgressCbGC.IsAllocated)
+                    m_OnCopyPreallocDataProgressCbGC.Free();
                 m_OnCopyPreallocDataProgressCb = null;
             }
         }
@@ -130,11 +148,17 @@ namespace VidGrabNoForm
                     }
                     _SetOnCopyPreallocDataStarted(m_VideoGrabber, m_OnCopyPreallocDataStartedCb);
                 }
+                else
+                    OnCopyPreallocDataStarted_ += value;
             }
             remove
             {
-                _SetOnCopyPreallocDataStarted(m_VideoGrabber, null);
                 OnCopyPreallocDataStarted_ -= value;
+                if (OnCopyPreallocDataStarted_ != null)
+                    return;
+                _SetOnCopyPreallocDataStarted(m_VideoGrabber, null);
+                if (m_OnCopyPreallocDataStartedCbGC.IsAllocated)
+                    m_OnCopyPreallocDataStartedCbGC.Free();
                 m_OnCopyPreallocDataStartedCb = null;
             }
         }
@@ -158,18 +182,24 @@ namespace VidGrabNoForm
                     }
                     _SetOnCreatePreallocFileCompleted(m_VideoGrabber, m_OnCreatePreallocFileCompletedCb);
                 }
+                else
+                    OnCreatePreallocFileCompleted_ += value;
             }
             remove
             {
-                // Any remove clears the engine hook, whichever handler is passed.
-                _SetOnCreatePreallocFileCompleted(m_VideoGrabber, null);
+                // Only the removal of the last handler clears the engine hook.
                 OnCreatePreallocFileCompleted_ -= value;
+                if (OnCreatePreallocFileCompleted_ != null)
+                    return;
+                _SetOnCreatePreallocFileCompleted(m_VideoGrabber, null);
+                if (m_OnCreatePreallocFileCompletedCbGC.IsAllocated)
+                    m_OnCreatePreallocFileCompletedCbGC.Free();
                 m_OnCreatePreallocFileCompletedCb = null;
             }
         }
 
         /// <summary>
-        /// Single-handler event; later adds are ignored while a handler is attached.
+        /// Later adds do not register again while a handler is attached.
         /// </summary>
         public event OnCreatePreallocFileProgressEventHandler OnCreatePreallocFileProgress
         {
@@ -186,11 +216,17 @@ namespace VidGrabNoForm
                     }
                     _SetOnCreatePreallocFileProgress(m_VideoGrabber, m_OnCreatePreallocFileProgressCb);
                 }
+                else
+                    OnCreatePreallocFileProgress_ += value;
             }
             remove
             {
-                _SetOnCreatePreallocFileProgress(m_VideoGrabber, null);
                 OnCreatePreallocFileProgress_ -= value;
+                if (OnCreatePreallocFileProgress_ != null)
+                    return;
+                _SetOnCreatePreallocFileProgress(m_VideoGrabber, null);
+                if (m_OnCreatePreallocFileProgressCbGC.IsAllocated)
+                    m_OnCreatePreallocFileProgressCbGC.Free();
                 m_OnCreatePreallocFileProgressCb = null;
             }
         }
@@ -213,11 +249,17 @@ namespace VidGrabNoForm
                     }
                     _SetOnCreatePreallocFileStarted(m_VideoGrabber, m_OnCreatePreallocFileStartedCb);
                 }
+                else
+                    OnCreatePreallocFileStarted_ += value;
             }
             remove
             {
-                _SetOnCreatePreallocFileStarted(m_VideoGrabber, null);
                 OnCreatePreallocFileStarted_ -= value;
+                if (OnCreatePreallocFileStarted_ != null)
+                    return;
+                _SetOnCreatePreallocFileStarted(m_VideoGrabber, null);
+                if (m_OnCreatePreallocFileStartedCbGC.IsAllocated)
+                    m_OnCreatePreallocFileStartedCbGC.Free();
                 m_OnCreatePreallocFileStartedCb = null;
             }
         }
@@ -241,19 +283,25 @@ namespace VidGrabNoForm
                     }
                     _SetOnDblClick(m_VideoGrabber, m_OnDblClickCb);
                 }
+                else
+                    OnDblClick_ += value;
             }
             remove
             {
                 // The engine hook is cleared before the delegate field is nulled, in the same
                 // order as the other events.
-                _SetOnDblClick(m_VideoGrabber, null);
                 OnDblClick_ -= value;
+                if (OnDblClick_ != null)
+                    return;
+                _SetOnDblClick(m_VideoGrabber, null);
+                if (m_OnDblClickCbGC.IsAllocated)
+                    m_OnDblClickCbGC.Free();
                 m_OnDblClickCb = null;
             }
         }
 
         /// <summary>
-        /// Single-handler event; a second handler attached while one is present is not kept.
+        /// A second handler attached while one is present is added without registering again.
         /// </summary>
         public event OnDeviceArrivalOrRemovalEventHandler OnDeviceArrivalOrRemoval
         {
@@ -270,11 +318,17 @@ namespace VidGrabNoForm
                     }
                     _SetOnDeviceArrivalOrRemoval(m_VideoGrabber, m_OnDeviceArrivalOrRemovalCb);
                 }
+                else
+                    OnDeviceArrivalOrRemoval_ += value;
             }
             remove
             {
-                _SetOnDeviceArrivalOrRemoval(m_VideoGrabber, null);
                 OnDeviceArrivalOrRemoval_ -= value;
+                if (OnDeviceArrivalOrRemoval_ != null)
+                    return;
+                _SetOnDeviceArrivalOrRemoval(m_VideoGrabber, null);
+                if (m_OnDeviceArrivalOrRemovalCbGC.IsAllocated)
+                    m_OnDeviceArrivalOrRemovalCbGC.Free();
                 m_OnDeviceArrivalOrRemovalCb = null;
             }
         }
@@ -297,17 +351,23 @@ namespace VidGrabNoForm
                     }
                     _SetOnDeviceLost(m_VideoGrabber, m_OnDeviceLostCb);
                 }
+                else
+                    OnDeviceLost_ += value;
             }
             remove
             {
-                _SetOnDeviceLost(m_VideoGrabber, null);
                 OnDeviceLost_ -= value;
+                if (OnDeviceLost_ != null)
+                    return;
+                _SetOnDeviceLost(m_VideoGrabber, null);
+                if (m_OnDeviceLostCbGC.IsAllocated)
+                    m_OnDeviceLostCbGC.Free();
                 m_OnDeviceLostCb = null;
             }
         }
 
         /// <summary>
-        /// Same single-handler pattern; removal always clears the engine hook.
+        /// Same pattern; removing the last handler clears the engine hook.
         /// </summary>
         public event EventHandler OnDeviceReconnected
         {
@@ -324,11 +384,17 @@ namespace VidGrabNoForm
                     }
                     _SetOnDeviceReconnected(m_VideoGrabber, m_OnDeviceReconnectedCb);
                 }
+                else
+                    OnDeviceReconnected_ += value;
             }
             remove
             {
-                _SetOnDeviceReconnected(m_VideoGrabber, null);
                 OnDeviceReconnected_ -= value;
+                if (OnDeviceReconnected_ != null)
+                    return;
+                _SetOnDeviceReconnected(m_VideoGrabber, null);
+                if (m_OnDeviceReconnectedCbGC.IsAllocated)
+                    m_OnDeviceReconnectedCbGC.Free();
                 m_OnDeviceReconnectedCb = null;
             }
         }
@@ -352,17 +418,23 @@ namespace VidGrabNoForm
                     }
                     _SetOnDeviceReconnecting(m_VideoGrabber, m_OnDeviceReconnectingCb);
                 }
+                else
+                    OnDeviceReconnecting_ += value;
             }
             remove
             {
-                _SetOnDeviceReconnecting(m_VideoGrabber, null);
                 OnDeviceReconnecting_ -= value;
+                if (OnDeviceReconnecting_ != null)
+                    return;
+                _SetOnDeviceReconnecting(m_VideoGrabber, null);
+                if (m_OnDeviceReconnectingCbGC.IsAllocated)
+                    m_OnDeviceReconnectingCbGC.Free();
                 m_OnDeviceReconnectingCb = null;
             }
         }
 
         /// <summary>
-        /// Single-handler event; the wrapper delegate is rebuilt on each add that follows a remove.
+        /// The wrapper delegate is rebuilt on each add that follows the last remove.
         /// </summary>
         public event OnDirectNetworkStreamingHostUrlEventHandler OnDirectNetworkStreamingHostUrl
         {
@@ -379,11 +451,17 @@ namespace VidGrabNoForm
                     }
                     _SetOnDirectNetworkStreamingHostUrl(m_VideoGrabber, m_OnDirectNetworkStreamingHostUrlCb);
                 }
+                else
+                    OnDirectNetworkStreamingHostUrl_ += value;
             }
             remove
             {
-                _SetOnDirectNetworkStreamingHostUrl(m_VideoGrabber, null);
                 OnDirectNetworkStreamingHostUrl_ -= value;
+                if (OnDirectNetworkStreamingHostUrl_ != null)
+                    return;
+                _SetOnDirectNetworkStreamingHostUrl(m_VideoGrabber, null);
+                if (m_OnDirectNetworkStreamingHostUrlCbGC.IsAllocated)
+                    m_OnDirectNetworkStreamingHostUrlCbGC.Free();
                 m_OnDirectNetworkStreamingHostUrlCb = null;
             }
         }
@@ -406,18 +484,24 @@ namespace VidGrabNoForm
                     }
                     _SetOnDiskFull(m_VideoGrabber, m_OnDiskFullCb);
                 }
+                else
+                    OnDiskFull_ += value;
             }
             remove
             {
-                // The engine stops calling before the handler and delegate field are cleared.
-                _SetOnDiskFull(m_VideoGrabber, null);
+                // The engine stops calling before the delegate field is cleared.
                 OnDiskFull_ -= value;
+                if (OnDiskFull_ != null)
+                    return;
+                _SetOnDiskFull(m_VideoGrabber, null);
+                if (m_OnDiskFullCbGC.IsAllocated)
+                    m_OnDiskFullCbGC.Free();
                 m_OnDiskFullCb = null;
             }
         }
 
         /// <summary>
-        /// Single-handler event; later adds are ignored while a handler is attached.
+        /// Later adds do not register again while a handler is attached.
         /// </summary>
         public event OnDVCommandCompletedEventHandler OnDVCommandCompleted
         {
@@ -434,11 +518,17 @@ namespace VidGrabNoForm
                     }
                     _SetOnDVCommandCompleted(m_VideoGrabber, m_OnDVCommandCompletedCb);
                 }
+                else
+                    OnDVCommandCompleted_ += value;
             }
             remove
             {
-                _SetOnDVCommandCompleted(m_VideoGrabber, null);
                 OnDVCommandCompleted_ -= value;
+                if (OnDVCommandCompleted_ != null)
+                    return;
+                _SetOnDVCommandCompleted(m_VideoGrabber, null);
+                if (m_OnDVCommandCompletedCbGC.IsAllocated)
+                    m_OnDVCommandCompletedCbGC.Free();
                 m_OnDVCommandCompletedCb = null;
             }
         }
@@ -462,11 +552,17 @@ namespace VidGrabNoForm
                     }
                     _SetOnDVDiscontinuity(m_VideoGrabber, m_OnDVDiscontinuityCb);
                 }
+                else
+                    OnDVDiscontinuity_ += value;
             }
             remove
             {
-                _SetOnDVDiscontinuity(m_VideoGrabber, null);
                 OnDVDiscontinuity_ -= value;
+                if (OnDVDiscontinuity_ != null)
+                    return;
+                _SetOnDVDiscontinuity(m_VideoGrabber, null);
+                if (m_OnDVDiscontinuityCbGC.IsAllocated)
+                    m_OnDVDiscontinuityCbGC.Free();
                 m_OnDVDiscontinuityCb = null;
             }
         }
@@ -489,17 +585,23 @@ namespace VidGrabNoForm
                     }
                     _SetOnEnumerateWindows(m_VideoGrabber, m_OnEnumerateWindowsCb);
                 }
+                else
+                    OnEnumerateWindows_ += value;
             }
             remove
             {
-                _SetOnEnumerateWindows(m_VideoGrabber, null);
                 OnEnumerateWindows_ -= value;
+                if (OnEnumerateWindows_ != null)
+                    return;
+                _SetOnEnumerateWindows(m_VideoGrabber, null);
+                if (m_OnEnumerateWindowsCbGC.IsAllocated)
+                    m_OnEnumerateWindowsCbGC.Free();
                 m_OnEnumerateWindowsCb = null;
             }
         }
 
         /// <summary>
-        /// Single-handler event; any remove clears the engine hook.
+        /// Removing the last handler clears the engine hook.
         /// </summary>
         public event OnFilterSelectedEventHandler OnFilterSelected
         {
@@ -516,11 +618,17 @@ namespace VidGrabNoForm
                     }
                     _SetOnFilterSelected(m_VideoGrabber, m_OnFilterSelectedCb);
                 }
+                else
+                    OnFilterSelected_ += value;
             }
             remove
             {
-                _SetOnFilterSelected(m_VideoGrabber, null);
                 OnFilterSelected_ -= value;
+                if (OnFilterSelected_ != null)
+                    return;
+                _SetOnFilterSelected(m_VideoGrabber, null);
+                if (m_OnFilterSelectedCbGC.IsAllocated)
+                    m_OnFilterSelectedCbGC.Free();
                 m_OnFilterSelectedCb = null;
             }
         }
@@ -543,17 +651,23 @@ namespace VidGrabNoForm
                     }
                     _SetOnFirstFrameReceived(m_VideoGrabber, m_OnFirstFrameReceivedCb);
                 }
+                else
+                    OnFirstFrameReceived_ += value;
             }
             remove
             {
-                _SetOnFirstFrameReceived(m_VideoGrabber, null);
                 OnFirstFrameReceived_ -= value;
+                if (OnFirstFrameReceived_ != null)
+                    return;
+                _SetOnFirstFrameReceived(m_VideoGrabber, null);
+                if (m_OnFirstFrameReceivedCbGC.IsAllocated)
+                    m_OnFirstFrameReceivedCbGC.Free();
                 m_OnFirstFrameReceivedCb = null;
             }
         }
 
         /// <summary>
-        /// Single-handler event; a second handler attached while one is present is not kept.
+        /// A second handler attached while one is present is added without registering again.
         /// </summary>
         public event OnFrameBitmapEventHandler OnFrameBitmap
         {
@@ -570,19 +684,25 @@ namespace VidGrabNoForm
                     }
                     _SetOnFrameBitmap(m_VideoGrabber, m_OnFrameBitmapCb);
                 }
+                else
+                    OnFrameBitmap_ += value;
             }
             remove
             {
-                // The engine hook is cleared first so no frame callback reaches a delegate whose
-                // field is nulled just after.
-                _SetOnFrameBitmap(m_VideoGrabber, null);
+                // The engine hook is cleared before the handle is freed, so no frame callback
+                // reaches a delegate whose field is nulled just after.
                 OnFrameBitmap_ -= value;
+                if (OnFrameBitmap_ != null)
+                    return;
+                _SetOnFrameBitmap(m_VideoGrabber, null);
+                if (m_OnFrameBitmapCbGC.IsAllocated)
+                    m_OnFrameBitmapCbGC.Free();
                 m_OnFrameBitmapCb = null;
             }
         }
 
         /// <summary>
-        /// Same single-handler pattern as the other frame events.
+        /// Same pattern as the other frame events.
         /// </summary>
         public event OnFrameCaptureCompletedEventHandler OnFrameCaptureCompleted
         {
@@ -599,18 +719,24 @@ namespace VidGrabNoForm
                     }
                     _SetOnFrameCaptureCompleted(m_VideoGrabber, m_OnFrameCaptureCompletedCb);
                 }
+                else
+                    OnFrameCaptureCompleted_ += value;
             }
             remove
             {
-                _SetOnFrameCaptureCompleted(m_VideoGrabber, null);
                 OnFrameCaptureCompleted_ -= value;
+                if (OnFrameCaptureCompleted_ != null)
+                    return;
+                _SetOnFrameCaptureCompleted(m_VideoGrabber, null);
+                if (m_OnFrameCaptureCompletedCbGC.IsAllocated)
+                    m_OnFrameCaptureCompletedCbGC.Free();
                 m_OnFrameCaptureCompletedCb = null;
             }
         }
 
         /// <summary>
         /// Registered with the engine only on the first add; the wrapper delegate is rebuilt after
-        /// each remove.
+        /// the last remove.
         /// </summary>
         public event OnFrameOverlayUsingDCEventHandler OnFrameOverlayUsingDC
         {
@@ -627,11 +753,17 @@ namespace VidGrabNoForm
                     }
                     _SetOnFrameOverlayUsingDC(m_VideoGrabber, m_OnFrameOverlayUsingDCCb);
                 }
+                else
+                    OnFrameOverlayUsingDC_ += value;
             }
             remove
             {
-                _SetOnFrameOverlayUsingDC(m_VideoGrabber, null);
                 OnFrameOverlayUsingDC_ -= value;
+                if (OnFrameOverlayUsingDC_ != null)
+                    return;
+                _SetOnFrameOverlayUsingDC(m_VideoGrabber, null);
+                if (m_OnFrameOverlayUsingDCCbGC.IsAllocated)
+                    m_OnFrameOverlayUsingDCCbGC.Free();
                 m_OnFrameOverlayUsingDCCb = null;
             }
         }
@@ -654,17 +786,23 @@ namespace VidGrabNoForm
                     }
                     _SetOnFrameOverlayUsingDIB(m_VideoGrabber, m_OnFrameOverlayUsingDIBCb);
                 }
+                else
+                    OnFrameOverlayUsingDIB_ += value;
             }
             remove
             {
-                _SetOnFrameOverlayUsingDIB(m_VideoGrabber, null);
                 OnFrameOverlayUsingDIB_ -= value;
+                if (OnFrameOverlayUsingDIB_ != null)
+                    return;
+                _SetOnFrameOverlayUsingDIB(m_VideoGrabber, null);
+                if (m_OnFrameOverlayUsingDIBCbGC.IsAllocated)
+                    m_OnFrameOverlayUsingDIBCbGC.Free();
                 m_OnFrameOverlayUsingDIBCb = null;
             }
         }
 
         /// <summary>
-        /// Single-handler event; later adds are ignored while a handler is attached.
+        /// Later adds do not register again while a handler is attached.
         /// </summary>
         public event OnFrameProgressEventHandler OnFrameProgress
         {
@@ -681,11 +819,17 @@ namespace VidGrabNoForm
                     }
                     _SetOnFrameProgress(m_VideoGrabber, m_OnFrameProgressCb);
                 }
+                else
+                    OnFrameProgress_ += value;
             }
             remove
             {
-                _SetOnFrameProgress(m_VideoGrabber, null);
                 OnFrameProgress_ -= value;
+                if (OnFrameProgress_ != null)
+                    return;
+                _SetOnFrameProgress(m_VideoGrabber, null);
+                if (m_OnFrameProgressCbGC.IsAllocated)
+                    m_OnFrameProgressCbGC.Free();
                 m_OnFrameProgressCb = null;
             }
         }
@@ -709,11 +853,17 @@ namespace VidGrabNoForm
                     }
                     _SetOnFrameProgress2(m_VideoGrabber, m_OnFrameProgress2Cb);
                 }
+                else
+                    OnFrameProgress2_ += value;
             }
             remove
             {
-                _SetOnFrameProgress2(m_VideoGrabber, null);
                 OnFrameProgress2_ -= value;
+                if (OnFrameProgress2_ != null)
+                    return;
+                _SetOnFrameProgress2(m_VideoGrabber, null);
+                if (m_OnFrameProgress2CbGC.IsAllocated)
+                    m_OnFrameProgress2CbGC.Free();
                 m_OnFrameProgress2Cb = null;
             }
         }
@@ -736,17 +886,23 @@ namespace VidGrabNoForm
                     }
                     _SetOnGraphBuilt(m_VideoGrabber, m_OnGraphBuiltCb);
                 }
+                else
+                    OnGraphBuilt_ += value;
             }
             remove
             {
-                _SetOnGraphBuilt(m_VideoGrabber, null);
                 OnGraphBuilt_ -= value;
+                if (OnGraphBuilt_ != null)
+                    return;
+                _SetOnGraphBuilt(m_VideoGrabber, null);
+                if (m_OnGraphBuiltCbGC.IsAllocated)
+                    m_OnGraphBuiltCbGC.Free();
                 m_OnGraphBuiltCb = null;
             }
         }
 
         /// <summary>
-        /// Same single-handler pattern; any remove clears the engine hook.
+        /// Same pattern; removing the last handler clears the engine hook.
         /// </summary>
         public event EventHandler OnInactive
         {
@@ -763,11 +919,17 @@ namespace VidGrabNoForm
                     }
                     _SetOnInactive(m_VideoGrabber, m_OnInactiveCb);
                 }
+                else
+                    OnInactive_ += value;
             }
             remove
             {
-                _SetOnInactive(m_VideoGrabber, null);
                 OnInactive_ -= value;
+                if (OnInactive_ != null)
+                    return;
+                _SetOnInactive(m_VideoGrabber, null);
+                if (m_OnInactiveCbGC.IsAllocated)
+                    m_OnInactiveCbGC.Free();
                 m_OnInactiveCb = null;
             }
         }
@@ -791,17 +953,23 @@ namespace VidGrabNoForm
                     }
                     _SetOnLastCommandCompleted(m_VideoGrabber, m_OnLastCommandCompletedCb);
                 }
+                else
+                    OnLastCommandCompleted_ += value;
             }
             remove
             {
-                _SetOnLastCommandCompleted(m_VideoGrabber, null);
                 OnLastCommandCompleted_ -= value;
+                if (OnLastCommandCompleted_ != null)
+                    return;
+                _SetOnLastCommandCompleted(m_VideoGrabber, null);
+                if (m_OnLastCommandCompletedCbGC.IsAllocated)
+                    m_OnLastCommandCompletedCbGC.Free();
                 m_OnLastCommandCompletedCb = null;
             }
         }
 
         /// <summary>
-        /// Single-handler event; a second log handler attached while one is present is not kept.
+        /// A second log handler attached while one is present is added without registering again.
         /// </summary>
         public event OnLogEventHandler OnLog
         {
@@ -818,13 +986,19 @@ namespace VidGrabNoForm
                     }
                     _SetOnLog(m_VideoGrabber, m_OnLogCb);
                 }
+                else
+                    OnLog_ += value;
             }
             remove
             {
-                // The engine hook is cleared before the handler is removed, so no log callback
-                // reaches a delegate being released.
-                _SetOnLog(m_VideoGrabber, null);
+                // The engine hook is cleared before the delegate is released, so no log callback
+                // reaches it.
                 OnLog_ -= value;
+                if (OnLog_ != null)
+                    return;
+                _SetOnLog(m_VideoGrabber, null);
+                if (m_OnLogCbGC.IsAllocated)
+                    m_OnLogCbGC.Free();
                 m_OnLogCb = null;
             }
         }
@@ -847,11 +1021,17 @@ namespace VidGrabNoForm
                     }
                     _SetOnMotionDetected(m_VideoGrabber, m_OnMotionDetectedCb);
                 }
+                else
+                    OnMotionDetected_ += value;
             }
             remove
             {
-                _SetOnMotionDetected(m_VideoGrabber, null);
                 OnMotionDetected_ -= value;
+                if (OnMotionDetected_ != null)
+                    return;
+                _SetOnMotionDetected(m_VideoGrabber, null);
+                if (m_OnMotionDetectedCbGC.IsAllocated)
+                    m_OnMotionDetectedCbGC.Free();
                 m_OnMotionDetectedCb = null;
             }
         }
@@ -875,17 +1055,23 @@ namespace VidGrabNoForm
                     }
                     _SetOnMotionNotDetected(m_VideoGrabber, m_OnMotionNotDetectedCb);
                 }
+                else
+                    OnMotionNotDetected_ += value;
             }
             remove
             {
-                _SetOnMotionNotDetected(m_VideoGrabber, null);
                 OnMotionNotDetected_ -= value;
+                if (OnMotionNotDetected_ != null)
+                    return;
+                _SetOnMotionNotDetected(m_VideoGrabber, null);
+                if (m_OnMotionNotDetectedCbGC.IsAllocated)
+                    m_OnMotionNotDetectedCbGC.Free();
                 m_OnMotionNotDetectedCb = null;
             }
         }
 
         /// <summary>
-        /// Same single-handler pattern; removal clears the engine hook and the wrapper delegate.
+        /// Same pattern; removing the last handler clears the engine hook and the wrapper delegate.
         /// </summary>
         public event OnMouseEnterEventHandler OnMouseEnter
         {
@@ -902,11 +1088,17 @@ namespace VidGrabNoForm
                     }
                     _SetOnMouseEnter(m_VideoGrabber, m_OnMouseEnterCb);
                 }
+                else
+                    OnMouseEnter_ += value;
             }
             remove
             {
-                _SetOnMouseEnter(m_VideoGrabber, null);
                 OnMouseEnter_ -= value;
+                if (OnMouseEnter_ != null)
+                    return;
+                _SetOnMouseEnter(m_VideoGrabber, null);
+                if (m_OnMouseEnterCbGC.IsAllocated)
+                    m_OnMouseEnterCbGC.Free();
                 m_OnMouseEnterCb = null;
             }
         }

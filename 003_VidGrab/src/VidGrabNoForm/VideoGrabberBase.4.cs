@@ -20,9 +20,8 @@ namespace VidGrabNoForm
         {
             add
             {
-                // Only the first handler is stored. While one is attached, any further add,
-                // including the same handler again, is dropped without notice, so the event holds
-                // at most one subscriber.
+                // Only the first handler hooks the engine. While one is attached, any further add,
+                // including the same handler again, is only added to the backing event.
                 if (this.OnMouseLeave_ == null)
                 {
                     // A null value leaves the backing field null, but the native callback is still
@@ -31,7 +30,7 @@ namespace VidGrabNoForm
                     this.OnMouseLeave_ += value;
 
                     // The callback delegate is built once and reused by later first adds until
-                    // remove clears the field.
+                    // the last remove clears the field.
                     if (this.m_OnMouseLeaveCb == null)
                     {
                         this.m_OnMouseLeaveCb = new TOnMouseLeaveCb(OnMouseLeaveCb);
@@ -46,25 +45,31 @@ namespace VidGrabNoForm
                     // engine never receives a pointer to an unrooted delegate.
                     _SetOnMouseLeave(this.m_VideoGrabber, this.m_OnMouseLeaveCb);
                 }
+                else
+                    this.OnMouseLeave_ += value;
             }
 
             remove
             {
-                // The engine is unhooked whatever handler is passed, even one that was never
-                // subscribed. Doing it first stops the engine calling in before the managed
-                // handler is taken off.
+                // The engine is unhooked only once the last handler is taken off; removing one
+                // that was never subscribed changes nothing. A callback arriving in between finds
+                // no handler.
+                this.OnMouseLeave_ -= value;
+                if (this.OnMouseLeave_ != null)
+                    return;
                 _SetOnMouseLeave(this.m_VideoGrabber, null);
 
-                this.OnMouseLeave_ -= value;
-                // Clearing the field makes the next first add build and root a new callback
-                // delegate instead of reusing this one.
+                // Freeing the handle and clearing the field makes the next first add build and
+                // root a new callback delegate instead of reusing this one.
+                if (this.m_OnMouseLeaveCbGC.IsAllocated)
+                    this.m_OnMouseLeaveCbGC.Free();
                 this.m_OnMouseLeaveCb = null;
             }
         }
 
         /// <summary>
-        /// Same single-subscriber scheme as OnMouseLeave. A second handler is ignored, and removing
-        /// any handler unhooks the wheel callback in the engine.
+        /// Same scheme as OnMouseLeave. A second handler is added to the first, and removing the
+        /// last handler unhooks the wheel callback in the engine.
         /// </summary>
         public event OnMouseWheelEventHandler OnMouseWheel
         {
@@ -83,13 +88,19 @@ namespace VidGrabNoForm
 
                     _SetOnMouseWheel(this.m_VideoGrabber, this.m_OnMouseWheelCb);
                 }
+                else
+                    this.OnMouseWheel_ += value;
             }
 
             remove
             {
+                this.OnMouseWheel_ -= value;
+                if (this.OnMouseWheel_ != null)
+                    return;
                 _SetOnMouseWheel(this.m_VideoGrabber, null);
 
-                this.OnMouseWheel_ -= value;
+                if (this.m_OnMouseWheelCbGC.IsAllocated)
+                    this.m_OnMouseWheelCbGC.Free();
                 this.m_OnMouseWheelCb = null;
             }
         }
@@ -115,20 +126,26 @@ namespace VidGrabNoForm
 
                     _SetOnMultipurposeEncoderCompleted(this.m_VideoGrabber, this.m_OnMultipurposeEncoderCompletedCb);
                 }
+                else
+                    this.OnMultipurposeEncoderCompleted_ += value;
             }
 
             remove
             {
+                this.OnMultipurposeEncoderCompleted_ -= value;
+                if (this.OnMultipurposeEncoderCompleted_ != null)
+                    return;
                 _SetOnMultipurposeEncoderCompleted(this.m_VideoGrabber, null);
 
-                this.OnMultipurposeEncoderCompleted_ -= value;
+                if (this.m_OnMultipurposeEncoderCompletedCbGC.IsAllocated)
+                    this.m_OnMultipurposeEncoderCompletedCbGC.Free();
                 this.m_OnMultipurposeEncoderCompletedCb = null;
             }
         }
 
         /// <summary>
         /// Encoder error notifications follow the same rule: only the first handler attached
-        /// receives them.
+        /// hooks the engine.
         /// </summary>
         public event OnMultipurposeEncoderErrorEventHandler OnMultipurposeEncoderError
         {
@@ -147,19 +164,25 @@ namespace VidGrabNoForm
 
                     _SetOnMultipurposeEncoderError(this.m_VideoGrabber, this.m_OnMultipurposeEncoderErrorCb);
                 }
+                else
+                    this.OnMultipurposeEncoderError_ += value;
             }
 
             remove
             {
+                this.OnMultipurposeEncoderError_ -= value;
+                if (this.OnMultipurposeEncoderError_ != null)
+                    return;
                 _SetOnMultipurposeEncoderError(this.m_VideoGrabber, null);
 
-                this.OnMultipurposeEncoderError_ -= value;
+                if (this.m_OnMultipurposeEncoderErrorCbGC.IsAllocated)
+                    this.m_OnMultipurposeEncoderErrorCbGC.Free();
                 this.m_OnMultipurposeEncoderErrorCb = null;
             }
         }
 
         /// <summary>
-        /// Removing any handler stops all progress callbacks from the engine, because the setter is
+        /// Removing the last handler stops all progress callbacks from the engine, because the setter is
         /// passed null.
         /// </summary>
         public event OnMultipurposeEncoderProgressEventHandler OnMultipurposeEncoderProgress
@@ -179,13 +202,19 @@ namespace VidGrabNoForm
 
                     _SetOnMultipurposeEncoderProgress(this.m_VideoGrabber, this.m_OnMultipurposeEncoderProgressCb);
                 }
+                else
+                    this.OnMultipurposeEncoderProgress_ += value;
             }
 
             remove
             {
+                this.OnMultipurposeEncoderProgress_ -= value;
+                if (this.OnMultipurposeEncoderProgress_ != null)
+                    return;
                 _SetOnMultipurposeEncoderProgress(this.m_VideoGrabber, null);
 
-                this.OnMultipurposeEncoderProgress_ -= value;
+                if (this.m_OnMultipurposeEncoderProgressCbGC.IsAllocated)
+                    this.m_OnMultipurposeEncoderProgressCbGC.Free();
                 this.m_OnMultipurposeEncoderProgressCb = null;
             }
         }
@@ -211,19 +240,25 @@ namespace VidGrabNoForm
 
                     _SetOnNoVideoDevices(this.m_VideoGrabber, this.m_OnNoVideoDevicesCb);
                 }
+                else
+                    this.OnNoVideoDevices_ += value;
             }
 
             remove
             {
+                this.OnNoVideoDevices_ -= value;
+                if (this.OnNoVideoDevices_ != null)
+                    return;
                 _SetOnNoVideoDevices(this.m_VideoGrabber, null);
 
-                this.OnNoVideoDevices_ -= value;
+                if (this.m_OnNoVideoDevicesCbGC.IsAllocated)
+                    this.m_OnNoVideoDevicesCbGC.Free();
                 this.m_OnNoVideoDevicesCb = null;
             }
         }
 
         /// <summary>
-        /// One subscriber at most; an add made while one is attached is not registered.
+        /// An add made while a subscriber is attached is stored without registering again.
         /// </summary>
         public event OnPlayerBufferingDataEventHandler OnPlayerBufferingData
         {
@@ -242,20 +277,26 @@ namespace VidGrabNoForm
 
                     _SetOnPlayerBufferingData(this.m_VideoGrabber, this.m_OnPlayerBufferingDataCb);
                 }
+                else
+                    this.OnPlayerBufferingData_ += value;
             }
 
             remove
             {
+                this.OnPlayerBufferingData_ -= value;
+                if (this.OnPlayerBufferingData_ != null)
+                    return;
                 _SetOnPlayerBufferingData(this.m_VideoGrabber, null);
 
-                this.OnPlayerBufferingData_ -= value;
+                if (this.m_OnPlayerBufferingDataCbGC.IsAllocated)
+                    this.m_OnPlayerBufferingDataCbGC.Free();
                 this.m_OnPlayerBufferingDataCb = null;
             }
         }
 
         /// <summary>
-        /// The engine is hooked only on the first add. Later adds neither rehook it nor chain onto
-        /// the stored handler.
+        /// The engine is hooked only on the first add. Later adds chain onto the stored handler
+        /// without rehooking it.
         /// </summary>
         public event EventHandler OnPlayerEndOfPlaylist
         {
@@ -274,19 +315,25 @@ namespace VidGrabNoForm
 
                     _SetOnPlayerEndOfPlaylist(this.m_VideoGrabber, this.m_OnPlayerEndOfPlaylistCb);
                 }
+                else
+                    this.OnPlayerEndOfPlaylist_ += value;
             }
 
             remove
             {
+                this.OnPlayerEndOfPlaylist_ -= value;
+                if (this.OnPlayerEndOfPlaylist_ != null)
+                    return;
                 _SetOnPlayerEndOfPlaylist(this.m_VideoGrabber, null);
 
-                this.OnPlayerEndOfPlaylist_ -= value;
+                if (this.m_OnPlayerEndOfPlaylistCbGC.IsAllocated)
+                    this.m_OnPlayerEndOfPlaylistCbGC.Free();
                 this.m_OnPlayerEndOfPlaylistCb = null;
             }
         }
 
         /// <summary>
-        /// Unsubscribing clears m_OnPlayerEndOfStreamCb, so resubscribing creates and roots a new
+        /// Removing the last handler clears m_OnPlayerEndOfStreamCb, so resubscribing creates and roots a new
         /// callback delegate.
         /// </summary>
         public event EventHandler OnPlayerEndOfStream
@@ -306,13 +353,19 @@ namespace VidGrabNoForm
 
                     _SetOnPlayerEndOfStream(this.m_VideoGrabber, this.m_OnPlayerEndOfStreamCb);
                 }
+                else
+                    this.OnPlayerEndOfStream_ += value;
             }
 
             remove
             {
+                this.OnPlayerEndOfStream_ -= value;
+                if (this.OnPlayerEndOfStream_ != null)
+                    return;
                 _SetOnPlayerEndOfStream(this.m_VideoGrabber, null);
 
-                this.OnPlayerEndOfStream_ -= value;
+                if (this.m_OnPlayerEndOfStreamCbGC.IsAllocated)
+                    this.m_OnPlayerEndOfStreamCbGC.Free();
                 this.m_OnPlayerEndOfStreamCb = null;
             }
         }
@@ -338,13 +391,19 @@ namespace VidGrabNoForm
 
                     _SetOnPlayerOpened(this.m_VideoGrabber, this.m_OnPlayerOpenedCb);
                 }
+                else
+                    this.OnPlayerOpened_ += value;
             }
 
             remove
             {
+                this.OnPlayerOpened_ -= value;
+                if (this.OnPlayerOpened_ != null)
+                    return;
                 _SetOnPlayerOpened(this.m_VideoGrabber, null);
 
-                this.OnPlayerOpened_ -= value;
+                if (this.m_OnPlayerOpenedCbGC.IsAllocated)
+                    this.m_OnPlayerOpenedCbGC.Free();
                 this.m_OnPlayerOpenedCb = null;
             }
         }
@@ -370,20 +429,26 @@ namespace VidGrabNoForm
 
                     _SetOnPlayerStateChanged(this.m_VideoGrabber, this.m_OnPlayerStateChangedCb);
                 }
+                else
+                    this.OnPlayerStateChanged_ += value;
             }
 
             remove
             {
+                this.OnPlayerStateChanged_ -= value;
+                if (this.OnPlayerStateChanged_ != null)
+                    return;
                 _SetOnPlayerStateChanged(this.m_VideoGrabber, null);
 
-                this.OnPlayerStateChanged_ -= value;
+                if (this.m_OnPlayerStateChangedCbGC.IsAllocated)
+                    this.m_OnPlayerStateChangedCbGC.Free();
                 this.m_OnPlayerStateChangedCb = null;
             }
         }
 
         /// <summary>
-        /// Same pattern as OnMouseLeave: a single handler, with the native hook set on the first
-        /// add and cleared on any remove.
+        /// Same pattern as OnMouseLeave: the native hook is set on the first add and cleared when
+        /// the last handler is removed.
         /// </summary>
         public event OnPlayerUpdateTrackbarPositionEventHandler OnPlayerUpdateTrackbarPosition
         {
@@ -402,13 +467,19 @@ namespace VidGrabNoForm
 
                     _SetOnPlayerUpdateTrackbarPosition(this.m_VideoGrabber, this.m_OnPlayerUpdateTrackbarPositionCb);
                 }
+                else
+                    this.OnPlayerUpdateTrackbarPosition_ += value;
             }
 
             remove
             {
+                this.OnPlayerUpdateTrackbarPosition_ -= value;
+                if (this.OnPlayerUpdateTrackbarPosition_ != null)
+                    return;
                 _SetOnPlayerUpdateTrackbarPosition(this.m_VideoGrabber, null);
 
-                this.OnPlayerUpdateTrackbarPosition_ -= value;
+                if (this.m_OnPlayerUpdateTrackbarPositionCbGC.IsAllocated)
+                    this.m_OnPlayerUpdateTrackbarPositionCbGC.Free();
                 this.m_OnPlayerUpdateTrackbarPositionCb = null;
             }
         }
@@ -433,20 +504,26 @@ namespace VidGrabNoForm
 
                     _SetOnPreviewStarted(this.m_VideoGrabber, this.m_OnPreviewStartedCb);
                 }
+                else
+                    this.OnPreviewStarted_ += value;
             }
 
             remove
             {
+                this.OnPreviewStarted_ -= value;
+                if (this.OnPreviewStarted_ != null)
+                    return;
                 _SetOnPreviewStarted(this.m_VideoGrabber, null);
 
-                this.OnPreviewStarted_ -= value;
+                if (this.m_OnPreviewStartedCbGC.IsAllocated)
+                    this.m_OnPreviewStartedCbGC.Free();
                 this.m_OnPreviewStartedCb = null;
             }
         }
 
         /// <summary>
-        /// Raw audio callbacks are hooked in the engine only while this event has been added.
-        /// Removing any handler unhooks them.
+        /// Raw audio callbacks are hooked in the engine only while this event has a handler.
+        /// Removing the last handler unhooks them.
         /// </summary>
         public event OnRawAudioSampleEventHandler OnRawAudioSample
         {
@@ -465,19 +542,25 @@ namespace VidGrabNoForm
 
                     _SetOnRawAudioSample(this.m_VideoGrabber, this.m_OnRawAudioSampleCb);
                 }
+                else
+                    this.OnRawAudioSample_ += value;
             }
 
             remove
             {
+                this.OnRawAudioSample_ -= value;
+                if (this.OnRawAudioSample_ != null)
+                    return;
                 _SetOnRawAudioSample(this.m_VideoGrabber, null);
 
-                this.OnRawAudioSample_ -= value;
+                if (this.m_OnRawAudioSampleCbGC.IsAllocated)
+                    this.m_OnRawAudioSampleCbGC.Free();
                 this.m_OnRawAudioSampleCb = null;
             }
         }
 
         /// <summary>
-        /// Same rule as OnRawAudioSample. Removing any handler tells the engine to stop calling
+        /// Same rule as OnRawAudioSample. Removing the last handler tells the engine to stop calling
         /// back for raw video samples.
         /// </summary>
         public event OnRawVideoSampleEventHandler OnRawVideoSample
@@ -497,20 +580,26 @@ namespace VidGrabNoForm
 
                     _SetOnRawVideoSample(this.m_VideoGrabber, this.m_OnRawVideoSampleCb);
                 }
+                else
+                    this.OnRawVideoSample_ += value;
             }
 
             remove
             {
+                this.OnRawVideoSample_ -= value;
+                if (this.OnRawVideoSample_ != null)
+                    return;
                 _SetOnRawVideoSample(this.m_VideoGrabber, null);
 
-                this.OnRawVideoSample_ -= value;
+                if (this.m_OnRawVideoSampleCbGC.IsAllocated)
+                    this.m_OnRawVideoSampleCbGC.Free();
                 this.m_OnRawVideoSampleCb = null;
             }
         }
 
         /// <summary>
-        /// Recording completion reaches one handler at most; further adds while it is attached are
-        /// lost.
+        /// Recording completion reaches every attached handler; further adds while one is attached
+        /// do not hook the engine again.
         /// </summary>
         public event OnRecordingCompletedEventHandler OnRecordingCompleted
         {
@@ -529,13 +618,19 @@ namespace VidGrabNoForm
 
                     _SetOnRecordingCompleted(this.m_VideoGrabber, this.m_OnRecordingCompletedCb);
                 }
+                else
+                    this.OnRecordingCompleted_ += value;
             }
 
             remove
             {
+                this.OnRecordingCompleted_ -= value;
+                if (this.OnRecordingCompleted_ != null)
+                    return;
                 _SetOnRecordingCompleted(this.m_VideoGrabber, null);
 
-                this.OnRecordingCompleted_ -= value;
+                if (this.m_OnRecordingCompletedCbGC.IsAllocated)
+                    this.m_OnRecordingCompletedCbGC.Free();
                 this.m_OnRecordingCompletedCb = null;
             }
         }
@@ -561,13 +656,19 @@ namespace VidGrabNoForm
 
                     _SetOnRecordingPaused(this.m_VideoGrabber, this.m_OnRecordingPausedCb);
                 }
+                else
+                    this.OnRecordingPaused_ += value;
             }
 
             remove
             {
+                this.OnRecordingPaused_ -= value;
+                if (this.OnRecordingPaused_ != null)
+                    return;
                 _SetOnRecordingPaused(this.m_VideoGrabber, null);
 
-                this.OnRecordingPaused_ -= value;
+                if (this.m_OnRecordingPausedCbGC.IsAllocated)
+                    this.m_OnRecordingPausedCbGC.Free();
                 this.m_OnRecordingPausedCb = null;
             }
         }
@@ -592,20 +693,25 @@ namespace VidGrabNoForm
 
                     _SetOnRecordingReadyToStart(this.m_VideoGrabber, this.m_OnRecordingReadyToStartCb);
                 }
+                else
+                    this.OnRecordingReadyToStart_ += value;
             }
 
             remove
             {
+                this.OnRecordingReadyToStart_ -= value;
+                if (this.OnRecordingReadyToStart_ != null)
+                    return;
                 _SetOnRecordingReadyToStart(this.m_VideoGrabber, null);
 
-                this.OnRecordingReadyToStart_ -= value;
+                if (this.m_OnRecordingReadyToStartCbGC.IsAllocated)
+                    this.m_OnRecordingReadyToStartCbGC.Free();
                 this.m_OnRecordingReadyToStartCb = null;
             }
         }
 
         /// <summary>
-        /// The unhook runs before the managed removal, as in OnMouseLeave, whichever handler is
-        /// passed.
+        /// The unhook runs once the last handler is removed, as in OnMouseLeave.
         /// </summary>
         public event OnRecordingStartedEventHandler OnRecordingStarted
         {
@@ -624,20 +730,26 @@ namespace VidGrabNoForm
 
                     _SetOnRecordingStarted(this.m_VideoGrabber, this.m_OnRecordingStartedCb);
                 }
+                else
+                    this.OnRecordingStarted_ += value;
             }
 
             remove
             {
+                this.OnRecordingStarted_ -= value;
+                if (this.OnRecordingStarted_ != null)
+                    return;
                 _SetOnRecordingStarted(this.m_VideoGrabber, null);
 
-                this.OnRecordingStarted_ -= value;
+                if (this.m_OnRecordingStartedCbGC.IsAllocated)
+                    this.m_OnRecordingStartedCbGC.Free();
                 this.m_OnRecordingStartedCb = null;
             }
         }
 
         /// <summary>
-        /// A single subscriber receives re-encoding completion. Remove always passes null to the
-        /// engine setter.
+        /// Every subscriber receives re-encoding completion. Removing the last one passes null to
+        /// the engine setter.
         /// </summary>
         public event OnReencodingCompletedEventHandler OnReencodingCompleted
         {
@@ -656,19 +768,25 @@ namespace VidGrabNoForm
 
                     _SetOnReencodingCompleted(this.m_VideoGrabber, this.m_OnReencodingCompletedCb);
                 }
+                else
+                    this.OnReencodingCompleted_ += value;
             }
 
             remove
             {
+                this.OnReencodingCompleted_ -= value;
+                if (this.OnReencodingCompleted_ != null)
+                    return;
                 _SetOnReencodingCompleted(this.m_VideoGrabber, null);
 
-                this.OnReencodingCompleted_ -= value;
+                if (this.m_OnReencodingCompletedCbGC.IsAllocated)
+                    this.m_OnReencodingCompletedCbGC.Free();
                 this.m_OnReencodingCompletedCb = null;
             }
         }
 
         /// <summary>
-        /// Re-encoding progress uses the same hook. A new delegate is built after each remove
+        /// Re-encoding progress uses the same hook. A new delegate is built after the last remove
         /// because the callback field is cleared.
         /// </summary>
         public event OnReencodingProgressEventHandler OnReencodingProgress
@@ -688,19 +806,25 @@ namespace VidGrabNoForm
 
                     _SetOnReencodingProgress(this.m_VideoGrabber, this.m_OnReencodingProgressCb);
                 }
+                else
+                    this.OnReencodingProgress_ += value;
             }
 
             remove
             {
+                this.OnReencodingProgress_ -= value;
+                if (this.OnReencodingProgress_ != null)
+                    return;
                 _SetOnReencodingProgress(this.m_VideoGrabber, null);
 
-                this.OnReencodingProgress_ -= value;
+                if (this.m_OnReencodingProgressCbGC.IsAllocated)
+                    this.m_OnReencodingProgressCbGC.Free();
                 this.m_OnReencodingProgressCb = null;
             }
         }
 
         /// <summary>
-        /// Same single-subscriber pattern. The callback stays rooted through its GCHandle field
+        /// Same pattern. The callback stays rooted through its GCHandle field
         /// while the engine may call it.
         /// </summary>
         public event OnReencodingStartedEventHandler OnReencodingStarted
@@ -720,13 +844,19 @@ namespace VidGrabNoForm
 
                     _SetOnReencodingStarted(this.m_VideoGrabber, this.m_OnReencodingStartedCb);
                 }
+                else
+                    this.OnReencodingStarted_ += value;
             }
 
             remove
             {
+                this.OnReencodingStarted_ -= value;
+                if (this.OnReencodingStarted_ != null)
+                    return;
                 _SetOnReencodingStarted(this.m_VideoGrabber, null);
 
-                this.OnReencodingStarted_ -= value;
+                if (this.m_OnReencodingStartedCbGC.IsAllocated)
+                    this.m_OnReencodingStartedCbGC.Free();
                 this.m_OnReencodingStartedCb = null;
             }
         }
@@ -751,19 +881,26 @@ namespace VidGrabNoForm
 
                     _SetOnReinitializing(this.m_VideoGrabber, this.m_OnReinitializingCb);
                 }
+                else
+                    this.OnReinitializing_ += value;
             }
 
             remove
             {
+                this.OnReinitializing_ -= value;
+                if (this.OnReinitializing_ != null)
+                    return;
                 _SetOnReinitializing(this.m_VideoGrabber, null);
 
-                this.OnReinitializing_ -= value;
+                if (this.m_OnReinitializingCbGC.IsAllocated)
+                    this.m_OnReinitializingCbGC.Free();
                 this.m_OnReinitializingCb = null;
             }
         }
 
         /// <summary>
-        /// Resize notifications go to at most one handler; an add while one is attached is ignored.
+        /// Resize notifications go to every attached handler; an add while one is attached does not
+        /// hook the engine again.
         /// </summary>
         public event OnResizeVideoEventHandler OnResizeVideo
         {
@@ -782,20 +919,26 @@ namespace VidGrabNoForm
 
                     _SetOnResizeVideo(this.m_VideoGrabber, this.m_OnResizeVideoCb);
                 }
+                else
+                    this.OnResizeVideo_ += value;
             }
 
             remove
             {
+                this.OnResizeVideo_ -= value;
+                if (this.OnResizeVideo_ != null)
+                    return;
                 _SetOnResizeVideo(this.m_VideoGrabber, null);
 
-                this.OnResizeVideo_ -= value;
+                if (this.m_OnResizeVideoCbGC.IsAllocated)
+                    this.m_OnResizeVideoCbGC.Free();
                 this.m_OnResizeVideoCb = null;
             }
         }
 
         /// <summary>
-        /// The engine is unhooked on every remove, including the removal of a handler that was
-        /// never added.
+        /// The engine is unhooked when the last handler is removed; removing a handler that was
+        /// never added changes nothing.
         /// </summary>
         public event EventHandler OnStoppingGraph
         {
@@ -814,13 +957,19 @@ namespace VidGrabNoForm
 
                     _SetOnStoppingGraph(this.m_VideoGrabber, this.m_OnStoppingGraphCb);
                 }
+                else
+                    this.OnStoppingGraph_ += value;
             }
 
             remove
             {
+                this.OnStoppingGraph_ -= value;
+                if (this.OnStoppingGraph_ != null)
+                    return;
                 _SetOnStoppingGraph(this.m_VideoGrabber, null);
 
-                this.OnStoppingGraph_ -= value;
+                if (this.m_OnStoppingGraphCbGC.IsAllocated)
+                    this.m_OnStoppingGraphCbGC.Free();
                 this.m_OnStoppingGraphCb = null;
             }
         }
@@ -845,20 +994,26 @@ namespace VidGrabNoForm
 
                     _SetOnStoppingGraphCompleted(this.m_VideoGrabber, this.m_OnStoppingGraphCompletedCb);
                 }
+                else
+                    this.OnStoppingGraphCompleted_ += value;
             }
 
             remove
             {
+                this.OnStoppingGraphCompleted_ -= value;
+                if (this.OnStoppingGraphCompleted_ != null)
+                    return;
                 _SetOnStoppingGraphCompleted(this.m_VideoGrabber, null);
 
-                this.OnStoppingGraphCompleted_ -= value;
+                if (this.m_OnStoppingGraphCompletedCbGC.IsAllocated)
+                    this.m_OnStoppingGraphCompletedCbGC.Free();
                 this.m_OnStoppingGraphCompletedCb = null;
             }
         }
 
         /// <summary>
-        /// Only the first handler is kept. Adding null still registers the native callback with the
-        /// engine.
+        /// Only the first handler registers the native callback. Adding null still registers it with
+        /// the engine.
         /// </summary>
         public event OnTextOverlayScrollingCompletedEventHandler OnTextOverlayScrollingCompleted
         {
@@ -877,13 +1032,19 @@ namespace VidGrabNoForm
 
                     _SetOnTextOverlayScrollingCompleted(this.m_VideoGrabber, this.m_OnTextOverlayScrollingCompletedCb);
                 }
+                else
+                    this.OnTextOverlayScrollingCompleted_ += value;
             }
 
             remove
             {
+                this.OnTextOverlayScrollingCompleted_ -= value;
+                if (this.OnTextOverlayScrollingCompleted_ != null)
+                    return;
                 _SetOnTextOverlayScrollingCompleted(this.m_VideoGrabber, null);
 
-                this.OnTextOverlayScrollingCompleted_ -= value;
+                if (this.m_OnTextOverlayScrollingCompletedCbGC.IsAllocated)
+                    this.m_OnTextOverlayScrollingCompletedCbGC.Free();
                 this.m_OnTextOverlayScrollingCompletedCb = null;
             }
         }
@@ -909,13 +1070,19 @@ namespace VidGrabNoForm
 
                     _SetOnThirdPartyFilterConnected(this.m_VideoGrabber, this.m_OnThirdPartyFilterConnectedCb);
                 }
+                else
+                    this.OnThirdPartyFilterConnected_ += value;
             }
 
             remove
             {
+                this.OnThirdPartyFilterConnected_ -= value;
+                if (this.OnThirdPartyFilterConnected_ != null)
+                    return;
                 _SetOnThirdPartyFilterConnected(this.m_VideoGrabber, null);
 
-                this.OnThirdPartyFilterConnected_ -= value;
+                if (this.m_OnThirdPartyFilterConnectedCbGC.IsAllocated)
+                    this.m_OnThirdPartyFilterConnectedCbGC.Free();
                 this.m_OnThirdPartyFilterConnectedCb = null;
             }
         }
@@ -941,20 +1108,26 @@ namespace VidGrabNoForm
 
                     _SetOnThirdPartyFilterConnected2(this.m_VideoGrabber, this.m_OnThirdPartyFilterConnected2Cb);
                 }
+                else
+                    this.OnThirdPartyFilterConnected2_ += value;
             }
 
             remove
             {
+                this.OnThirdPartyFilterConnected2_ -= value;
+                if (this.OnThirdPartyFilterConnected2_ != null)
+                    return;
                 _SetOnThirdPartyFilterConnected2(this.m_VideoGrabber, null);
 
-                this.OnThirdPartyFilterConnected2_ -= value;
+                if (this.m_OnThirdPartyFilterConnected2CbGC.IsAllocated)
+                    this.m_OnThirdPartyFilterConnected2CbGC.Free();
                 this.m_OnThirdPartyFilterConnected2Cb = null;
             }
         }
 
         /// <summary>
-        /// Same single-subscriber scheme as OnMouseLeave. The thread-sync callback is unhooked on
-        /// any remove.
+        /// Same scheme as OnMouseLeave. The thread-sync callback is unhooked when the last handler
+        /// is removed.
         /// </summary>
         public event OnThreadSyncEventHandler OnThreadSync
         {
@@ -973,20 +1146,26 @@ namespace VidGrabNoForm
 
                     _SetOnThreadSync(this.m_VideoGrabber, this.m_OnThreadSyncCb);
                 }
+                else
+                    this.OnThreadSync_ += value;
             }
 
             remove
             {
+                this.OnThreadSync_ -= value;
+                if (this.OnThreadSync_ != null)
+                    return;
                 _SetOnThreadSync(this.m_VideoGrabber, null);
 
-                this.OnThreadSync_ -= value;
+                if (this.m_OnThreadSyncCbGC.IsAllocated)
+                    this.m_OnThreadSyncCbGC.Free();
                 this.m_OnThreadSyncCb = null;
             }
         }
 
         /// <summary>
-        /// Same pattern. Channel-scan completion is hooked on the first add and unhooked on any
-        /// remove.
+        /// Same pattern. Channel-scan completion is hooked on the first add and unhooked on the
+        /// last remove.
         /// </summary>
         public event EventHandler OnTVChannelScanCompleted
         {
@@ -1005,13 +1184,19 @@ namespace VidGrabNoForm
 
                     _SetOnTVChannelScanCompleted(this.m_VideoGrabber, this.m_OnTVChannelScanCompletedCb);
                 }
+                else
+                    this.OnTVChannelScanCompleted_ += value;
             }
 
             remove
             {
+                this.OnTVChannelScanCompleted_ -= value;
+                if (this.OnTVChannelScanCompleted_ != null)
+                    return;
                 _SetOnTVChannelScanCompleted(this.m_VideoGrabber, null);
 
-                this.OnTVChannelScanCompleted_ -= value;
+                if (this.m_OnTVChannelScanCompletedCbGC.IsAllocated)
+                    this.m_OnTVChannelScanCompletedCbGC.Free();
                 this.m_OnTVChannelScanCompletedCb = null;
             }
         }

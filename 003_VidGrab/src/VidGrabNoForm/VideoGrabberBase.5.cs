@@ -18,8 +18,8 @@ namespace VidGrabNoForm
         {
             add
             {
-                // Only the first subscriber is stored and registered. While a handler is attached,
-                // further adds leave both the event and the engine untouched.
+                // Only the first subscriber is registered with the engine. While a handler is
+                // attached, further adds are only stored and leave the engine untouched.
                 if (OnTVChannelScanStarted_ == null)
                 {
                     OnTVChannelScanStarted_ += value;
@@ -40,16 +40,21 @@ namespace VidGrabNoForm
                     // a callback arriving at once already finds a subscriber.
                     _SetOnTVChannelScanStarted(this.m_VideoGrabber, m_OnTVChannelScanStartedCb);
                 }
+                else
+                    OnTVChannelScanStarted_ += value;
             }
             remove
             {
-                // The engine is detached before the managed handler is removed, so no callback can
-                // fire into a half-cleared event. This runs on every remove, whichever handler is
-                // passed.
-                _SetOnTVChannelScanStarted(this.m_VideoGrabber, null);
+                // The engine is detached once the last handler is removed; a callback arriving in
+                // between finds no handler. Removing a handler that was never added changes nothing.
                 OnTVChannelScanStarted_ -= value;
-                // With this cleared, the next first subscription builds a fresh delegate and a
-                // fresh handle instead of reusing these.
+                if (OnTVChannelScanStarted_ != null)
+                    return;
+                _SetOnTVChannelScanStarted(this.m_VideoGrabber, null);
+                // With the handle freed and this cleared, the next first subscription builds a fresh
+                // delegate and a fresh handle instead of reusing these.
+                if (m_OnTVChannelScanStartedCbGC.IsAllocated)
+                    m_OnTVChannelScanStartedCbGC.Free();
                 m_OnTVChannelScanStartedCb = null;
             }
         }
@@ -59,8 +64,8 @@ namespace VidGrabNoForm
         {
             add
             {
-                // Same rule as the channel scan event: only the first subscriber is attached, and
-                // the engine is called only then.
+                // Same rule as the channel scan event: the engine is called only for the first
+                // subscriber.
                 if (OnTVChannelSelected_ == null)
                 {
                     OnTVChannelSelected_ += value;
@@ -76,13 +81,18 @@ namespace VidGrabNoForm
 
                     _SetOnTVChannelSelected(this.m_VideoGrabber, m_OnTVChannelSelectedCb);
                 }
+                else
+                    OnTVChannelSelected_ += value;
             }
             remove
             {
-                // The engine stops calling before the handler is removed, whichever handler is
-                // passed.
-                _SetOnTVChannelSelected(this.m_VideoGrabber, null);
+                // The engine stops calling once the last handler is removed.
                 OnTVChannelSelected_ -= value;
+                if (OnTVChannelSelected_ != null)
+                    return;
+                _SetOnTVChannelSelected(this.m_VideoGrabber, null);
+                if (m_OnTVChannelSelectedCbGC.IsAllocated)
+                    m_OnTVChannelSelectedCbGC.Free();
                 m_OnTVChannelSelectedCb = null;
             }
         }
@@ -92,8 +102,8 @@ namespace VidGrabNoForm
         {
             add
             {
-                // Only the first subscriber is attached; later adds are ignored while one is
-                // present.
+                // Only the first subscriber registers with the engine; later adds are only stored
+                // while one is present.
                 if (OnVideoCompressionSettings_ == null)
                 {
                     OnVideoCompressionSettings_ += value;
@@ -109,12 +119,18 @@ namespace VidGrabNoForm
 
                     _SetOnVideoCompressionSettings(this.m_VideoGrabber, m_OnVideoCompressionSettingsCb);
                 }
+                else
+                    OnVideoCompressionSettings_ += value;
             }
             remove
             {
-                // The engine is detached first, so no callback can race a cleared event.
-                _SetOnVideoCompressionSettings(this.m_VideoGrabber, null);
+                // The engine is detached once no handler is left, before the delegate is dropped.
                 OnVideoCompressionSettings_ -= value;
+                if (OnVideoCompressionSettings_ != null)
+                    return;
+                _SetOnVideoCompressionSettings(this.m_VideoGrabber, null);
+                if (m_OnVideoCompressionSettingsCbGC.IsAllocated)
+                    m_OnVideoCompressionSettingsCbGC.Free();
                 m_OnVideoCompressionSettingsCb = null;
             }
         }
@@ -124,7 +140,7 @@ namespace VidGrabNoForm
         {
             add
             {
-                // Only the first subscriber is attached and registered with the engine.
+                // Only the first subscriber is registered with the engine.
                 if (OnVideoDeviceSelected_ == null)
                 {
                     OnVideoDeviceSelected_ += value;
@@ -140,13 +156,19 @@ namespace VidGrabNoForm
 
                     _SetOnVideoDeviceSelected(this.m_VideoGrabber, m_OnVideoDeviceSelectedCb);
                 }
+                else
+                    OnVideoDeviceSelected_ += value;
             }
             remove
             {
-                // Any remove detaches the engine callback, even one for a handler that was never
-                // added.
-                _SetOnVideoDeviceSelected(this.m_VideoGrabber, null);
+                // Removing the last handler detaches the engine callback; removing one that was
+                // never added changes nothing.
                 OnVideoDeviceSelected_ -= value;
+                if (OnVideoDeviceSelected_ != null)
+                    return;
+                _SetOnVideoDeviceSelected(this.m_VideoGrabber, null);
+                if (m_OnVideoDeviceSelectedCbGC.IsAllocated)
+                    m_OnVideoDeviceSelectedCbGC.Free();
                 m_OnVideoDeviceSelectedCb = null;
             }
         }
@@ -156,8 +178,8 @@ namespace VidGrabNoForm
         {
             add
             {
-                // Only the first subscriber is attached; the engine is registered once per first
-                // subscription.
+                // The engine is registered once per first subscription; later ones are only
+                // stored.
                 if (OnVideoFromBitmapsNextFrameNeeded_ == null)
                 {
                     OnVideoFromBitmapsNextFrameNeeded_ += value;
@@ -172,13 +194,19 @@ namespace VidGrabNoForm
 
                     _SetOnVideoFromBitmapsNextFrameNeeded(this.m_VideoGrabber, m_OnVideoFromBitmapsNextFrameNeededCb);
                 }
+                else
+                    OnVideoFromBitmapsNextFrameNeeded_ += value;
             }
             remove
             {
-                // The engine is detached before the managed handler goes, and the field is cleared
-                // for the next subscription.
-                _SetOnVideoFromBitmapsNextFrameNeeded(this.m_VideoGrabber, null);
+                // The engine is detached once the last handler goes, and the handle is freed and the
+                // field cleared for the next subscription.
                 OnVideoFromBitmapsNextFrameNeeded_ -= value;
+                if (OnVideoFromBitmapsNextFrameNeeded_ != null)
+                    return;
+                _SetOnVideoFromBitmapsNextFrameNeeded(this.m_VideoGrabber, null);
+                if (m_OnVideoFromBitmapsNextFrameNeededCbGC.IsAllocated)
+                    m_OnVideoFromBitmapsNextFrameNeededCbGC.Free();
                 m_OnVideoFromBitmapsNextFrameNeededCb = null;
             }
         }

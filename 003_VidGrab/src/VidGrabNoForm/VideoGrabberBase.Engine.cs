@@ -2434,7 +2434,7 @@ namespace VidGrabNoForm
                         throw new FileNotFoundException(DLLLib + " failed to load.", DLLLib);
                     m_hModule = module;
                 }
-                m_gch = GCHandle.Alloc(this);
+                m_gch = GCHandle.Alloc(this, GCHandleType.Weak);
                 _InitSyncMgr(IntPtr.Zero, System.Diagnostics.Debugger.IsAttached, false);
                 m_VideoGrabber = _CreateVideoGrabber((IntPtr)m_gch);
                 _SetLicenseString(m_VideoGrabber, "WRAPVER_131230");

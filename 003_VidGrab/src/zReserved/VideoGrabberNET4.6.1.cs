@@ -120,6 +120,9 @@ namespace zReserved {
                 catch {
                     e = 41;
                 }
+                if ((m_LasDLLInfoHandle == System.IntPtr.Zero)) {
+                    e = 41;
+                }
                 return e;
             }
             
@@ -138,6 +141,9 @@ namespace zReserved {
                     m_LasDLLInfoHandle = LoadLibrary(DLLPath);
                 }
                 catch {
+                    e = 4;
+                }
+                if ((m_LasDLLInfoHandle == System.IntPtr.Zero)) {
                     e = 4;
                 }
             }
@@ -432,7 +438,7 @@ namespace VidGrab {
             }
             else if ((m_OnPrepareNextClip != null)) {
                 m_OnPrepareNextClip(this, EventArgs);
-                if ((EventArgs.NextClipFileName == "")) {
+                if (string.IsNullOrEmpty(EventArgs.NextClipFileName)) {
                     // Appears to call us on looping previously played lists, so we need to limit that somehow
                     return string.Empty;
                 }
