@@ -2488,7 +2488,7 @@ namespace VidGrabNoForm
             return _GetLastFrameBitmapBits2(m_VideoGrabber, BufferIndex, WithOverlays, ReleaseFrame, out BitmapWidth, out BitmapHeight, out BitmapLineSize, out BitmapSize, out BitmapBitsPerPixel);
         }
 
-        /// <summary>Destroys the engine object once and frees the handles that kept this object and its callbacks alive.</summary>
+        /// <summary>Destroys the engine object once and frees its handles: this object's own and those that kept its callbacks alive.</summary>
         public void Dispose()
         {
             if (disposed)
