@@ -1,17 +1,15 @@
 using System;
 
 namespace VidGrabNoForm {
-    #region dummy
-
     public partial class VideoGrabber : MarshalByRefObject, IDisposable {
 
         /// <summary>
         /// Callback that forwards the compression capabilities and defaults into a
-        /// TOnVideoCompressionSettingsEventArgs and raises bo; it does nothing when no handler is
-        /// attached, so the arguments are never built.
+        /// TOnVideoCompressionSettingsEventArgs and raises OnVideoCompressionSettings_; it does
+        /// nothing when no handler is attached, so the arguments are never built.
         /// </summary>
         void OnVideoCompressionSettingsCb(IntPtr Object, IntPtr Sender, bool CanKeyFrameRate, bool CanPFramesPerKeyFrame, bool CanQuality, bool CanWindowSize, bool CanSpecifyDataRate, int DefaultFrameRate, int DefaultPFramesPerKey, double DefaultQuality, int DefaultWindowSize, int DefaultDataRate) {
-            if (bo != null) {
+            if (OnVideoCompressionSettings_ != null) {
                 // Construct the arguments
                 TOnVideoCompressionSettingsEventArgs e = new TOnVideoCompressionSettingsEventArgs();
                 // Set the values
@@ -29,7 +27,7 @@ namespace VidGrabNoForm {
                 e.defaultWindowSize = DefaultWindowSize;
                 e.defaultDataRate = DefaultDataRate;
                 // Invoke the delegate
-                bo(this, e);
+                OnVideoCompressionSettings_(this, e);
             }
         }
 
@@ -37,15 +35,13 @@ namespace VidGrabNoForm {
         void OnVideoDeviceSelectedCb(IntPtr Object, IntPtr Sender) {
             // Only the fact of selection reaches the handler; Object and Sender are dropped and a
             // plain EventArgs is sent.
-            if (bp != null) {
-                // Construct the arguments
-                EventArgs e = new EventArgs();
+            if (OnVideoDeviceSelected_ != null) {
                 // Invoke the delegate
-                bp(this, e);
+                OnVideoDeviceSelected_(this, new EventArgs());
             }
         }
         void OnVideoFromBitmapsNextFrameNeededCb(IntPtr Object, IntPtr Sender, bool FirstSample) {
-            if (bq != null) {
+            if (OnVideoFromBitmapsNextFrameNeeded_ != null) {
                 // Construct the arguments
                 TOnVideoFromBitmapsNextFrameNeededEventArgs e = new TOnVideoFromBitmapsNextFrameNeededEventArgs();
                 // Set the values
@@ -55,11 +51,9 @@ namespace VidGrabNoForm {
                 e.firstSample = FirstSample;
 
                 // Invoke the delegate
-                bq(this, e);
+                OnVideoFromBitmapsNextFrameNeeded_(this, e);
             }
         }
 
     }
-    #endregion dummy
-
 }
