@@ -8,9 +8,9 @@ namespace VidGrabNoForm
     public partial class VideoGrabberBase : DependencyObject, IDisposable
     {
         /// <summary>
-        /// These private events are backing declarations. The public events below store their
-        /// handlers in the m_ fields and forward native notifications through the matching Cb
-        /// methods.
+        /// These private events are backing declarations. Each public event below stores its
+        /// handlers in its own OnXxx_ backing event, and the matching Cb method forwards native
+        /// notifications to it.
         /// </summary>
         private event OnPlayerBufferingDataEventHandler OnPlayerBufferingData_;
         private event EventHandler OnPlayerEndOfPlaylist_;
@@ -55,9 +55,9 @@ namespace VidGrabNoForm
                 // The native callback is registered once, for the first subscriber. While a
                 // handler is already attached, further add calls only combine with it, so every
                 // managed handler is raised.
-                if (m_OnAudioDeviceSelected == null)
+                if (OnAudioDeviceSelected_ == null)
                 {
-                    m_OnAudioDeviceSelected += value;
+                    OnAudioDeviceSelected_ += value;
                     // The managed-to-native delegate is created lazily and reused. Clearing it in
                     // the last remove makes the next subscription build and pin a new delegate before
                     // handing it to the engine.
@@ -77,15 +77,15 @@ namespace VidGrabNoForm
                     _SetOnAudioDeviceSelected(m_VideoGrabber, m_OnAudioDeviceSelectedCb);
                 }
                 else
-                    m_OnAudioDeviceSelected += value;
+                    OnAudioDeviceSelected_ += value;
             }
             // Unsubscribing the last handler detaches the engine before the delegate is dropped,
             // so no native event can reach it. Removing a value that was never added, or one of
             // several handlers, leaves the others connected.
             remove
             {
-                m_OnAudioDeviceSelected -= value;
-                if (m_OnAudioDeviceSelected != null)
+                OnAudioDeviceSelected_ -= value;
+                if (OnAudioDeviceSelected_ != null)
                     return;
                 // A null callback tells the engine to stop raising this event for the
                 // m_VideoGrabber instance.
@@ -105,9 +105,9 @@ namespace VidGrabNoForm
         {
             add
             {
-                if (m_OnAudioPeak == null)
+                if (OnAudioPeak_ == null)
                 {
-                    m_OnAudioPeak += value;
+                    OnAudioPeak_ += value;
                     if (m_OnAudioPeakCb == null)
                     {
                         m_OnAudioPeakCb = OnAudioPeakCb;
@@ -117,14 +117,14 @@ namespace VidGrabNoForm
                     _SetOnAudioPeak(m_VideoGrabber, m_OnAudioPeakCb);
                 }
                 else
-                    m_OnAudioPeak += value;
+                    OnAudioPeak_ += value;
             }
             remove
             {
                 // Same order as the other events: once no handler is left, the engine is detached
                 // before the delegate is released.
-                m_OnAudioPeak -= value;
-                if (m_OnAudioPeak != null)
+                OnAudioPeak_ -= value;
+                if (OnAudioPeak_ != null)
                     return;
                 _SetOnAudioPeak(m_VideoGrabber, null);
                 if (m_OnAudioPeakCbGC.IsAllocated)
@@ -141,9 +141,9 @@ namespace VidGrabNoForm
         {
             add
             {
-                if (m_OnAuthenticationNeeded == null)
+                if (OnAuthenticationNeeded_ == null)
                 {
-                    m_OnAuthenticationNeeded += value;
+                    OnAuthenticationNeeded_ += value;
                     if (m_OnAuthenticationNeededCb == null)
                     {
                         m_OnAuthenticationNeededCb = OnAuthenticationNeededCb;
@@ -153,12 +153,12 @@ namespace VidGrabNoForm
                     _SetOnAuthenticationNeeded(m_VideoGrabber, m_OnAuthenticationNeededCb);
                 }
                 else
-                    m_OnAuthenticationNeeded += value;
+                    OnAuthenticationNeeded_ += value;
             }
             remove
             {
-                m_OnAuthenticationNeeded -= value;
-                if (m_OnAuthenticationNeeded != null)
+                OnAuthenticationNeeded_ -= value;
+                if (OnAuthenticationNeeded_ != null)
                     return;
                 _SetOnAuthenticationNeeded(m_VideoGrabber, null);
                 if (m_OnAuthenticationNeededCbGC.IsAllocated)
@@ -171,9 +171,9 @@ namespace VidGrabNoForm
         {
             add
             {
-                if (m_OnAVIDurationUpdated == null)
+                if (OnAVIDurationUpdated_ == null)
                 {
-                    m_OnAVIDurationUpdated += value;
+                    OnAVIDurationUpdated_ += value;
                     if (m_OnAVIDurationUpdatedCb == null)
                     {
                         m_OnAVIDurationUpdatedCb = OnAVIDurationUpdatedCb;
@@ -183,12 +183,12 @@ namespace VidGrabNoForm
                     _SetOnAVIDurationUpdated(m_VideoGrabber, m_OnAVIDurationUpdatedCb);
                 }
                 else
-                    m_OnAVIDurationUpdated += value;
+                    OnAVIDurationUpdated_ += value;
             }
             remove
             {
-                m_OnAVIDurationUpdated -= value;
-                if (m_OnAVIDurationUpdated != null)
+                OnAVIDurationUpdated_ -= value;
+                if (OnAVIDurationUpdated_ != null)
                     return;
                 _SetOnAVIDurationUpdated(m_VideoGrabber, null);
                 if (m_OnAVIDurationUpdatedCbGC.IsAllocated)
@@ -205,9 +205,9 @@ namespace VidGrabNoForm
         {
             add
             {
-                if (m_OnBacktimedFramesCountReached == null)
+                if (OnBacktimedFramesCountReached_ == null)
                 {
-                    m_OnBacktimedFramesCountReached += value;
+                    OnBacktimedFramesCountReached_ += value;
                     if (m_OnBacktimedFramesCountReachedCb == null)
                     {
                         m_OnBacktimedFramesCountReachedCb = OnBacktimedFramesCountReachedCb;
@@ -217,12 +217,12 @@ namespace VidGrabNoForm
                     _SetOnBacktimedFramesCountReached(m_VideoGrabber, m_OnBacktimedFramesCountReachedCb);
                 }
                 else
-                    m_OnBacktimedFramesCountReached += value;
+                    OnBacktimedFramesCountReached_ += value;
             }
             remove
             {
-                m_OnBacktimedFramesCountReached -= value;
-                if (m_OnBacktimedFramesCountReached != null)
+                OnBacktimedFramesCountReached_ -= value;
+                if (OnBacktimedFramesCountReached_ != null)
                     return;
                 _SetOnBacktimedFramesCountReached(m_VideoGrabber, null);
                 if (m_OnBacktimedFramesCountReachedCbGC.IsAllocated)
@@ -235,9 +235,9 @@ namespace VidGrabNoForm
         {
             add
             {
-                if (m_OnBitmapsLoadingProgress == null)
+                if (OnBitmapsLoadingProgress_ == null)
                 {
-                    m_OnBitmapsLoadingProgress += value;
+                    OnBitmapsLoadingProgress_ += value;
                     if (m_OnBitmapsLoadingProgressCb == null)
                     {
                         m_OnBitmapsLoadingProgressCb = OnBitmapsLoadingProgressCb;
@@ -247,12 +247,12 @@ namespace VidGrabNoForm
                     _SetOnBitmapsLoadingProgress(m_VideoGrabber, m_OnBitmapsLoadingProgressCb);
                 }
                 else
-                    m_OnBitmapsLoadingProgress += value;
+                    OnBitmapsLoadingProgress_ += value;
             }
             remove
             {
-                m_OnBitmapsLoadingProgress -= value;
-                if (m_OnBitmapsLoadingProgress != null)
+                OnBitmapsLoadingProgress_ -= value;
+                if (OnBitmapsLoadingProgress_ != null)
                     return;
                 _SetOnBitmapsLoadingProgress(m_VideoGrabber, null);
                 if (m_OnBitmapsLoadingProgressCbGC.IsAllocated)
@@ -265,9 +265,9 @@ namespace VidGrabNoForm
         {
             add
             {
-                if (m_OnClientConnection == null)
+                if (OnClientConnection_ == null)
                 {
-                    m_OnClientConnection += value;
+                    OnClientConnection_ += value;
                     if (m_OnClientConnectionCb == null)
                     {
                         m_OnClientConnectionCb = OnClientConnectionCb;
@@ -277,12 +277,12 @@ namespace VidGrabNoForm
                     _SetOnClientConnection(m_VideoGrabber, m_OnClientConnectionCb);
                 }
                 else
-                    m_OnClientConnection += value;
+                    OnClientConnection_ += value;
             }
             remove
             {
-                m_OnClientConnection -= value;
-                if (m_OnClientConnection != null)
+                OnClientConnection_ -= value;
+                if (OnClientConnection_ != null)
                     return;
                 _SetOnClientConnection(m_VideoGrabber, null);
                 if (m_OnClientConnectionCbGC.IsAllocated)
@@ -295,9 +295,9 @@ namespace VidGrabNoForm
         {
             add
             {
-                if (m_OnColorKeyChange == null)
+                if (OnColorKeyChange_ == null)
                 {
-                    m_OnColorKeyChange += value;
+                    OnColorKeyChange_ += value;
                     if (m_OnColorKeyChangeCb == null)
                     {
                         m_OnColorKeyChangeCb = OnColorKeyChangeCb;
@@ -307,12 +307,12 @@ namespace VidGrabNoForm
                     _SetOnColorKeyChange(m_VideoGrabber, m_OnColorKeyChangeCb);
                 }
                 else
-                    m_OnColorKeyChange += value;
+                    OnColorKeyChange_ += value;
             }
             remove
             {
-                m_OnColorKeyChange -= value;
-                if (m_OnColorKeyChange != null)
+                OnColorKeyChange_ -= value;
+                if (OnColorKeyChange_ != null)
                     return;
                 _SetOnColorKeyChange(m_VideoGrabber, null);
                 if (m_OnColorKeyChangeCbGC.IsAllocated)
@@ -329,9 +329,9 @@ namespace VidGrabNoForm
         {
             add
             {
-                if (m_OnCopyPreallocDataCompleted == null)
+                if (OnCopyPreallocDataCompleted_ == null)
                 {
-                    m_OnCopyPreallocDataCompleted += value;
+                    OnCopyPreallocDataCompleted_ += value;
                     if (m_OnCopyPreallocDataCompletedCb == null)
                     {
                         m_OnCopyPreallocDataCompletedCb = OnCopyPreallocDataCompletedCb;
@@ -341,12 +341,12 @@ namespace VidGrabNoForm
                     _SetOnCopyPreallocDataCompleted(m_VideoGrabber, m_OnCopyPreallocDataCompletedCb);
                 }
                 else
-                    m_OnCopyPreallocDataCompleted += value;
+                    OnCopyPreallocDataCompleted_ += value;
             }
             remove
             {
-                m_OnCopyPreallocDataCompleted -= value;
-                if (m_OnCopyPreallocDataCompleted != null)
+                OnCopyPreallocDataCompleted_ -= value;
+                if (OnCopyPreallocDataCompleted_ != null)
                     return;
                 _SetOnCopyPreallocDataCompleted(m_VideoGrabber, null);
                 if (m_OnCopyPreallocDataCompletedCbGC.IsAllocated)
@@ -359,9 +359,9 @@ namespace VidGrabNoForm
         {
             add
             {
-                if (m_OnCopyPreallocDataProgress == null)
+                if (OnCopyPreallocDataProgress_ == null)
                 {
-                    m_OnCopyPreallocDataProgress += value;
+                    OnCopyPreallocDataProgress_ += value;
                     if (m_OnCopyPreallocDataProgressCb == null)
                     {
                         m_OnCopyPreallocDataProgressCb = OnCopyPreallocDataProgressCb;
@@ -371,12 +371,12 @@ namespace VidGrabNoForm
                     _SetOnCopyPreallocDataProgress(m_VideoGrabber, m_OnCopyPreallocDataProgressCb);
                 }
                 else
-                    m_OnCopyPreallocDataProgress += value;
+                    OnCopyPreallocDataProgress_ += value;
             }
             remove
             {
-                m_OnCopyPreallocDataProgress -= value;
-                if (m_OnCopyPreallocDataProgress != null)
+                OnCopyPreallocDataProgress_ -= value;
+                if (OnCopyPreallocDataProgress_ != null)
                     return;
                 _SetOnCopyPreallocDataProgress(m_VideoGrabber, null);
                 if (m_OnCopyPreallocDataProgressCbGC.IsAllocated)
@@ -389,9 +389,9 @@ namespace VidGrabNoForm
         {
             add
             {
-                if (m_OnCopyPreallocDataStarted == null)
+                if (OnCopyPreallocDataStarted_ == null)
                 {
-                    m_OnCopyPreallocDataStarted += value;
+                    OnCopyPreallocDataStarted_ += value;
                     if (m_OnCopyPreallocDataStartedCb == null)
                     {
                         m_OnCopyPreallocDataStartedCb = OnCopyPreallocDataStartedCb;
@@ -401,12 +401,12 @@ namespace VidGrabNoForm
                     _SetOnCopyPreallocDataStarted(m_VideoGrabber, m_OnCopyPreallocDataStartedCb);
                 }
                 else
-                    m_OnCopyPreallocDataStarted += value;
+                    OnCopyPreallocDataStarted_ += value;
             }
             remove
             {
-                m_OnCopyPreallocDataStarted -= value;
-                if (m_OnCopyPreallocDataStarted != null)
+                OnCopyPreallocDataStarted_ -= value;
+                if (OnCopyPreallocDataStarted_ != null)
                     return;
                 _SetOnCopyPreallocDataStarted(m_VideoGrabber, null);
                 if (m_OnCopyPreallocDataStartedCbGC.IsAllocated)
@@ -423,9 +423,9 @@ namespace VidGrabNoForm
         {
             add
             {
-                if (m_OnCreatePreallocFileCompleted == null)
+                if (OnCreatePreallocFileCompleted_ == null)
                 {
-                    m_OnCreatePreallocFileCompleted += value;
+                    OnCreatePreallocFileCompleted_ += value;
                     if (m_OnCreatePreallocFileCompletedCb == null)
                     {
                         m_OnCreatePreallocFileCompletedCb = OnCreatePreallocFileCompletedCb;
@@ -435,12 +435,12 @@ namespace VidGrabNoForm
                     _SetOnCreatePreallocFileCompleted(m_VideoGrabber, m_OnCreatePreallocFileCompletedCb);
                 }
                 else
-                    m_OnCreatePreallocFileCompleted += value;
+                    OnCreatePreallocFileCompleted_ += value;
             }
             remove
             {
-                m_OnCreatePreallocFileCompleted -= value;
-                if (m_OnCreatePreallocFileCompleted != null)
+                OnCreatePreallocFileCompleted_ -= value;
+                if (OnCreatePreallocFileCompleted_ != null)
                     return;
                 _SetOnCreatePreallocFileCompleted(m_VideoGrabber, null);
                 if (m_OnCreatePreallocFileCompletedCbGC.IsAllocated)
@@ -453,9 +453,9 @@ namespace VidGrabNoForm
         {
             add
             {
-                if (m_OnCreatePreallocFileProgress == null)
+                if (OnCreatePreallocFileProgress_ == null)
                 {
-                    m_OnCreatePreallocFileProgress += value;
+                    OnCreatePreallocFileProgress_ += value;
                     if (m_OnCreatePreallocFileProgressCb == null)
                     {
                         m_OnCreatePreallocFileProgressCb = OnCreatePreallocFileProgressCb;
@@ -465,12 +465,12 @@ namespace VidGrabNoForm
                     _SetOnCreatePreallocFileProgress(m_VideoGrabber, m_OnCreatePreallocFileProgressCb);
                 }
                 else
-                    m_OnCreatePreallocFileProgress += value;
+                    OnCreatePreallocFileProgress_ += value;
             }
             remove
             {
-                m_OnCreatePreallocFileProgress -= value;
-                if (m_OnCreatePreallocFileProgress != null)
+                OnCreatePreallocFileProgress_ -= value;
+                if (OnCreatePreallocFileProgress_ != null)
                     return;
                 _SetOnCreatePreallocFileProgress(m_VideoGrabber, null);
                 if (m_OnCreatePreallocFileProgressCbGC.IsAllocated)
@@ -483,9 +483,9 @@ namespace VidGrabNoForm
         {
             add
             {
-                if (m_OnCreatePreallocFileStarted == null)
+                if (OnCreatePreallocFileStarted_ == null)
                 {
-                    m_OnCreatePreallocFileStarted += value;
+                    OnCreatePreallocFileStarted_ += value;
                     if (m_OnCreatePreallocFileStartedCb == null)
                     {
                         m_OnCreatePreallocFileStartedCb = OnCreatePreallocFileStartedCb;
@@ -495,12 +495,12 @@ namespace VidGrabNoForm
                     _SetOnCreatePreallocFileStarted(m_VideoGrabber, m_OnCreatePreallocFileStartedCb);
                 }
                 else
-                    m_OnCreatePreallocFileStarted += value;
+                    OnCreatePreallocFileStarted_ += value;
             }
             remove
             {
-                m_OnCreatePreallocFileStarted -= value;
-                if (m_OnCreatePreallocFileStarted != null)
+                OnCreatePreallocFileStarted_ -= value;
+                if (OnCreatePreallocFileStarted_ != null)
                     return;
                 _SetOnCreatePreallocFileStarted(m_VideoGrabber, null);
                 if (m_OnCreatePreallocFileStartedCbGC.IsAllocated)
@@ -517,9 +517,9 @@ namespace VidGrabNoForm
         {
             add
             {
-                if (m_OnDblClick == null)
+                if (OnDblClick_ == null)
                 {
-                    m_OnDblClick += value;
+                    OnDblClick_ += value;
                     if (m_OnDblClickCb == null)
                     {
                         m_OnDblClickCb = OnDblClickCb;
@@ -529,12 +529,12 @@ namespace VidGrabNoForm
                     _SetOnDblClick(m_VideoGrabber, m_OnDblClickCb);
                 }
                 else
-                    m_OnDblClick += value;
+                    OnDblClick_ += value;
             }
             remove
             {
-                m_OnDblClick -= value;
-                if (m_OnDblClick != null)
+                OnDblClick_ -= value;
+                if (OnDblClick_ != null)
                     return;
                 _SetOnDblClick(m_VideoGrabber, null);
                 if (m_OnDblClickCbGC.IsAllocated)
@@ -551,9 +551,9 @@ namespace VidGrabNoForm
         {
             add
             {
-                if (m_OnDeviceArrivalOrRemoval == null)
+                if (OnDeviceArrivalOrRemoval_ == null)
                 {
-                    m_OnDeviceArrivalOrRemoval += value;
+                    OnDeviceArrivalOrRemoval_ += value;
                     if (m_OnDeviceArrivalOrRemovalCb == null)
                     {
                         m_OnDeviceArrivalOrRemovalCb = OnDeviceArrivalOrRemovalCb;
@@ -563,12 +563,12 @@ namespace VidGrabNoForm
                     _SetOnDeviceArrivalOrRemoval(m_VideoGrabber, m_OnDeviceArrivalOrRemovalCb);
                 }
                 else
-                    m_OnDeviceArrivalOrRemoval += value;
+                    OnDeviceArrivalOrRemoval_ += value;
             }
             remove
             {
-                m_OnDeviceArrivalOrRemoval -= value;
-                if (m_OnDeviceArrivalOrRemoval != null)
+                OnDeviceArrivalOrRemoval_ -= value;
+                if (OnDeviceArrivalOrRemoval_ != null)
                     return;
                 _SetOnDeviceArrivalOrRemoval(m_VideoGrabber, null);
                 if (m_OnDeviceArrivalOrRemovalCbGC.IsAllocated)
@@ -585,9 +585,9 @@ namespace VidGrabNoForm
         {
             add
             {
-                if (m_OnDeviceLost == null)
+                if (OnDeviceLost_ == null)
                 {
-                    m_OnDeviceLost += value;
+                    OnDeviceLost_ += value;
                     if (m_OnDeviceLostCb == null)
                     {
                         m_OnDeviceLostCb = OnDeviceLostCb;
@@ -597,14 +597,14 @@ namespace VidGrabNoForm
                     _SetOnDeviceLost(m_VideoGrabber, m_OnDeviceLostCb);
                 }
                 else
-                    m_OnDeviceLost += value;
+                    OnDeviceLost_ += value;
             }
             remove
             {
                 // Removing the last device-lost handler stops the engine from reporting the loss to
                 // managed code.
-                m_OnDeviceLost -= value;
-                if (m_OnDeviceLost != null)
+                OnDeviceLost_ -= value;
+                if (OnDeviceLost_ != null)
                     return;
                 _SetOnDeviceLost(m_VideoGrabber, null);
                 if (m_OnDeviceLostCbGC.IsAllocated)
@@ -617,9 +617,9 @@ namespace VidGrabNoForm
         {
             add
             {
-                if (m_OnDeviceReconnected == null)
+                if (OnDeviceReconnected_ == null)
                 {
-                    m_OnDeviceReconnected += value;
+                    OnDeviceReconnected_ += value;
                     if (m_OnDeviceReconnectedCb == null)
                     {
                         m_OnDeviceReconnectedCb = OnDeviceReconnectedCb;
@@ -629,12 +629,12 @@ namespace VidGrabNoForm
                     _SetOnDeviceReconnected(m_VideoGrabber, m_OnDeviceReconnectedCb);
                 }
                 else
-                    m_OnDeviceReconnected += value;
+                    OnDeviceReconnected_ += value;
             }
             remove
             {
-                m_OnDeviceReconnected -= value;
-                if (m_OnDeviceReconnected != null)
+                OnDeviceReconnected_ -= value;
+                if (OnDeviceReconnected_ != null)
                     return;
                 _SetOnDeviceReconnected(m_VideoGrabber, null);
                 if (m_OnDeviceReconnectedCbGC.IsAllocated)
@@ -647,9 +647,9 @@ namespace VidGrabNoForm
         {
             add
             {
-                if (m_OnDeviceReconnecting == null)
+                if (OnDeviceReconnecting_ == null)
                 {
-                    m_OnDeviceReconnecting += value;
+                    OnDeviceReconnecting_ += value;
                     if (m_OnDeviceReconnectingCb == null)
                     {
                         m_OnDeviceReconnectingCb = OnDeviceReconnectingCb;
@@ -659,12 +659,12 @@ namespace VidGrabNoForm
                     _SetOnDeviceReconnecting(m_VideoGrabber, m_OnDeviceReconnectingCb);
                 }
                 else
-                    m_OnDeviceReconnecting += value;
+                    OnDeviceReconnecting_ += value;
             }
             remove
             {
-                m_OnDeviceReconnecting -= value;
-                if (m_OnDeviceReconnecting != null)
+                OnDeviceReconnecting_ -= value;
+                if (OnDeviceReconnecting_ != null)
                     return;
                 _SetOnDeviceReconnecting(m_VideoGrabber, null);
                 if (m_OnDeviceReconnectingCbGC.IsAllocated)

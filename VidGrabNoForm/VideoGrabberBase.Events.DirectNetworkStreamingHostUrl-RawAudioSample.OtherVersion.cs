@@ -19,9 +19,9 @@ namespace VidGrabNoForm
                 // Native registration happens only on the transition from no subscribers to a
                 // subscriber. Otherwise a registration is already in place and only the handler
                 // is added.
-                if (m_OnDirectNetworkStreamingHostUrl == null)
+                if (OnDirectNetworkStreamingHostUrl_ == null)
                 {
-                    m_OnDirectNetworkStreamingHostUrl += value;
+                    OnDirectNetworkStreamingHostUrl_ += value;
                     // Any wrapper delegate that already exists is reused, so no second wrapper or
                     // GCHandle is created for it.
                     if (m_OnDirectNetworkStreamingHostUrlCb == null)
@@ -40,15 +40,15 @@ namespace VidGrabNoForm
                     _SetOnDirectNetworkStreamingHostUrl(m_VideoGrabber, m_OnDirectNetworkStreamingHostUrlCb);
                 }
                 else
-                    m_OnDirectNetworkStreamingHostUrl += value;
+                    OnDirectNetworkStreamingHostUrl_ += value;
             }
 
             remove
             {
                 // Once the last handler is removed, the engine is told to drop the callback before
                 // the wrapper delegate changes.
-                m_OnDirectNetworkStreamingHostUrl -= value;
-                if (m_OnDirectNetworkStreamingHostUrl != null)
+                OnDirectNetworkStreamingHostUrl_ -= value;
+                if (OnDirectNetworkStreamingHostUrl_ != null)
                     return;
                 _SetOnDirectNetworkStreamingHostUrl(m_VideoGrabber, null);
                 // The handle is freed and the wrapper reference cleared, so the next add builds a
@@ -64,9 +64,9 @@ namespace VidGrabNoForm
             {
                 // This follows the same first-subscriber rule as the event above. The disk-full
                 // notice carries no data, so it maps onto a plain EventHandler.
-                if (m_OnDiskFull == null)
+                if (OnDiskFull_ == null)
                 {
-                    m_OnDiskFull += value;
+                    OnDiskFull_ += value;
                     if (m_OnDiskFullCb == null)
                     {
                         m_OnDiskFullCb = new TOnDiskFullCb(OnDiskFullCb);
@@ -80,13 +80,13 @@ namespace VidGrabNoForm
                     _SetOnDiskFull(m_VideoGrabber, m_OnDiskFullCb);
                 }
                 else
-                    m_OnDiskFull += value;
+                    OnDiskFull_ += value;
             }
             remove
             {
                 // The engine stops calling this callback once the handler list is empty.
-                m_OnDiskFull -= value;
-                if (m_OnDiskFull != null)
+                OnDiskFull_ -= value;
+                if (OnDiskFull_ != null)
                     return;
                 _SetOnDiskFull(m_VideoGrabber, null);
                 if (m_OnDiskFullCbGC.IsAllocated)
@@ -100,9 +100,9 @@ namespace VidGrabNoForm
             {
                 // The native DV command callback is registered only when the first handler
                 // arrives.
-                if (m_OnDVCommandCompleted == null)
+                if (OnDVCommandCompleted_ == null)
                 {
-                    m_OnDVCommandCompleted += value;
+                    OnDVCommandCompleted_ += value;
                     if (m_OnDVCommandCompletedCb == null)
                     {
                         m_OnDVCommandCompletedCb = new TOnDVCommandCompletedCb(OnDVCommandCompletedCb);
@@ -116,15 +116,15 @@ namespace VidGrabNoForm
                     _SetOnDVCommandCompleted(m_VideoGrabber, m_OnDVCommandCompletedCb);
                 }
                 else
-                    m_OnDVCommandCompleted += value;
+                    OnDVCommandCompleted_ += value;
             }
 
             remove
             {
                 // Native unregistration comes once the last handler is removed; a DV completion
                 // arriving during removal finds no handler.
-                m_OnDVCommandCompleted -= value;
-                if (m_OnDVCommandCompleted != null)
+                OnDVCommandCompleted_ -= value;
+                if (OnDVCommandCompleted_ != null)
                     return;
                 _SetOnDVCommandCompleted(m_VideoGrabber, null);
                 if (m_OnDVCommandCompletedCbGC.IsAllocated)
@@ -137,9 +137,9 @@ namespace VidGrabNoForm
             add
             {
                 // Registration happens on the first subscriber only, as with the other events.
-                if (m_OnDVDiscontinuity == null)
+                if (OnDVDiscontinuity_ == null)
                 {
-                    m_OnDVDiscontinuity += value;
+                    OnDVDiscontinuity_ += value;
                     if (m_OnDVDiscontinuityCb == null)
                     {
                         m_OnDVDiscontinuityCb = new TOnDVDiscontinuityCb(OnDVDiscontinuityCb);
@@ -151,14 +151,14 @@ namespace VidGrabNoForm
                     _SetOnDVDiscontinuity(m_VideoGrabber, m_OnDVDiscontinuityCb);
                 }
                 else
-                    m_OnDVDiscontinuity += value;
+                    OnDVDiscontinuity_ += value;
             }
 
             remove
             {
                 // The engine is told to drop the callback once the last handler is removed.
-                m_OnDVDiscontinuity -= value;
-                if (m_OnDVDiscontinuity != null)
+                OnDVDiscontinuity_ -= value;
+                if (OnDVDiscontinuity_ != null)
                     return;
                 _SetOnDVDiscontinuity(m_VideoGrabber, null);
                 if (m_OnDVDiscontinuityCbGC.IsAllocated)
@@ -172,9 +172,9 @@ namespace VidGrabNoForm
             {
                 // Window enumeration results reach .NET only once a handler exists and the
                 // callback is registered.
-                if (m_OnEnumerateWindows == null)
+                if (OnEnumerateWindows_ == null)
                 {
-                    m_OnEnumerateWindows += value;
+                    OnEnumerateWindows_ += value;
                     if (m_OnEnumerateWindowsCb == null)
                     {
                         m_OnEnumerateWindowsCb = new TOnEnumerateWindowsCb(OnEnumerateWindowsCb);
@@ -188,15 +188,15 @@ namespace VidGrabNoForm
                     _SetOnEnumerateWindows(m_VideoGrabber, m_OnEnumerateWindowsCb);
                 }
                 else
-                    m_OnEnumerateWindows += value;
+                    OnEnumerateWindows_ += value;
             }
 
             remove
             {
                 // The engine is unhooked once the handler list is empty, so enumeration stops
                 // reporting.
-                m_OnEnumerateWindows -= value;
-                if (m_OnEnumerateWindows != null)
+                OnEnumerateWindows_ -= value;
+                if (OnEnumerateWindows_ != null)
                     return;
                 _SetOnEnumerateWindows(m_VideoGrabber, null);
                 if (m_OnEnumerateWindowsCbGC.IsAllocated)
@@ -209,9 +209,9 @@ namespace VidGrabNoForm
             add
             {
                 // The filter selection callback is registered when the first handler is added.
-                if (m_OnFilterSelected == null)
+                if (OnFilterSelected_ == null)
                 {
-                    m_OnFilterSelected += value;
+                    OnFilterSelected_ += value;
                     if (m_OnFilterSelectedCb == null)
                     {
                         m_OnFilterSelectedCb = new TOnFilterSelectedCb(OnFilterSelectedCb);
@@ -223,14 +223,14 @@ namespace VidGrabNoForm
                     _SetOnFilterSelected(m_VideoGrabber, m_OnFilterSelectedCb);
                 }
                 else
-                    m_OnFilterSelected += value;
+                    OnFilterSelected_ += value;
             }
 
             remove
             {
                 // The native callback is cleared once the last managed handler is removed.
-                m_OnFilterSelected -= value;
-                if (m_OnFilterSelected != null)
+                OnFilterSelected_ -= value;
+                if (OnFilterSelected_ != null)
                     return;
                 _SetOnFilterSelected(m_VideoGrabber, null);
                 if (m_OnFilterSelectedCbGC.IsAllocated)
@@ -243,9 +243,9 @@ namespace VidGrabNoForm
             add
             {
                 // The first-frame notice is wired up only when a subscriber appears.
-                if (m_OnFirstFrameReceived == null)
+                if (OnFirstFrameReceived_ == null)
                 {
-                    m_OnFirstFrameReceived += value;
+                    OnFirstFrameReceived_ += value;
                     if (m_OnFirstFrameReceivedCb == null)
                     {
                         m_OnFirstFrameReceivedCb = new TOnFirstFrameReceivedCb(OnFirstFrameReceivedCb);
@@ -257,14 +257,14 @@ namespace VidGrabNoForm
                     _SetOnFirstFrameReceived(m_VideoGrabber, m_OnFirstFrameReceivedCb);
                 }
                 else
-                    m_OnFirstFrameReceived += value;
+                    OnFirstFrameReceived_ += value;
             }
 
             remove
             {
                 // The engine is unhooked once the handler list is empty.
-                m_OnFirstFrameReceived -= value;
-                if (m_OnFirstFrameReceived != null)
+                OnFirstFrameReceived_ -= value;
+                if (OnFirstFrameReceived_ != null)
                     return;
                 _SetOnFirstFrameReceived(m_VideoGrabber, null);
                 if (m_OnFirstFrameReceivedCbGC.IsAllocated)
@@ -278,9 +278,9 @@ namespace VidGrabNoForm
             {
                 // Frame bitmap callbacks can arrive once per frame. They are enabled only while a
                 // handler is attached, and only from the first subscriber.
-                if (m_OnFrameBitmap == null)
+                if (OnFrameBitmap_ == null)
                 {
-                    m_OnFrameBitmap += value;
+                    OnFrameBitmap_ += value;
                     if (m_OnFrameBitmapCb == null)
                     {
                         m_OnFrameBitmapCb = new TOnFrameBitmapCb(OnFrameBitmapCb);
@@ -294,15 +294,15 @@ namespace VidGrabNoForm
                     _SetOnFrameBitmap(m_VideoGrabber, m_OnFrameBitmapCb);
                 }
                 else
-                    m_OnFrameBitmap += value;
+                    OnFrameBitmap_ += value;
             }
 
             remove
             {
                 // Unregistering first stops per-frame calls into the wrapper before it is
                 // released.
-                m_OnFrameBitmap -= value;
-                if (m_OnFrameBitmap != null)
+                OnFrameBitmap_ -= value;
+                if (OnFrameBitmap_ != null)
                     return;
                 _SetOnFrameBitmap(m_VideoGrabber, null);
                 if (m_OnFrameBitmapCbGC.IsAllocated)
@@ -315,9 +315,9 @@ namespace VidGrabNoForm
             add
             {
                 // Frame capture completion is registered on the first subscriber.
-                if (m_OnFrameCaptureCompleted == null)
+                if (OnFrameCaptureCompleted_ == null)
                 {
-                    m_OnFrameCaptureCompleted += value;
+                    OnFrameCaptureCompleted_ += value;
                     if (m_OnFrameCaptureCompletedCb == null)
                     {
                         m_OnFrameCaptureCompletedCb = new TOnFrameCaptureCompletedCb(OnFrameCaptureCompletedCb);
@@ -329,14 +329,14 @@ namespace VidGrabNoForm
                     _SetOnFrameCaptureCompleted(m_VideoGrabber, m_OnFrameCaptureCompletedCb);
                 }
                 else
-                    m_OnFrameCaptureCompleted += value;
+                    OnFrameCaptureCompleted_ += value;
             }
 
             remove
             {
                 // The native callback is removed after the last managed handler.
-                m_OnFrameCaptureCompleted -= value;
-                if (m_OnFrameCaptureCompleted != null)
+                OnFrameCaptureCompleted_ -= value;
+                if (OnFrameCaptureCompleted_ != null)
                     return;
                 _SetOnFrameCaptureCompleted(m_VideoGrabber, null);
                 if (m_OnFrameCaptureCompletedCbGC.IsAllocated)
@@ -350,9 +350,9 @@ namespace VidGrabNoForm
             {
                 // The device context overlay callback is registered only when a handler is first
                 // attached.
-                if (m_OnFrameOverlayUsingDC == null)
+                if (OnFrameOverlayUsingDC_ == null)
                 {
-                    m_OnFrameOverlayUsingDC += value;
+                    OnFrameOverlayUsingDC_ += value;
                     if (m_OnFrameOverlayUsingDCCb == null)
                     {
                         m_OnFrameOverlayUsingDCCb = new TOnFrameOverlayUsingDCCb(OnFrameOverlayUsingDCCb);
@@ -364,14 +364,14 @@ namespace VidGrabNoForm
                     _SetOnFrameOverlayUsingDC(m_VideoGrabber, m_OnFrameOverlayUsingDCCb);
                 }
                 else
-                    m_OnFrameOverlayUsingDC += value;
+                    OnFrameOverlayUsingDC_ += value;
             }
 
             remove
             {
                 // The engine stops using this overlay callback once the last handler is detached.
-                m_OnFrameOverlayUsingDC -= value;
-                if (m_OnFrameOverlayUsingDC != null)
+                OnFrameOverlayUsingDC_ -= value;
+                if (OnFrameOverlayUsingDC_ != null)
                     return;
                 _SetOnFrameOverlayUsingDC(m_VideoGrabber, null);
                 if (m_OnFrameOverlayUsingDCCbGC.IsAllocated)
@@ -384,9 +384,9 @@ namespace VidGrabNoForm
             add
             {
                 // The DIB overlay callback is registered on the first subscriber.
-                if (m_OnFrameOverlayUsingDIB == null)
+                if (OnFrameOverlayUsingDIB_ == null)
                 {
-                    m_OnFrameOverlayUsingDIB += value;
+                    OnFrameOverlayUsingDIB_ += value;
                     if (m_OnFrameOverlayUsingDIBCb == null)
                     {
                         m_OnFrameOverlayUsingDIBCb = new TOnFrameOverlayUsingDIBCb(OnFrameOverlayUsingDIBCb);
@@ -398,14 +398,14 @@ namespace VidGrabNoForm
                     _SetOnFrameOverlayUsingDIB(m_VideoGrabber, m_OnFrameOverlayUsingDIBCb);
                 }
                 else
-                    m_OnFrameOverlayUsingDIB += value;
+                    OnFrameOverlayUsingDIB_ += value;
             }
 
             remove
             {
                 // Native unregistration follows removal of the last handler.
-                m_OnFrameOverlayUsingDIB -= value;
-                if (m_OnFrameOverlayUsingDIB != null)
+                OnFrameOverlayUsingDIB_ -= value;
+                if (OnFrameOverlayUsingDIB_ != null)
                     return;
                 _SetOnFrameOverlayUsingDIB(m_VideoGrabber, null);
                 if (m_OnFrameOverlayUsingDIBCbGC.IsAllocated)
@@ -418,9 +418,9 @@ namespace VidGrabNoForm
             add
             {
                 // Frame progress reporting is enabled when the first handler is added.
-                if (m_OnFrameProgress == null)
+                if (OnFrameProgress_ == null)
                 {
-                    m_OnFrameProgress += value;
+                    OnFrameProgress_ += value;
                     if (m_OnFrameProgressCb == null)
                     {
                         m_OnFrameProgressCb = new TOnFrameProgressCb(OnFrameProgressCb);
@@ -432,15 +432,15 @@ namespace VidGrabNoForm
                     _SetOnFrameProgress(m_VideoGrabber, m_OnFrameProgressCb);
                 }
                 else
-                    m_OnFrameProgress += value;
+                    OnFrameProgress_ += value;
             }
 
             remove
             {
                 // The engine is unhooked once the last handler is removed; a progress report
                 // arriving during removal finds none.
-                m_OnFrameProgress -= value;
-                if (m_OnFrameProgress != null)
+                OnFrameProgress_ -= value;
+                if (OnFrameProgress_ != null)
                     return;
                 _SetOnFrameProgress(m_VideoGrabber, null);
                 if (m_OnFrameProgressCbGC.IsAllocated)
@@ -454,9 +454,9 @@ namespace VidGrabNoForm
             {
                 // This is a separate native registration from OnFrameProgress. Each one is
                 // attached and detached on its own.
-                if (m_OnFrameProgress2 == null)
+                if (OnFrameProgress2_ == null)
                 {
-                    m_OnFrameProgress2 += value;
+                    OnFrameProgress2_ += value;
                     if (m_OnFrameProgress2Cb == null)
                     {
                         m_OnFrameProgress2Cb = new TOnFrameProgress2Cb(OnFrameProgress2Cb);
@@ -468,15 +468,15 @@ namespace VidGrabNoForm
                     _SetOnFrameProgress2(m_VideoGrabber, m_OnFrameProgress2Cb);
                 }
                 else
-                    m_OnFrameProgress2 += value;
+                    OnFrameProgress2_ += value;
             }
 
             remove
             {
                 // Only this second progress callback is cleared here. OnFrameProgress is left
                 // registered.
-                m_OnFrameProgress2 -= value;
-                if (m_OnFrameProgress2 != null)
+                OnFrameProgress2_ -= value;
+                if (OnFrameProgress2_ != null)
                     return;
                 _SetOnFrameProgress2(m_VideoGrabber, null);
                 if (m_OnFrameProgress2CbGC.IsAllocated)
@@ -489,9 +489,9 @@ namespace VidGrabNoForm
             add
             {
                 // The graph-built notice is wired on the first subscriber.
-                if (m_OnGraphBuilt == null)
+                if (OnGraphBuilt_ == null)
                 {
-                    m_OnGraphBuilt += value;
+                    OnGraphBuilt_ += value;
                     if (m_OnGraphBuiltCb == null)
                     {
                         m_OnGraphBuiltCb = new TOnGraphBuiltCb(OnGraphBuiltCb);
@@ -503,14 +503,14 @@ namespace VidGrabNoForm
                     _SetOnGraphBuilt(m_VideoGrabber, m_OnGraphBuiltCb);
                 }
                 else
-                    m_OnGraphBuilt += value;
+                    OnGraphBuilt_ += value;
             }
 
             remove
             {
                 // The native callback is cleared once the last handler is removed.
-                m_OnGraphBuilt -= value;
-                if (m_OnGraphBuilt != null)
+                OnGraphBuilt_ -= value;
+                if (OnGraphBuilt_ != null)
                     return;
                 _SetOnGraphBuilt(m_VideoGrabber, null);
                 if (m_OnGraphBuiltCbGC.IsAllocated)
@@ -523,9 +523,9 @@ namespace VidGrabNoForm
             add
             {
                 // The inactive notice is registered when the first handler is attached.
-                if (m_OnInactive == null)
+                if (OnInactive_ == null)
                 {
-                    m_OnInactive += value;
+                    OnInactive_ += value;
                     if (m_OnInactiveCb == null)
                     {
                         m_OnInactiveCb = new TOnInactiveCb(OnInactiveCb);
@@ -537,13 +537,13 @@ namespace VidGrabNoForm
                     _SetOnInactive(m_VideoGrabber, m_OnInactiveCb);
                 }
                 else
-                    m_OnInactive += value;
+                    OnInactive_ += value;
             }
             remove
             {
                 // The engine is unhooked once the handler list is empty.
-                m_OnInactive -= value;
-                if (m_OnInactive != null)
+                OnInactive_ -= value;
+                if (OnInactive_ != null)
                     return;
                 _SetOnInactive(m_VideoGrabber, null);
                 if (m_OnInactiveCbGC.IsAllocated)
@@ -556,9 +556,9 @@ namespace VidGrabNoForm
             add
             {
                 // The last-command-completed callback is registered on the first subscriber.
-                if (m_OnLastCommandCompleted == null)
+                if (OnLastCommandCompleted_ == null)
                 {
-                    m_OnLastCommandCompleted += value;
+                    OnLastCommandCompleted_ += value;
                     if (m_OnLastCommandCompletedCb == null)
                     {
                         m_OnLastCommandCompletedCb = new TOnLastCommandCompletedCb(OnLastCommandCompletedCb);
@@ -570,14 +570,14 @@ namespace VidGrabNoForm
                     _SetOnLastCommandCompleted(m_VideoGrabber, m_OnLastCommandCompletedCb);
                 }
                 else
-                    m_OnLastCommandCompleted += value;
+                    OnLastCommandCompleted_ += value;
             }
 
             remove
             {
                 // Native unregistration follows the managed removal of the last handler.
-                m_OnLastCommandCompleted -= value;
-                if (m_OnLastCommandCompleted != null)
+                OnLastCommandCompleted_ -= value;
+                if (OnLastCommandCompleted_ != null)
                     return;
                 _SetOnLastCommandCompleted(m_VideoGrabber, null);
                 if (m_OnLastCommandCompletedCbGC.IsAllocated)
@@ -590,9 +590,9 @@ namespace VidGrabNoForm
             add
             {
                 // Log messages are forwarded only once a handler is attached.
-                if (m_OnLog == null)
+                if (OnLog_ == null)
                 {
-                    m_OnLog += value;
+                    OnLog_ += value;
                     if (m_OnLogCb == null)
                     {
                         m_OnLogCb = new TOnLogCb(OnLogCb);
@@ -606,14 +606,14 @@ namespace VidGrabNoForm
                     _SetOnLog(m_VideoGrabber, m_OnLogCb);
                 }
                 else
-                    m_OnLog += value;
+                    OnLog_ += value;
             }
 
             remove
             {
                 // The engine stops logging to this callback once the last handler is removed.
-                m_OnLog -= value;
-                if (m_OnLog != null)
+                OnLog_ -= value;
+                if (OnLog_ != null)
                     return;
                 _SetOnLog(m_VideoGrabber, null);
                 if (m_OnLogCbGC.IsAllocated)
@@ -626,9 +626,9 @@ namespace VidGrabNoForm
             add
             {
                 // Motion detection results are forwarded after the first handler is attached.
-                if (m_OnMotionDetected == null)
+                if (OnMotionDetected_ == null)
                 {
-                    m_OnMotionDetected += value;
+                    OnMotionDetected_ += value;
                     if (m_OnMotionDetectedCb == null)
                     {
                         m_OnMotionDetectedCb = new TOnMotionDetectedCb(OnMotionDetectedCb);
@@ -640,14 +640,14 @@ namespace VidGrabNoForm
                     _SetOnMotionDetected(m_VideoGrabber, m_OnMotionDetectedCb);
                 }
                 else
-                    m_OnMotionDetected += value;
+                    OnMotionDetected_ += value;
             }
 
             remove
             {
                 // The callback is cleared natively once the last handler is detached.
-                m_OnMotionDetected -= value;
-                if (m_OnMotionDetected != null)
+                OnMotionDetected_ -= value;
+                if (OnMotionDetected_ != null)
                     return;
                 _SetOnMotionDetected(m_VideoGrabber, null);
                 if (m_OnMotionDetectedCbGC.IsAllocated)
@@ -660,9 +660,9 @@ namespace VidGrabNoForm
             add
             {
                 // The motion-not-detected callback is registered separately from OnMotionDetected.
-                if (m_OnMotionNotDetected == null)
+                if (OnMotionNotDetected_ == null)
                 {
-                    m_OnMotionNotDetected += value;
+                    OnMotionNotDetected_ += value;
                     if (m_OnMotionNotDetectedCb == null)
                     {
                         m_OnMotionNotDetectedCb = new TOnMotionNotDetectedCb(OnMotionNotDetectedCb);
@@ -674,14 +674,14 @@ namespace VidGrabNoForm
                     _SetOnMotionNotDetected(m_VideoGrabber, m_OnMotionNotDetectedCb);
                 }
                 else
-                    m_OnMotionNotDetected += value;
+                    OnMotionNotDetected_ += value;
             }
 
             remove
             {
                 // Only this callback is cleared. OnMotionDetected stays registered.
-                m_OnMotionNotDetected -= value;
-                if (m_OnMotionNotDetected != null)
+                OnMotionNotDetected_ -= value;
+                if (OnMotionNotDetected_ != null)
                     return;
                 _SetOnMotionNotDetected(m_VideoGrabber, null);
                 if (m_OnMotionNotDetectedCbGC.IsAllocated)
@@ -694,9 +694,9 @@ namespace VidGrabNoForm
             add
             {
                 // The mouse enter callback is registered on the first subscriber.
-                if (m_OnMouseEnter == null)
+                if (OnMouseEnter_ == null)
                 {
-                    m_OnMouseEnter += value;
+                    OnMouseEnter_ += value;
                     if (m_OnMouseEnterCb == null)
                     {
                         m_OnMouseEnterCb = new TOnMouseEnterCb(OnMouseEnterCb);
@@ -708,14 +708,14 @@ namespace VidGrabNoForm
                     _SetOnMouseEnter(m_VideoGrabber, m_OnMouseEnterCb);
                 }
                 else
-                    m_OnMouseEnter += value;
+                    OnMouseEnter_ += value;
             }
 
             remove
             {
                 // The engine is unhooked once the last handler is removed.
-                m_OnMouseEnter -= value;
-                if (m_OnMouseEnter != null)
+                OnMouseEnter_ -= value;
+                if (OnMouseEnter_ != null)
                     return;
                 _SetOnMouseEnter(m_VideoGrabber, null);
                 if (m_OnMouseEnterCbGC.IsAllocated)
@@ -728,9 +728,9 @@ namespace VidGrabNoForm
             add
             {
                 // The mouse leave callback is registered on the first subscriber.
-                if (m_OnMouseLeave == null)
+                if (OnMouseLeave_ == null)
                 {
-                    m_OnMouseLeave += value;
+                    OnMouseLeave_ += value;
                     if (m_OnMouseLeaveCb == null)
                     {
                         m_OnMouseLeaveCb = new TOnMouseLeaveCb(OnMouseLeaveCb);
@@ -742,14 +742,14 @@ namespace VidGrabNoForm
                     _SetOnMouseLeave(m_VideoGrabber, m_OnMouseLeaveCb);
                 }
                 else
-                    m_OnMouseLeave += value;
+                    OnMouseLeave_ += value;
             }
 
             remove
             {
                 // Native unregistration follows the managed removal of the last handler.
-                m_OnMouseLeave -= value;
-                if (m_OnMouseLeave != null)
+                OnMouseLeave_ -= value;
+                if (OnMouseLeave_ != null)
                     return;
                 _SetOnMouseLeave(m_VideoGrabber, null);
                 if (m_OnMouseLeaveCbGC.IsAllocated)
@@ -762,9 +762,9 @@ namespace VidGrabNoForm
             add
             {
                 // Mouse wheel notices are forwarded once the first handler is attached.
-                if (m_OnMouseWheel == null)
+                if (OnMouseWheel_ == null)
                 {
-                    m_OnMouseWheel += value;
+                    OnMouseWheel_ += value;
                     if (m_OnMouseWheelCb == null)
                     {
                         m_OnMouseWheelCb = new TOnMouseWheelCb(OnMouseWheelCb);
@@ -776,14 +776,14 @@ namespace VidGrabNoForm
                     _SetOnMouseWheel(m_VideoGrabber, m_OnMouseWheelCb);
                 }
                 else
-                    m_OnMouseWheel += value;
+                    OnMouseWheel_ += value;
             }
 
             remove
             {
                 // The engine is unhooked once the handler list is empty.
-                m_OnMouseWheel -= value;
-                if (m_OnMouseWheel != null)
+                OnMouseWheel_ -= value;
+                if (OnMouseWheel_ != null)
                     return;
                 _SetOnMouseWheel(m_VideoGrabber, null);
                 if (m_OnMouseWheelCbGC.IsAllocated)
@@ -796,9 +796,9 @@ namespace VidGrabNoForm
             add
             {
                 // The encoder completion callback is registered on the first subscriber.
-                if (m_OnMultipurposeEncoderCompleted == null)
+                if (OnMultipurposeEncoderCompleted_ == null)
                 {
-                    m_OnMultipurposeEncoderCompleted += value;
+                    OnMultipurposeEncoderCompleted_ += value;
                     if (m_OnMultipurposeEncoderCompletedCb == null)
                     {
                         m_OnMultipurposeEncoderCompletedCb = new TOnMultipurposeEncoderCompletedCb(OnMultipurposeEncoderCompletedCb);
@@ -810,15 +810,15 @@ namespace VidGrabNoForm
                     _SetOnMultipurposeEncoderCompleted(m_VideoGrabber, m_OnMultipurposeEncoderCompletedCb);
                 }
                 else
-                    m_OnMultipurposeEncoderCompleted += value;
+                    OnMultipurposeEncoderCompleted_ += value;
             }
 
             remove
             {
                 // Only the completion callback is cleared. The encoder error and progress
                 // callbacks are unaffected.
-                m_OnMultipurposeEncoderCompleted -= value;
-                if (m_OnMultipurposeEncoderCompleted != null)
+                OnMultipurposeEncoderCompleted_ -= value;
+                if (OnMultipurposeEncoderCompleted_ != null)
                     return;
                 _SetOnMultipurposeEncoderCompleted(m_VideoGrabber, null);
                 if (m_OnMultipurposeEncoderCompletedCbGC.IsAllocated)
@@ -832,9 +832,9 @@ namespace VidGrabNoForm
             {
                 // The encoder error callback is registered independently of the completion and
                 // progress callbacks.
-                if (m_OnMultipurposeEncoderError == null)
+                if (OnMultipurposeEncoderError_ == null)
                 {
-                    m_OnMultipurposeEncoderError += value;
+                    OnMultipurposeEncoderError_ += value;
                     if (m_OnMultipurposeEncoderErrorCb == null)
                     {
                         m_OnMultipurposeEncoderErrorCb = new TOnMultipurposeEncoderErrorCb(OnMultipurposeEncoderErrorCb);
@@ -846,14 +846,14 @@ namespace VidGrabNoForm
                     _SetOnMultipurposeEncoderError(m_VideoGrabber, m_OnMultipurposeEncoderErrorCb);
                 }
                 else
-                    m_OnMultipurposeEncoderError += value;
+                    OnMultipurposeEncoderError_ += value;
             }
 
             remove
             {
                 // The native error callback is cleared once the last handler is removed.
-                m_OnMultipurposeEncoderError -= value;
-                if (m_OnMultipurposeEncoderError != null)
+                OnMultipurposeEncoderError_ -= value;
+                if (OnMultipurposeEncoderError_ != null)
                     return;
                 _SetOnMultipurposeEncoderError(m_VideoGrabber, null);
                 if (m_OnMultipurposeEncoderErrorCbGC.IsAllocated)
@@ -867,9 +867,9 @@ namespace VidGrabNoForm
             {
                 // Encoder progress can fire repeatedly, and it is registered only once a handler
                 // exists.
-                if (m_OnMultipurposeEncoderProgress == null)
+                if (OnMultipurposeEncoderProgress_ == null)
                 {
-                    m_OnMultipurposeEncoderProgress += value;
+                    OnMultipurposeEncoderProgress_ += value;
                     if (m_OnMultipurposeEncoderProgressCb == null)
                     {
                         m_OnMultipurposeEncoderProgressCb = new TOnMultipurposeEncoderProgressCb(OnMultipurposeEncoderProgressCb);
@@ -881,15 +881,15 @@ namespace VidGrabNoForm
                     _SetOnMultipurposeEncoderProgress(m_VideoGrabber, m_OnMultipurposeEncoderProgressCb);
                 }
                 else
-                    m_OnMultipurposeEncoderProgress += value;
+                    OnMultipurposeEncoderProgress_ += value;
             }
 
             remove
             {
                 // Unregistering first stops progress calls before the wrapper reference is
                 // cleared.
-                m_OnMultipurposeEncoderProgress -= value;
-                if (m_OnMultipurposeEncoderProgress != null)
+                OnMultipurposeEncoderProgress_ -= value;
+                if (OnMultipurposeEncoderProgress_ != null)
                     return;
                 _SetOnMultipurposeEncoderProgress(m_VideoGrabber, null);
                 if (m_OnMultipurposeEncoderProgressCbGC.IsAllocated)
@@ -902,9 +902,9 @@ namespace VidGrabNoForm
             add
             {
                 // The no-video-devices notice is wired on the first subscriber.
-                if (m_OnNoVideoDevices == null)
+                if (OnNoVideoDevices_ == null)
                 {
-                    m_OnNoVideoDevices += value;
+                    OnNoVideoDevices_ += value;
                     if (m_OnNoVideoDevicesCb == null)
                     {
                         m_OnNoVideoDevicesCb = new TOnNoVideoDevicesCb(OnNoVideoDevicesCb);
@@ -916,14 +916,14 @@ namespace VidGrabNoForm
                     _SetOnNoVideoDevices(m_VideoGrabber, m_OnNoVideoDevicesCb);
                 }
                 else
-                    m_OnNoVideoDevices += value;
+                    OnNoVideoDevices_ += value;
             }
 
             remove
             {
                 // The engine is unhooked once the last handler is removed.
-                m_OnNoVideoDevices -= value;
-                if (m_OnNoVideoDevices != null)
+                OnNoVideoDevices_ -= value;
+                if (OnNoVideoDevices_ != null)
                     return;
                 _SetOnNoVideoDevices(m_VideoGrabber, null);
                 if (m_OnNoVideoDevicesCbGC.IsAllocated)
@@ -936,9 +936,9 @@ namespace VidGrabNoForm
             add
             {
                 // The buffering callback is registered on the first subscriber.
-                if (m_OnPlayerBufferingData == null)
+                if (OnPlayerBufferingData_ == null)
                 {
-                    m_OnPlayerBufferingData += value;
+                    OnPlayerBufferingData_ += value;
                     if (m_OnPlayerBufferingDataCb == null)
                     {
                         m_OnPlayerBufferingDataCb = new TOnPlayerBufferingDataCb(OnPlayerBufferingDataCb);
@@ -950,14 +950,14 @@ namespace VidGrabNoForm
                     _SetOnPlayerBufferingData(m_VideoGrabber, m_OnPlayerBufferingDataCb);
                 }
                 else
-                    m_OnPlayerBufferingData += value;
+                    OnPlayerBufferingData_ += value;
             }
 
             remove
             {
                 // The native callback is cleared after the last managed handler.
-                m_OnPlayerBufferingData -= value;
-                if (m_OnPlayerBufferingData != null)
+                OnPlayerBufferingData_ -= value;
+                if (OnPlayerBufferingData_ != null)
                     return;
                 _SetOnPlayerBufferingData(m_VideoGrabber, null);
                 if (m_OnPlayerBufferingDataCbGC.IsAllocated)
@@ -970,9 +970,9 @@ namespace VidGrabNoForm
             add
             {
                 // The end-of-playlist notice is registered when the first handler arrives.
-                if (m_OnPlayerEndOfPlaylist == null)
+                if (OnPlayerEndOfPlaylist_ == null)
                 {
-                    m_OnPlayerEndOfPlaylist += value;
+                    OnPlayerEndOfPlaylist_ += value;
                     if (m_OnPlayerEndOfPlaylistCb == null)
                     {
                         m_OnPlayerEndOfPlaylistCb = new TOnPlayerEndOfPlaylistCb(OnPlayerEndOfPlaylistCb);
@@ -984,14 +984,14 @@ namespace VidGrabNoForm
                     _SetOnPlayerEndOfPlaylist(m_VideoGrabber, m_OnPlayerEndOfPlaylistCb);
                 }
                 else
-                    m_OnPlayerEndOfPlaylist += value;
+                    OnPlayerEndOfPlaylist_ += value;
             }
 
             remove
             {
                 // The engine is unhooked once the handler list is empty.
-                m_OnPlayerEndOfPlaylist -= value;
-                if (m_OnPlayerEndOfPlaylist != null)
+                OnPlayerEndOfPlaylist_ -= value;
+                if (OnPlayerEndOfPlaylist_ != null)
                     return;
                 _SetOnPlayerEndOfPlaylist(m_VideoGrabber, null);
                 if (m_OnPlayerEndOfPlaylistCbGC.IsAllocated)
@@ -1005,9 +1005,9 @@ namespace VidGrabNoForm
             {
                 // The end-of-stream notice is registered on the first subscriber. It is a separate
                 // registration from end-of-playlist.
-                if (m_OnPlayerEndOfStream == null)
+                if (OnPlayerEndOfStream_ == null)
                 {
-                    m_OnPlayerEndOfStream += value;
+                    OnPlayerEndOfStream_ += value;
                     if (m_OnPlayerEndOfStreamCb == null)
                     {
                         m_OnPlayerEndOfStreamCb = new TOnPlayerEndOfStreamCb(OnPlayerEndOfStreamCb);
@@ -1019,14 +1019,14 @@ namespace VidGrabNoForm
                     _SetOnPlayerEndOfStream(m_VideoGrabber, m_OnPlayerEndOfStreamCb);
                 }
                 else
-                    m_OnPlayerEndOfStream += value;
+                    OnPlayerEndOfStream_ += value;
             }
 
             remove
             {
                 // Only end-of-stream is unhooked here.
-                m_OnPlayerEndOfStream -= value;
-                if (m_OnPlayerEndOfStream != null)
+                OnPlayerEndOfStream_ -= value;
+                if (OnPlayerEndOfStream_ != null)
                     return;
                 _SetOnPlayerEndOfStream(m_VideoGrabber, null);
                 if (m_OnPlayerEndOfStreamCbGC.IsAllocated)
@@ -1039,9 +1039,9 @@ namespace VidGrabNoForm
             add
             {
                 // The player-opened notice is registered on the first subscriber.
-                if (m_OnPlayerOpened == null)
+                if (OnPlayerOpened_ == null)
                 {
-                    m_OnPlayerOpened += value;
+                    OnPlayerOpened_ += value;
                     if (m_OnPlayerOpenedCb == null)
                     {
                         m_OnPlayerOpenedCb = new TOnPlayerOpenedCb(OnPlayerOpenedCb);
@@ -1053,14 +1053,14 @@ namespace VidGrabNoForm
                     _SetOnPlayerOpened(m_VideoGrabber, m_OnPlayerOpenedCb);
                 }
                 else
-                    m_OnPlayerOpened += value;
+                    OnPlayerOpened_ += value;
             }
 
             remove
             {
                 // Native unregistration follows the managed removal of the last handler.
-                m_OnPlayerOpened -= value;
-                if (m_OnPlayerOpened != null)
+                OnPlayerOpened_ -= value;
+                if (OnPlayerOpened_ != null)
                     return;
                 _SetOnPlayerOpened(m_VideoGrabber, null);
                 if (m_OnPlayerOpenedCbGC.IsAllocated)
@@ -1073,9 +1073,9 @@ namespace VidGrabNoForm
             add
             {
                 // Player state changes are forwarded after the first handler is attached.
-                if (m_OnPlayerStateChanged == null)
+                if (OnPlayerStateChanged_ == null)
                 {
-                    m_OnPlayerStateChanged += value;
+                    OnPlayerStateChanged_ += value;
                     if (m_OnPlayerStateChangedCb == null)
                     {
                         m_OnPlayerStateChangedCb = new TOnPlayerStateChangedCb(OnPlayerStateChangedCb);
@@ -1087,14 +1087,14 @@ namespace VidGrabNoForm
                     _SetOnPlayerStateChanged(m_VideoGrabber, m_OnPlayerStateChangedCb);
                 }
                 else
-                    m_OnPlayerStateChanged += value;
+                    OnPlayerStateChanged_ += value;
             }
 
             remove
             {
                 // The engine is unhooked once the last handler is removed.
-                m_OnPlayerStateChanged -= value;
-                if (m_OnPlayerStateChanged != null)
+                OnPlayerStateChanged_ -= value;
+                if (OnPlayerStateChanged_ != null)
                     return;
                 _SetOnPlayerStateChanged(m_VideoGrabber, null);
                 if (m_OnPlayerStateChangedCbGC.IsAllocated)
@@ -1108,9 +1108,9 @@ namespace VidGrabNoForm
             {
                 // Trackbar position updates recur during playback and are registered on the first
                 // subscriber.
-                if (m_OnPlayerUpdateTrackbarPosition == null)
+                if (OnPlayerUpdateTrackbarPosition_ == null)
                 {
-                    m_OnPlayerUpdateTrackbarPosition += value;
+                    OnPlayerUpdateTrackbarPosition_ += value;
                     if (m_OnPlayerUpdateTrackbarPositionCb == null)
                     {
                         m_OnPlayerUpdateTrackbarPositionCb = new TOnPlayerUpdateTrackbarPositionCb(OnPlayerUpdateTrackbarPositionCb);
@@ -1122,14 +1122,14 @@ namespace VidGrabNoForm
                     _SetOnPlayerUpdateTrackbarPosition(m_VideoGrabber, m_OnPlayerUpdateTrackbarPositionCb);
                 }
                 else
-                    m_OnPlayerUpdateTrackbarPosition += value;
+                    OnPlayerUpdateTrackbarPosition_ += value;
             }
 
             remove
             {
                 // Unregistering first stops position updates before the wrapper is released.
-                m_OnPlayerUpdateTrackbarPosition -= value;
-                if (m_OnPlayerUpdateTrackbarPosition != null)
+                OnPlayerUpdateTrackbarPosition_ -= value;
+                if (OnPlayerUpdateTrackbarPosition_ != null)
                     return;
                 _SetOnPlayerUpdateTrackbarPosition(m_VideoGrabber, null);
                 if (m_OnPlayerUpdateTrackbarPositionCbGC.IsAllocated)
@@ -1142,9 +1142,9 @@ namespace VidGrabNoForm
             add
             {
                 // The preview-started notice is registered on the first subscriber.
-                if (m_OnPreviewStarted == null)
+                if (OnPreviewStarted_ == null)
                 {
-                    m_OnPreviewStarted += value;
+                    OnPreviewStarted_ += value;
                     if (m_OnPreviewStartedCb == null)
                     {
                         m_OnPreviewStartedCb = new TOnPreviewStartedCb(OnPreviewStartedCb);
@@ -1156,14 +1156,14 @@ namespace VidGrabNoForm
                     _SetOnPreviewStarted(m_VideoGrabber, m_OnPreviewStartedCb);
                 }
                 else
-                    m_OnPreviewStarted += value;
+                    OnPreviewStarted_ += value;
             }
 
             remove
             {
                 // The native callback is cleared once the last handler is detached.
-                m_OnPreviewStarted -= value;
-                if (m_OnPreviewStarted != null)
+                OnPreviewStarted_ -= value;
+                if (OnPreviewStarted_ != null)
                     return;
                 _SetOnPreviewStarted(m_VideoGrabber, null);
                 if (m_OnPreviewStartedCbGC.IsAllocated)
@@ -1177,9 +1177,9 @@ namespace VidGrabNoForm
             {
                 // Raw audio samples arrive continuously, so the callback is enabled only while a
                 // handler is attached.
-                if (m_OnRawAudioSample == null)
+                if (OnRawAudioSample_ == null)
                 {
-                    m_OnRawAudioSample += value;
+                    OnRawAudioSample_ += value;
                     if (m_OnRawAudioSampleCb == null)
                     {
                         m_OnRawAudioSampleCb = new TOnRawAudioSampleCb(OnRawAudioSampleCb);
@@ -1193,15 +1193,15 @@ namespace VidGrabNoForm
                     _SetOnRawAudioSample(m_VideoGrabber, m_OnRawAudioSampleCb);
                 }
                 else
-                    m_OnRawAudioSample += value;
+                    OnRawAudioSample_ += value;
             }
 
             remove
             {
                 // Once the last handler is removed, the engine stops delivering samples before the
                 // wrapper is released.
-                m_OnRawAudioSample -= value;
-                if (m_OnRawAudioSample != null)
+                OnRawAudioSample_ -= value;
+                if (OnRawAudioSample_ != null)
                     return;
                 _SetOnRawAudioSample(m_VideoGrabber, null);
                 if (m_OnRawAudioSampleCbGC.IsAllocated)
