@@ -6,7 +6,7 @@ using Xunit;
 
 namespace Tests
 {
-    /// <summary>Devices, preview, recording, frame capture and events (J2, J3, J4, J6, J9).</summary>
+    /// <summary>Devices, preview, recording, frame capture and events.</summary>
     public class CaptureTests
     {
         [Fact]

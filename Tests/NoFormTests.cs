@@ -4,7 +4,7 @@ using NoForm = VidGrabNoForm;
 
 namespace Tests
 {
-    /// <summary>VidGrabNoForm under Mono's WindowsBase (J13).</summary>
+    /// <summary>VidGrabNoForm under Mono's WindowsBase.</summary>
     public class NoFormTests
     {
         [Fact]

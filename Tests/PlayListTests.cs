@@ -7,7 +7,7 @@ using Xunit;
 
 namespace Tests
 {
-    /// <summary>PlayListControl and VideoGrabberThread (J11, J12).</summary>
+    /// <summary>PlayListControl and VideoGrabberThread.</summary>
     public class PlayListTests
     {
         static List<string> Recordings()

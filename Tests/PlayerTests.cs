@@ -6,7 +6,7 @@ using Xunit;
 
 namespace Tests
 {
-    /// <summary>The player, reencoding and file information (J5, J10).</summary>
+    /// <summary>The player, reencoding and file information.</summary>
     public class PlayerTests
     {
         [Fact]
@@ -99,7 +99,7 @@ namespace Tests
         }
     }
 
-    /// <summary>Text and image overlays (J7).</summary>
+    /// <summary>Text and image overlays.</summary>
     public class OverlayTests
     {
         [Fact]

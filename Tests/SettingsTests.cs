@@ -6,7 +6,7 @@ using Xunit;
 
 namespace Tests
 {
-    /// <summary>Settings reach their own entry points (J8).</summary>
+    /// <summary>Settings reach their own entry points.</summary>
     public class SettingsTests
     {
         static object ValueFor(Type type, int seed)

@@ -296,7 +296,7 @@ namespace VidGrab {
 
         private System.Windows.Forms.Control m_ParentControl;
 
-        private System.Windows.Forms.DockStyle m_OldDockStype;
+        private System.Windows.Forms.DockStyle m_OldDockStyle;
 
         private System.Drawing.Point m_OldLocation;
 
@@ -324,7 +324,7 @@ namespace VidGrab {
         }
         
         private void PlayListControl_SizeChanged(object sender, System.EventArgs e) {
-            m_vgCurrent.VideoGrabber.SetBounds(0, 0, (int)(Width), (int)(Height));
+            m_vgCurrent.VideoGrabber.SetBounds(0, 0, Width, Height);
         }
         
         ~PlayListControl() {
@@ -406,7 +406,7 @@ namespace VidGrab {
                 return NextClipFileName;
             }
             // * START PREPARING THE NEXT CLIP
-            TOnNextClipEventArgs EventArgs = new TOnNextClipEventArgs();
+            TOnNextClipEventArgs NextClipArgs = new TOnNextClipEventArgs();
             if ((m_List != null)) {
                 Index = this.m_ListIndex;
                 if ((ToNext == true)) {
@@ -437,17 +437,17 @@ namespace VidGrab {
                 }
             }
             else if ((m_OnPrepareNextClip != null)) {
-                m_OnPrepareNextClip(this, EventArgs);
-                if (string.IsNullOrEmpty(EventArgs.NextClipFileName)) {
+                m_OnPrepareNextClip(this, NextClipArgs);
+                if (string.IsNullOrEmpty(NextClipArgs.NextClipFileName)) {
                     // Appears to call us on looping previously played lists, so we need to limit that somehow
                     return string.Empty;
                 }
                 
-                if ((EventArgs.EndOfPlaylist == true)) {
+                if ((NextClipArgs.EndOfPlaylist == true)) {
                     m_EndOfPlayList = true;
                 }
                 // * IF PROGRAM PROVIDED EVENT, CHECK FOR NEW FILE
-                NextClipFileName = EventArgs.NextClipFileName;
+                NextClipFileName = NextClipArgs.NextClipFileName;
             }
             return NextClipFileName;
         }
@@ -536,7 +536,7 @@ namespace VidGrab {
                     m_ParentControl = this.Parent;
                     m_ParentControl.Controls.Remove(this);
                     
-                    m_OldDockStype = this.Dock;
+                    m_OldDockStyle = this.Dock;
                     m_OldSize = this.Size;
                     m_OldLocation = this.Location;
                     
@@ -557,7 +557,7 @@ namespace VidGrab {
                     m_FullScreenForm.Dispose();
                     m_FullScreenForm = null;
 
-                    this.Dock = m_OldDockStype;
+                    this.Dock = m_OldDockStyle;
                     this.Location = m_OldLocation;
                     this.Size = m_OldSize;
                     this.Parent = m_ParentControl;
@@ -597,12 +597,12 @@ namespace VidGrab {
             }
             
             public bool ConfigureNext(string ClipFileName, int ClipIndex, bool AutoStartPlayer) {
-                TOnConfigureVideoGrabberEventArgs EventArgs = new TOnConfigureVideoGrabberEventArgs();
-                EventArgs.VideoGrabber = VideoGrabber;
-                EventArgs.NextClipFileName = ClipFileName;
+                TOnConfigureVideoGrabberEventArgs ConfigureArgs = new TOnConfigureVideoGrabberEventArgs();
+                ConfigureArgs.VideoGrabber = VideoGrabber;
+                ConfigureArgs.NextClipFileName = ClipFileName;
                 VideoGrabber.AutoStartPlayer = AutoStartPlayer;
                 if ((m_PlayList.m_OnConfigureVideoGrabber != null)) {
-                    m_PlayList.m_OnConfigureVideoGrabber(m_PlayList, EventArgs);
+                    m_PlayList.m_OnConfigureVideoGrabber(m_PlayList, ConfigureArgs);
                 }
                 m_ClipFileName = ClipFileName;
                 m_ClipIndex = ClipIndex;
@@ -635,10 +635,10 @@ namespace VidGrab {
             
             private void VideoGrabber_OnGraphBuilt(object sender, System.EventArgs e) {
                 if ((m_PlayList.m_OnNextClipPlaying != null)) {
-                    TOnNextClipEventArgs EventArgs = new TOnNextClipEventArgs();
-                    EventArgs.NextClipFileName = VideoGrabber.PlayerFileName;
-                    EventArgs.NextClipIndex = System.Convert.ToInt32((VideoGrabber.Tag).ToString());
-                    m_PlayList.m_OnNextClipPlaying(m_PlayList, EventArgs);
+                    TOnNextClipEventArgs NextClipArgs = new TOnNextClipEventArgs();
+                    NextClipArgs.NextClipFileName = VideoGrabber.PlayerFileName;
+                    NextClipArgs.NextClipIndex = System.Convert.ToInt32((VideoGrabber.Tag).ToString());
+                    m_PlayList.m_OnNextClipPlaying(m_PlayList, NextClipArgs);
                 }
             }
             
@@ -696,7 +696,7 @@ namespace VidGrab {
         }
         
         private void ParentControl_Resize(object sender, System.EventArgs e) {
-            VideoGrabber.SetBounds(0, 0, (int)(m_ParentControl.Width), (int)(m_ParentControl.Height));
+            VideoGrabber.SetBounds(0, 0, m_ParentControl.Width, m_ParentControl.Height);
         }
         #region IDisposable Members
 
@@ -718,7 +718,7 @@ namespace VidGrab {
                 return;
             }
             VideoGrabber.SetParentWindow(m_ParentControl.Handle);
-            VideoGrabber.SetBounds(0, 0, (int)(m_ParentControl.Width), (int)(m_ParentControl.Height));
+            VideoGrabber.SetBounds(0, 0, m_ParentControl.Width, m_ParentControl.Height);
         }
         
         public void UnsetVideoGrabberParent(VideoGrabber VideoGrabber) {

@@ -119,8 +119,7 @@ namespace VidGrab {
         /// </summary>
         private void OnAudioDeviceSelectedCb(IntPtr Object, IntPtr Sender) {
             if (OnAudioDeviceSelected_ != null) {
-                System.EventArgs e = new System.EventArgs();
-                OnAudioDeviceSelected_(this, e);
+                OnAudioDeviceSelected_(this, new System.EventArgs());
             }
         }
         private void OnAudioPeakCb(IntPtr Object, IntPtr Sender, double Left_Percent, double Left_DB, double Right_Percent, double Right_DB) {
@@ -181,8 +180,7 @@ namespace VidGrab {
         }
         private void OnBacktimedFramesCountReachedCb(IntPtr Object, IntPtr Sender) {
             if (OnBacktimedFramesCountReached_ != null) {
-                System.EventArgs e = new System.EventArgs();
-                OnBacktimedFramesCountReached_(this, e);
+                OnBacktimedFramesCountReached_(this, new System.EventArgs());
             }
         }
         /// <summary>
@@ -202,8 +200,7 @@ namespace VidGrab {
         }
         private void OnClickCb(IntPtr Object, IntPtr Sender) {
             if (OnClick_ != null) {
-                System.EventArgs e = new System.EventArgs();
-                OnClick_(this, e);
+                OnClick_(this, new System.EventArgs());
             }
         }
         private void OnClientConnectionCb(IntPtr Object, IntPtr Sender, bool Connected, string ClientInfo) {
@@ -285,8 +282,7 @@ namespace VidGrab {
         }
         private void OnDblClickCb(IntPtr Object, IntPtr Sender) {
             if (OnDblClick_ != null) {
-                System.EventArgs e = new System.EventArgs();
-                OnDblClick_(this, e);
+                OnDblClick_(this, new System.EventArgs());
             }
         }
         /// <summary>
@@ -306,20 +302,17 @@ namespace VidGrab {
         }
         private void OnDeviceLostCb(IntPtr Object, IntPtr Sender) {
             if (OnDeviceLost_ != null) {
-                System.EventArgs e = new System.EventArgs();
-                OnDeviceLost_(this, e);
+                OnDeviceLost_(this, new System.EventArgs());
             }
         }
         private void OnDeviceReconnectedCb(IntPtr Object, IntPtr Sender) {
             if (OnDeviceReconnected_ != null) {
-                System.EventArgs e = new System.EventArgs();
-                OnDeviceReconnected_(this, e);
+                OnDeviceReconnected_(this, new System.EventArgs());
             }
         }
         private void OnDeviceReconnectingCb(IntPtr Object, IntPtr Sender) {
             if (OnDeviceReconnecting_ != null) {
-                System.EventArgs e = new System.EventArgs();
-                OnDeviceReconnecting_(this, e);
+                OnDeviceReconnecting_(this, new System.EventArgs());
             }
         }
         private void OnDirectNetworkStreamingHostUrlCb(IntPtr Object, IntPtr Sender, string HostUrl, string HostName, int HostPort) {
@@ -334,8 +327,7 @@ namespace VidGrab {
         }
         private void OnDiskFullCb(IntPtr Object, IntPtr Sender) {
             if (OnDiskFull_ != null) {
-                System.EventArgs e = new System.EventArgs();
-                OnDiskFull_(this, e);
+                OnDiskFull_(this, new System.EventArgs());
             }
         }
         /// <summary>
@@ -422,8 +414,7 @@ namespace VidGrab {
         }
         private void OnFirstFrameReceivedCb(IntPtr Object, IntPtr Sender) {
             if (OnFirstFrameReceived_ != null) {
-                System.EventArgs e = new System.EventArgs();
-                OnFirstFrameReceived_(this, e);
+                OnFirstFrameReceived_(this, new System.EventArgs());
             }
         }
         /// <summary>
@@ -512,14 +503,12 @@ namespace VidGrab {
         }
         private void OnGraphBuiltCb(IntPtr Object, IntPtr Sender) {
             if (OnGraphBuilt_ != null) {
-                System.EventArgs e = new System.EventArgs();
-                OnGraphBuilt_(this, e);
+                OnGraphBuilt_(this, new System.EventArgs());
             }
         }
         private void OnInactiveCb(IntPtr Object, IntPtr Sender) {
             if (OnInactive_ != null) {
-                System.EventArgs e = new System.EventArgs();
-                OnInactive_(this, e);
+                OnInactive_(this, new System.EventArgs());
             }
         }
         /// <summary>
@@ -541,8 +530,7 @@ namespace VidGrab {
         }
         private void OnLastCommandCompletedCb(IntPtr Object, IntPtr Sender) {
             if (OnLastCommandCompleted_ != null) {
-                System.EventArgs e = new System.EventArgs();
-                OnLastCommandCompleted_(this, e);
+                OnLastCommandCompleted_(this, new System.EventArgs());
             }
         }
         private void OnLogCb(IntPtr Object, IntPtr Sender, TLogType LogType, string Severity, string InfoMsg) {
@@ -697,8 +685,7 @@ namespace VidGrab {
         }
         private void OnNoVideoDevicesCb(IntPtr Object, IntPtr Sender) {
             if (OnNoVideoDevices_ != null) {
-                System.EventArgs e = new System.EventArgs();
-                OnNoVideoDevices_(this, e);
+                OnNoVideoDevices_(this, new System.EventArgs());
             }
         }
         private void OnPlayerBufferingDataCb(IntPtr Object, IntPtr Sender, bool StartingToBuffer) {
@@ -711,20 +698,17 @@ namespace VidGrab {
         }
         private void OnPlayerEndOfPlaylistCb(IntPtr Object, IntPtr Sender) {
             if (OnPlayerEndOfPlaylist_ != null) {
-                System.EventArgs e = new System.EventArgs();
-                OnPlayerEndOfPlaylist_(this, e);
+                OnPlayerEndOfPlaylist_(this, new System.EventArgs());
             }
         }
         private void OnPlayerEndOfStreamCb(IntPtr Object, IntPtr Sender) {
             if (OnPlayerEndOfStream_ != null) {
-                System.EventArgs e = new System.EventArgs();
-                OnPlayerEndOfStream_(this, e);
+                OnPlayerEndOfStream_(this, new System.EventArgs());
             }
         }
         private void OnPlayerOpenedCb(IntPtr Object, IntPtr Sender) {
             if (OnPlayerOpened_ != null) {
-                System.EventArgs e = new System.EventArgs();
-                OnPlayerOpened_(this, e);
+                OnPlayerOpened_(this, new System.EventArgs());
             }
         }
         /// <summary>
@@ -756,8 +740,7 @@ namespace VidGrab {
         }
         private void OnPreviewStartedCb(IntPtr Object, IntPtr Sender) {
             if (OnPreviewStarted_ != null) {
-                System.EventArgs e = new System.EventArgs();
-                OnPreviewStarted_(this, e);
+                OnPreviewStarted_(this, new System.EventArgs());
             }
         }
         /// <summary>
@@ -810,14 +793,12 @@ namespace VidGrab {
         }
         private void OnRecordingPausedCb(IntPtr Object, IntPtr Sender) {
             if (OnRecordingPaused_ != null) {
-                System.EventArgs e = new System.EventArgs();
-                OnRecordingPaused_(this, e);
+                OnRecordingPaused_(this, new System.EventArgs());
             }
         }
         private void OnRecordingReadyToStartCb(IntPtr Object, IntPtr Sender) {
             if (OnRecordingReadyToStart_ != null) {
-                System.EventArgs e = new System.EventArgs();
-                OnRecordingReadyToStart_(this, e);
+                OnRecordingReadyToStart_(this, new System.EventArgs());
             }
         }
         private void OnRecordingStartedCb(IntPtr Object, IntPtr Sender, string FileName) {
@@ -863,8 +844,7 @@ namespace VidGrab {
         }
         private void OnReinitializingCb(IntPtr Object, IntPtr Sender) {
             if (OnReinitializing_ != null) {
-                System.EventArgs e = new System.EventArgs();
-                OnReinitializing_(this, e);
+                OnReinitializing_(this, new System.EventArgs());
             }
         }
         /// <summary>
@@ -882,14 +862,12 @@ namespace VidGrab {
         }
         private void OnStoppingGraphCb(IntPtr Object, IntPtr Sender) {
             if (OnStoppingGraph_ != null) {
-                System.EventArgs e = new System.EventArgs();
-                OnStoppingGraph_(this, e);
+                OnStoppingGraph_(this, new System.EventArgs());
             }
         }
         private void OnStoppingGraphCompletedCb(IntPtr Object, IntPtr Sender) {
             if (OnStoppingGraphCompleted_ != null) {
-                System.EventArgs e = new System.EventArgs();
-                OnStoppingGraphCompleted_(this, e);
+                OnStoppingGraphCompleted_(this, new System.EventArgs());
             }
         }
         private void OnTextOverlayScrollingCompletedCb(IntPtr Object, IntPtr Sender, int TextOverlayIndex) {
@@ -939,8 +917,7 @@ namespace VidGrab {
         }
         private void OnTVChannelScanCompletedCb(IntPtr Object, IntPtr Sender) {
             if (OnTVChannelScanCompleted_ != null) {
-                System.EventArgs e = new System.EventArgs();
-                OnTVChannelScanCompleted_(this, e);
+                OnTVChannelScanCompleted_(this, new System.EventArgs());
             }
         }
     }

@@ -65,8 +65,7 @@ namespace VidGrab
 			{
 				// Sender is dropped here, unlike the other callbacks, so handlers get a plain
 				// EventArgs with no detail.
-				var args = new EventArgs();
-				OnVideoDeviceSelected_(this, args);
+				OnVideoDeviceSelected_(this, new EventArgs());
 			}
 		}
 		//--------------------------------------------------------------------

@@ -219,10 +219,10 @@ namespace VidGrab
 
         public VideoGrabber()
         {
-            zReserved.zReserved1 l_Kernel32LibraryReserved = new zReserved.zReserved1();
-            if (IntPtr.Zero != l_Kernel32LibraryReserved.GetLastH)
+            zReserved.zReserved1 l_EngineLoader = new zReserved.zReserved1();
+            if (IntPtr.Zero != l_EngineLoader.GetLastH)
             {
-                if (false == InitLibrary(l_Kernel32LibraryReserved.GetLastH))
+                if (false == InitLibrary(l_EngineLoader.GetLastH))
                 {
                     PopupDLLError(Assembly.GetExecutingAssembly().GetName().Name);
                 }
@@ -240,7 +240,7 @@ namespace VidGrab
                     m_gch = GCHandle.Alloc(this);
                     GC.KeepAlive(m_gch);
                     _InitSyncMgr(IntPtr.Zero, System.Diagnostics.Debugger.IsAttached, (System.ComponentModel.LicenseManager.UsageMode == LicenseUsageMode.Designtime));
-                    m_VideoGrabber = _CreateVideoGrabber(((IntPtr)(m_gch)));
+                    m_VideoGrabber = _CreateVideoGrabber((IntPtr)m_gch);
                     _SetLicenseString(m_VideoGrabber, "WRAPVER_131230");
                     m_VideoGrabberAllocated = true;
                 }
