@@ -188,7 +188,7 @@ namespace VidGrabNoForm
         private WriteableBitmap GetOneShot(bool WithOverlays)
         {
             int w = 0, h = 0, rs = 0; PixelFormat pf;
-            WriteableBitmap Frame_Source = null;
+            WriteableBitmap OneShot = null;
             IntPtr p = GetLastFrameBitmapBits2(0, WithOverlays, false, out w, out h, out rs, out _, out var bpp);
             if (p != IntPtr.Zero)
             {
@@ -201,11 +201,11 @@ namespace VidGrabNoForm
                 // reverse order. For example, w = 640 with Bgr24 gives rs = 1920; with h = 480,
                 // the first row copied starts 1920 × 479 = 919680 bytes in.
                 p += rs * (h - 1);
-                Frame_Source = new WriteableBitmap(w, h, 96, 96, pf, null);
+                OneShot = new WriteableBitmap(w, h, 96, 96, pf, null);
 
-                Frame_Source.Lock();
+                OneShot.Lock();
 
-                var bp = Frame_Source.BackBuffer;
+                var bp = OneShot.BackBuffer;
                 try
                 {
                     for (int y = 0; y < h; y++)
@@ -226,15 +226,15 @@ namespace VidGrabNoForm
 
                 // WPF re-renders only the dirty area of a locked WriteableBitmap, so the whole
                 // frame is marked before Unlock.
-                Frame_Source.AddDirtyRect(new Int32Rect(0, 0, w, h));
+                OneShot.AddDirtyRect(new Int32Rect(0, 0, w, h));
 
-                Frame_Source.Unlock();
+                OneShot.Unlock();
 
                 GetLastFrameBitmapBits(0, WithOverlays, true);
                 GC.Collect();
             }
 
-            return Frame_Source;
+            return OneShot;
         }
 
 
@@ -359,7 +359,7 @@ namespace VidGrabNoForm
                 this.m_WPFMaxFrameRateSleepTime = 0;
             }
         }
-        private void PerFormRefresh(object o, System.EventArgs e)
+        private void PerformRefresh(object o, System.EventArgs e)
         {
             // OnFrameRefresh takes precedence. While it has a handler, OnFrameSourceAvailable is
             // never raised.
@@ -401,10 +401,10 @@ namespace VidGrabNoForm
                 // The interval is read only here, so a WPFMaxFrameRate change takes effect at the
                 // next stop and start.
                 m_RefreshTimer.Interval = TimeSpan.FromMilliseconds(m_WPFMaxFrameRateSleepTime);
-                // Removing the handler first keeps PerFormRefresh attached only once across
+                // Removing the handler first keeps PerformRefresh attached only once across
                 // repeated starts.
-                m_RefreshTimer.Tick -= this.PerFormRefresh;
-                m_RefreshTimer.Tick += this.PerFormRefresh;
+                m_RefreshTimer.Tick -= this.PerformRefresh;
+                m_RefreshTimer.Tick += this.PerformRefresh;
                 m_RefreshTimer.Start();
             }
         }
